@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Migrations;
+
+namespace App {
+    public class ItemGridForm : Form {
+        private readonly DialogThreadHost dialogHost = new DialogThreadHost();
+        private q dataService;
+        private bool maximizeToggled;
+        private System.ComponentModel.IContainer components;
+        private FlowLayoutPanel itemPanel;
+        private Panel topPanel;
+        private PictureBox closeButton;
+        private List<TALTELIO.Models.Item> items = new List<TALTELIO.Models.Item>();
+
+        private Label toggleLabel;
+        private int nextCount = 2;
+
+        public ItemGridForm(q aa) {
+            InitializeComponent();
+            dataService = aa;
+        }
+
+        private async void OnFormLoad(object aa, EventArgs ab) {
+            try {
+                await RefreshItemsAsync();
+            } catch (Exception x) {
+                MessageBox.Show(x.Message);
+            }
+        }
+
+        public async Task RefreshItemsAsync() {
+            try {
+                itemPanel.Controls.Clear();
+                itemPanel.SuspendLayout();
+                items.Clear();
+                dialogHost.StartDialog();
+                items.AddRange(dataService.bae.Where(aa => aa.ItemNBR_ID > 1).ToList());
+                nextCount = 2;
+                await Task.Delay(100);
+                foreach (ItemCard c in
+                        items.OrderBy(aa => aa.ItemNBR_ID).Select(CreateItemWithControls).Select(aa => aa.controls)) {
+                    c.AddEditCompleted(new EventHandler<TALTELIO.Models.Item>(OnItemChanged));
+                    c.AddEditCompleted(new EventHandler<bool>(OnRefreshRequested));
+                    itemPanel.Controls.Add(c);
+                }
+                dialogHost.CloseDialog();
+                itemPanel.ResumeLayout();
+                await Task.CompletedTask;
+            } catch {
+            }
+        }
+
+        private async void OnRefreshRequested(object aa, bool ab) {
+            try {
+                if (ab)
+                    await RefreshItemsAsync();
+            } catch (Exception x) {
+                Utilities.WinFormsHelper.ShowError(this, x.Message, "Lỗi");
+            }
+        }
+
+        private async void OnItemChanged(object aa, TALTELIO.Models.Item ab) {
+            dataService.A(ab);
+            await RefreshItemsAsync();
+        }
+
+        private void OnGridCellClick(object aa, DataGridViewCellEventArgs ab) {
+        }
+
+        private void OnCloseClick(object aa, EventArgs ab) {
+            Close();
+        }
+
+        private void OnToggleClick(object aa, EventArgs ab) {
+            if (!maximizeToggled)
+                WindowState = FormWindowState.Maximized;
+            else {
+                WindowState = FormWindowState.Normal;
+            }
+
+            maximizeToggled = !maximizeToggled;
+        }
+
+        protected override void Dispose(bool aa) {
+            if (aa && components != null)
+                components.Dispose();
+            base.Dispose(aa);
+        }
+
+        private void InitializeComponent() {
+            System.ComponentModel.ComponentResourceManager aa =
+                new System.ComponentModel.ComponentResourceManager(typeof(ItemGridForm));
+            itemPanel = new FlowLayoutPanel();
+            topPanel = new Panel();
+            toggleLabel = new Label();
+            closeButton = new PictureBox();
+            topPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)closeButton).BeginInit();
+            SuspendLayout();
+            itemPanel.AutoScroll = true;
+            itemPanel.BackColor = Color.White;
+            itemPanel.Dock = DockStyle.Fill;
+            itemPanel.Location = new Point(2, 31);
+            itemPanel.Name = "fl";
+            itemPanel.Padding = new Padding(15, 10, 10, 10);
+            itemPanel.Size = new Size(1119, 661);
+            itemPanel.TabIndex = 0;
+            topPanel.BackColor = Color.White;
+            topPanel.Controls.Add(toggleLabel);
+            topPanel.Controls.Add(closeButton);
+            topPanel.Dock = DockStyle.Top;
+            topPanel.Location = new Point(2, 2);
+            topPanel.Name = "pnTop";
+            topPanel.Size = new Size(1119, 29);
+            topPanel.TabIndex = 1;
+            toggleLabel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            toggleLabel.AutoSize = true;
+            toggleLabel.Cursor = Cursors.Hand;
+            toggleLabel.Font = new Font("Showcard Gothic", 100F, FontStyle.Bold,
+                                GraphicsUnit.Document, 204);
+            toggleLabel.ForeColor = Color.DimGray;
+            toggleLabel.Location = new Point(1055, -4);
+            toggleLabel.Name = "lbl";
+            toggleLabel.Size = new Size(28, 37);
+            toggleLabel.TabIndex = 71;
+            toggleLabel.Text = "_";
+            toggleLabel.Click += new EventHandler(OnToggleClick);
+            closeButton.Dock = DockStyle.Right;
+            closeButton.Image = (Image)aa.GetObject("x.Image");
+            closeButton.Location = new Point(1089, 0);
+            closeButton.Name = "x";
+            closeButton.Padding = new Padding(5);
+            closeButton.Size = new Size(30, 29);
+            closeButton.SizeMode = PictureBoxSizeMode.StretchImage;
+            closeButton.TabIndex = 1;
+            closeButton.TabStop = false;
+            closeButton.Click += new EventHandler(OnCloseClick);
+            AutoScaleDimensions = new SizeF(6F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
+            AutoScroll = true;
+            AutoScrollMargin = new Size(2, 10);
+            AutoScrollMinSize = new Size(5, 2);
+            BackColor = Color.FromArgb(0, 36, 86);
+            ClientSize = new Size(1123, 694);
+            Controls.Add(itemPanel);
+            Controls.Add(topPanel);
+            FormBorderStyle = FormBorderStyle.None;
+            Name = "StockWithoutSponsor";
+            Padding = new Padding(2);
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "StockWithoutSponsor";
+            WindowState = FormWindowState.Maximized;
+            Load += new EventHandler(OnFormLoad);
+            topPanel.ResumeLayout(false);
+            topPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)closeButton).EndInit();
+            ResumeLayout(false);
+        }
+
+        private ItemWithControls<TALTELIO.Models.Item, ItemCard> CreateItemWithControls(TALTELIO.Models.Item aa) {
+            ItemCard dd = new ItemCard(dataService) {
+                SetItem = aa,
+                CountData = nextCount++
+            };
+            return new ItemWithControls<TALTELIO.Models.Item, ItemCard>(aa, dd);
+        }
+    }
+}

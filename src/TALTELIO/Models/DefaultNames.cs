@@ -1,0 +1,7 @@
+namespace TALTELIO.Models
+{
+    public abstract class DefaultNames
+    {
+        public string Name { get; set; }
+    }
+}
