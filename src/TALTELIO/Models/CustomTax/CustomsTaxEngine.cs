@@ -7,8 +7,6 @@
  * run last. Rules see earlier results only by reading them back through TaxAmount, TaxBasisVal and
  * TaxRate, so that order must be kept.
  */
-using DevExpress.XtraEditors;
-using DevExpress.XtraReports.Design;
 using System;
 using System.ComponentModel.Design;
 using System.Linq;
