@@ -1,7 +1,9 @@
+using System.Configuration;
+
 namespace TALTELIO.Extentions
 {
     public class API
     {
-        public const string URL_NBT = "https://nbt.tj/ru/kurs/export_xml.php?date=";
+        public static readonly string URL_NBT = ConfigurationManager.AppSettings["url_nbt"] ?? "https://nbt.tj/ru/kurs/export_xml.php?date=";
     }
 }

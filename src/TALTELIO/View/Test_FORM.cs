@@ -689,7 +689,7 @@ namespace TALTELIO.View
                 {
                     // The date parameter comes from local DateTime.Now in yyyy-MM-dd form:
                     // four-digit year, then two-digit month and day joined by hyphens.
-                    var r = await http.GetAsync("https://nbt.tj/ru/kurs/export_xml.php?date=" + $"{DateTime.Now:yyyy-MM-dd}&export=xmlout");
+                    var r = await http.GetAsync(API.URL_NBT + $"{DateTime.Now:yyyy-MM-dd}&export=xmlout");
                     // A response without a success status skips the update, and no message is
                     // shown in that case.
                     if (r.IsSuccessStatusCode)

@@ -3,18 +3,19 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using TALTELIO.Extentions;
 using TALTELIO.Models;
-using Utilities;
+using TALTELIO.Services.Declarant;
 
-namespace Migrations
+namespace TALTELIO.View
 {
-    public class RuleEditForm : Form
+    public class FRM_WrRuleCodes : Form
     {
-        private readonly IRepository<MD_RuleComands> _repository;
+        private readonly IDeclarantService<MD_RuleComands> _repository;
         private readonly MD_RuleComands _rule;
         private bool _isExisting;
 
-        public RuleEditForm(IRepository<MD_RuleComands> _TransferOrderService, MD_RuleComands _InsertTransfer, bool _IsExisting)
+        public FRM_WrRuleCodes(IDeclarantService<MD_RuleComands> _TransferOrderService, MD_RuleComands _InsertTransfer, bool _IsExisting)
         {
             InitializeComponent();
             _rule = _InsertTransfer;
@@ -39,17 +40,17 @@ namespace Migrations
 
             if (_isExisting)
             {
-                if (await _repository.Remove(_rule))
-                    WinFormsHelper.ShowInformation(this, "Update thành công.", "Thông báo");
+                if (await _repository.PupAsync(_rule))
+                    this.ShoInfo("Update thành công.", "Thông báo");
                 else
-                    WinFormsHelper.ShowError(this, "Update thất bại.", "Thông báo");
+                    this.ShoError("Update thất bại.", "Thông báo");
             }
             else
             {
-                if (await _repository.Add(_rule))
-                    WinFormsHelper.ShowInformation(this, "Thêm mới thành công.", "Thông báo");
+                if (await _repository.PostAsync(_rule))
+                    this.ShoInfo("Thêm mới thành công.", "Thông báo");
                 else
-                    WinFormsHelper.ShowError(this, "Update thất bại.", "Thông báo");
+                    this.ShoError("Update thất bại.", "Thông báo");
             }
         }
 
