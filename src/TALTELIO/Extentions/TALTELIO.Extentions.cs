@@ -109,7 +109,8 @@ namespace TALTELIO.Extentions
                                                                                     {
                                                                                         using (var http = new HttpClient())
                                                                                         {
-                                                                                            var request = await http.GetAsync(BaseAddres.PcGetdataByMac ?? "");
+                                                                                            http.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", BaseAddres.getAuth);
+                                                                                            var request = await http.GetAsync(UTILS.ValueItem(UTILS.SiteAPI) + BaseAddres.PcGetdataByMac + "?mac=" + RegisterManager.GetMacAddress());
                                                                                             if (request.StatusCode == HttpStatusCode.OK)
                                                                                             {
                                                                                                 var jsonContent = JsonConvert.DeserializeObject<GetLisence>(await request.Content.ReadAsStringAsync());

@@ -37,7 +37,7 @@ namespace TALTELIO.Extentions
     /// Everything is static; the fonts, sets and dictionaries are shared by every form, and the
     /// public non-readonly collections can be changed by any caller at runtime.
     /// </summary>
-    public static class UTILS
+    public static partial class UTILS
     {
         /// <summary>
         /// These Win32 imports work with WM_NCLBUTTONDOWN and HTCAPTION below: releasing mouse
