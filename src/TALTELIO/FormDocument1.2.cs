@@ -34,9 +34,8 @@ namespace TALTELIO
         {
             try
             {
-                // _listForms is a static list on FRM_home, shared by all open forms, and each
-                // entry is keyed by ID.
-                var _Lists = TALTELIO.FRM_home._listForms;
+                // _listForms is the home form's list of open forms, and each entry is keyed by ID.
+                var _Lists = FRM_home._listForms;
 
 
                 // The entry is found by this form's FRMID. When none matches, the button search is
