@@ -219,7 +219,7 @@ namespace TALTELIO
         #endregion
 
         #region Сохранённые документы
-        public async Task LoadSavedDocs()
+        private async Task LoadSavedDocs()
         {
             try
             {

@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using TALTELIO.Models;
+using TALTELIO.View.REG;
+using Xunit;
+
+namespace TALTELIO.Tests
+{
+    public class SyncTests
+    {
+        static List<string> Run(Action<FRM_Update_app> start)
+        {
+            using (var dialogs = new Dialogs())
+            using (var frm = new FRM_Update_app())
+            {
+                frm.Show();
+                start(frm);
+                Dialogs.Pump(() => !frm.Visible);
+                return dialogs.Seen;
+            }
+        }
+
+        [Fact]
+        public void J50_SyncFillsTables_SecondRunTakesEditWithoutDuplicates()
+        {
+            Env.Db("taltelio_home_sync", true);
+            Env.Api(true);
+            var reports = Env.Server.Reports.Count;
+            var first = Run(f => f.UPdateStatData()).Last().Split('\n');
+            Assert.Equal(29, first.Length);
+            Assert.All(first, line => Assert.Matches("добавлено: [1-9]", line));
+            Assert.Equal(reports + 1, Env.Server.Reports.Count);
+            using (var db = new AppDbContext())
+            {
+                Assert.Equal(3, db.TB_TAX_CODE.Count());
+                Assert.Equal(102, db.TB_TnVedCOde.Single(x => x.Code == "8703231981").ParentId);
+                db.TB_TAX_CODE.Single(x => x.TAX_COD == "20").TAX_DSC = "изменено";
+                db.SaveChanges();
+            }
+
+            var second = Run(f => f.UPdateStatData()).Last();
+            Assert.Contains("Виды платежей добавлено: 0, обновлено: 1, без изменений: 2", second);
+            using (var db = new AppDbContext())
+            {
+                Assert.Equal(3, db.TB_TAX_CODE.Count());
+                Assert.Equal(3, db.TB_TnVedCOde.Count());
+                Assert.Equal("Ввозная пошлина", db.TB_TAX_CODE.Single(x => x.TAX_COD == "20").TAX_DSC);
+            }
+        }
+
+        [Fact]
+        public void J50_ServerDown_Reported()
+        {
+            Env.Db("taltelio_home_sync", true);
+            Env.Api(false);
+            var seen = Assert.Single(Run(f => f.UPdateStatData()));
+            Assert.StartsWith("MessageBoxForm", seen);
+            using (var db = new AppDbContext())
+                Assert.Empty(db.TB_TAX_CODE);
+        }
+
+        [Fact]
+        public void J51_UpdatePackageDownloaded()
+        {
+            Env.Api(true);
+            var zip = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bradetro-update.zip");
+            File.Delete(zip);
+            Run(f => f.FUNC_LOAD());
+            using (var archive = ZipFile.OpenRead(zip))
+                Assert.Contains(archive.Entries, e => e.Name == "README.txt");
+            Assert.Contains(Env.Server.Reports, r => r.Contains("\"ISUpdateAPP\":true"));
+        }
+    }
+}
