@@ -3,7 +3,6 @@
  * boxes.
  */
 using DevExpress.Utils;
-using DevExpress.XtraTreeList.Customization;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

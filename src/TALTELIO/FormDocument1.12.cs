@@ -2,7 +2,6 @@
  * Sets the position, style, caption text and event handlers for part of the declaration form's
  * boxes, lookup grid and toolbar.
  */
-using Bunifu.UI.WinForms;
 using System;
 using System.ComponentModel;
 using System.Drawing;

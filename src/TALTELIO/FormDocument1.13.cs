@@ -9,7 +9,6 @@
  * InsertImportXML.
  */
 using DevExpress.Utils;
-using DevExpress.XtraEditors.Mask;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
 using System;

@@ -5,11 +5,8 @@
  * them first send a Return key through Shared_KeyDown. Every lookup returns 0 when nothing
  * matches.
  */
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout;
 using TALTELIO.Cls;
 using TALTELIO.Extentions;
 using TALTELIO.Models;

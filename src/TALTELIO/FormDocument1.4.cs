@@ -7,7 +7,6 @@
  * the invoice.
  */
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Drawing;
 using TALTELIO.Attributes;
 using TALTELIO.Extentions;
 using TALTELIO.Models;

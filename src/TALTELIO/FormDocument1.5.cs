@@ -8,7 +8,6 @@
  * all items by code. The duplicate handlers copy a header field into every open item form through
  * _formMap.
  */
-using DevExpress.XtraRichEdit.Model;
 using TALTELIO.Extentions;
 using TALTELIO.Helper;
 using TALTELIO.Models;
@@ -17,8 +16,6 @@ using TALTELIO.View;
 using TALTELIO.View.ReportDOC;
 using static TALTELIO.Extentions.DublicateHelper;
 using Guna.UI.WinForms;
-using Rextester;
-using CSScripting;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

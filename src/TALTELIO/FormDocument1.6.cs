@@ -7,8 +7,6 @@
  * box 2 to box 9, XML import, printing, and adding goods items up to a limit of 99, each with its
  * own embedded item form.
  */
-using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using TALTELIO.DB.SERVISE;
 using TALTELIO.Extentions;

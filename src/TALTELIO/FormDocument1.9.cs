@@ -4,10 +4,7 @@
  * one sort handler.
  */
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using Guna.UI.WinForms;
 using TALTELIO.Properties;
 using System;

@@ -8,9 +8,7 @@
  * filling of fields does not run field-level logic. The rate refresh button reloads the exchange
  * rates and the USD rate used elsewhere.
  */
-using DevExpress.Dialogs.Core;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraReports.UI;
 using TALTELIO.Extentions;
 using TALTELIO.Models;

@@ -18,7 +18,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using TALTELIO.Extentions;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraTreeList.Localization;
 using SKGL;
 using MessageBox = DevExpress.XtraEditors.XtraMessageBox;
 using TALTELIO.View;

@@ -17,14 +17,11 @@ using TALTELIO.Controllers;
 using Microsoft.Extensions.DependencyInjection;
 using System.Media;
 using Microsoft.VisualBasic;
-using DevExpress.XtraRichEdit.Model;
 using System.Data.Odbc;
 using System.Diagnostics.Eventing.Reader;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Navigation;
 using MySql.Data.MySqlClient;
 using static System.Net.WebRequestMethods;
-using DevExpress.XtraReports.Serialization;
 using System.Xml.Serialization;
 
 namespace TALTELIO

@@ -2,7 +2,6 @@
  * Declares an abstract Code and Name base for XML-mapped types, plus a Serial_number root type.
  */
 using System.Xml.Serialization;
-using DevExpress.Data.Helpers;
 using DevExpress.XtraPrinting;
 
 namespace TALTELIO.Models

@@ -3,7 +3,6 @@
  * are XML-serialized.
  */
 using System.Xml.Serialization;
-using DevExpress.Data.Helpers;
 using DevExpress.XtraPrinting;
 
 namespace TALTELIO.Models

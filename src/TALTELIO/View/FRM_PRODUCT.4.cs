@@ -12,7 +12,6 @@
  */
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraTreeList.Menu;
 using TALTELIO.Constructors;
 using TALTELIO.Controller.Data;
 using TALTELIO.Controller.Data.MD_Repository;

@@ -8,11 +8,7 @@
  * in FRM_MAIN.Items_Declaration and refreshes the declaration-level txt16Country box. GEtSumm46_45
  * turns the invoice amount and the item's cost records into Txt46 and Txt45.
  */
-using DevExpress.CodeParser;
-using DevExpress.Utils.DirectXPaint;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraTreeList.Nodes;
 using TALTELIO.Constructors;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
