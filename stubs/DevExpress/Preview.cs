@@ -19,10 +19,15 @@ namespace DevExpress.XtraPrinting.Preview
                 Multiline = true,
                 ReadOnly = true,
                 ScrollBars = ScrollBars.Both,
-                WordWrap = false,
-                Dock = DockStyle.Fill
+                WordWrap = false
             };
             Controls.Add(page);
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            page.Bounds = ClientRectangle;
         }
 
         /// <summary>The report shown; its texts appear once its document is created.</summary>
