@@ -79,9 +79,9 @@ namespace TALTELIO.Tests
         [Fact]
         public void TamsborRule_brackets_and_item_and_preference()
         {
-            var rule = new TamsborRule { ItemNumber = 1, TotalStat = 630000, CurRateUsd = 10.5, PreferCodFee = "00" };
+            var rule = new TamsborRule { ItemNumber = 1, TotalStat = 63000, CurRateUsd = 10.5, PreferCodFee = "00" };
             var fee = rule.Calculate();
-            Assert.Equal(("10", 70d, 735d), (fee.Code, fee.Rate, fee.Amount));
+            Assert.Equal(("10", 20d, 210d), (fee.Code, fee.Rate, fee.Amount));
             rule.TotalStat = 2000000;
             Assert.Equal(450, rule.Calculate().Rate);
             rule.ItemNumber = 2;
