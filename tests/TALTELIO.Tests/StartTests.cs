@@ -164,7 +164,7 @@ namespace TALTELIO.Tests
                 frm.txtServerNameNew.Text = "db.example";
                 frm.BtnSave.PerformClick();
                 Assert.Contains("сохранены", dialogs.Seen.Last());
-                Assert.Equal("db.example", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["server_adress"].Value);
+                Assert.Equal("db.example", TALTELIO.Extentions.UTILS.ValueItem("server_adress"));
             }
         }
 
