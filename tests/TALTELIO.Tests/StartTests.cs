@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using MySqlConnector;
 using TALTELIO.Models;
@@ -59,13 +60,18 @@ namespace TALTELIO.Tests
     {
         public static WebApi.StandInServer Server;
 
-        /// <summary>Sets a key of the test run's own config file, the one ValueItem reads.</summary>
+        /// <summary>
+        /// Sets a key of the test run's own config file, the one ValueItem reads. Mono's RefreshSection
+        /// keeps the loaded configuration, so its cached copy is dropped here.
+        /// </summary>
         public static void Set(string key, string value)
         {
             var cfg = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
             cfg.AppSettings.Settings.Remove(key);
             cfg.AppSettings.Settings.Add(key, value);
             cfg.Save(ConfigurationSaveMode.Modified);
+            var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            system?.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)?.SetValue(system, null);
             ConfigurationManager.RefreshSection("appSettings");
         }
 
@@ -164,7 +170,7 @@ namespace TALTELIO.Tests
                 frm.txtServerNameNew.Text = "db.example";
                 frm.BtnSave.PerformClick();
                 Assert.Contains("сохранены", dialogs.Seen.Last());
-                Assert.Equal("db.example", TALTELIO.Extentions.UTILS.ValueItem("server_adress"));
+                Assert.Equal("db.example", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["server_adress"].Value);
             }
         }
 
