@@ -313,7 +313,7 @@ namespace TALTELIO.Tests
                     var act = _steps[0].act;
                     _steps.RemoveAt(0);
                     // taken from the message loop, so that a message box it opens gets its ticks
-                    SynchronizationContext.Current.Post(_ => act(), null);
+                    UiThread.Post(act);
                 }
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {

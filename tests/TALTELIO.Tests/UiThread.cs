@@ -1,7 +1,7 @@
 /*
- * One UI thread for every test that opens a form. Mono's WindowsFormsSynchronizationContext posts
- * every continuation to the thread on which WinForms first made it, so the program's async
- * handlers only resume if all forms live on that one thread for the whole test run.
+ * One UI thread for the tests that open forms, whose context hands every continuation back to it.
+ * Mono's WindowsFormsSynchronizationContext posts to the thread on which WinForms first made one,
+ * which may be another test's thread, so the program's async handlers would not resume here.
  */
 using System;
 using System.Threading;
@@ -19,9 +19,10 @@ namespace TALTELIO.Tests
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                WindowsFormsSynchronizationContext.AutoInstall = false;
                 marshal = new Control();
                 marshal.CreateControl();
+                SynchronizationContext.SetSynchronizationContext(new Context());
                 ready.Set();
                 Application.Run();
             }) { IsBackground = true };
@@ -31,6 +32,16 @@ namespace TALTELIO.Tests
             return marshal;
         }
 
+        sealed class Context : SynchronizationContext
+        {
+            public override void Post(SendOrPostCallback d, object state) => Marshal.BeginInvoke(d, state);
+            public override void Send(SendOrPostCallback d, object state) => Marshal.Invoke(d, state);
+            public override SynchronizationContext CreateCopy() => this;
+        }
+
+        /// <summary>Queues <paramref name="act"/> on the UI thread's message loop.</summary>
+        public static void Post(Action act) => Marshal.BeginInvoke(act);
+
         /// <summary>Runs <paramref name="body"/> on the UI thread and waits for it; its exception is thrown here.</summary>
         public static void Run(Action body)
         {
@@ -39,7 +50,12 @@ namespace TALTELIO.Tests
             {
                 Marshal.BeginInvoke((Action)(() =>
                 {
-                    try { body(); }
+                    try
+                    {
+                        if (!(SynchronizationContext.Current is Context))
+                            throw new InvalidOperationException("the UI thread lost its context: " + SynchronizationContext.Current);
+                        body();
+                    }
                     catch (Exception ex) { error = ex; }
                     finally { done.Set(); }
                 }));
