@@ -7,7 +7,6 @@
  */
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -207,12 +206,19 @@ namespace TALTELIO.Tests
 
         // --- the program's pieces ---
 
-        static ServiceProvider Provider()
+        /// <summary>The program's services on the test database, made afresh by the first test of the run.</summary>
+        static IServiceProvider Provider()
         {
-            var services = new ServiceCollection();
-            typeof(Program).GetMethod("ConfigureServices", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { services });
-            return services.BuildServiceProvider();
+            if (_db)
+                foreach (var (key, value) in new[] { ("server_adress", "127.0.0.1"), ("server_login", "taltelio"), ("server_password", "taltelio"), ("databasename", "taltelio_refdata") })
+                    Env.Set(key, value);
+            else
+                Env.Db("taltelio_refdata", true);
+            _db = true;
+            return Env.Services();
         }
+
+        static bool _db;
 
         static void StoreRates(IDeclarantService<MD_NBT_CURSE> rates, params (string code, string value)[] valutes)
         {
@@ -258,13 +264,9 @@ namespace TALTELIO.Tests
         /// <summary>Starts the stand-in rate feed on the address of the url_nbt setting, with one rate set dated <paramref name="date"/>.</summary>
         static IDisposable Feed(DateTime date, params (string code, string value)[] valutes)
         {
-            var root = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(root.FullName, "stubs", "WebApi")))
-                root = root.Parent;
-            var exe = Directory.GetFiles(Path.Combine(root.FullName, "stubs", "WebApi", "bin"), "WebApi.exe", SearchOption.AllDirectories).First();
             // the server's own data files, with the rates replaced
+            var own = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
             var data = Path.Combine(Path.GetTempPath(), "feed-" + Guid.NewGuid().ToString("N"));
-            var own = Path.Combine(Path.GetDirectoryName(exe), "data");
             foreach (var file in Directory.GetFiles(own, "*", SearchOption.AllDirectories))
             {
                 var copy = Path.Combine(data, file.Substring(own.Length + 1));
@@ -273,15 +275,9 @@ namespace TALTELIO.Tests
             }
             File.WriteAllText(Path.Combine(data, "rates.json"), "[{\"Date\": \"" + date.ToString("yyyy-MM-dd") + "\", \"Valute\": [" +
                 string.Join(",", valutes.Select(v => $"{{\"ID\": \"{v.code}\", \"CharCode\": \"{v.code}\", \"Nominal\": \"1\", \"Name\": \"{v.code}\", \"Value\": \"{v.value}\"}}")) + "]}]");
-            var feed = new Uri(API.URL_NBT);
-            var server = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --prefix {feed.GetLeftPart(UriPartial.Authority)}/ --data \"{data}\"") { UseShellExecute = false });
-            for (int i = 0; ; i++)
-                try { new System.Net.Sockets.TcpClient(feed.Host, feed.Port).Close(); break; }
-                catch when (i < 100) { Thread.Sleep(100); }
-            Thread.Sleep(200);
-            if (server.HasExited)
-                throw new InvalidOperationException("the stand-in feed did not start on " + feed);
-            return new Stop(() => { server.Kill(); server.WaitForExit(); });
+            var server = new WebApi.StandInServer(new Uri(API.URL_NBT).GetLeftPart(UriPartial.Authority) + "/", data);
+            server.Start();
+            return new Stop(server.Stop);
         }
 
         class Stop : IDisposable
