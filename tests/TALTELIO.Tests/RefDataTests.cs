@@ -199,9 +199,10 @@ namespace TALTELIO.Tests
             Assert.Equal(new[] { "0101 - Лошади", "8471 - Машины вычислительные" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text.Split('\n')[0]));
             Assert.Equal(5, Flatten(tree.Nodes).Count());
             Click(picker, "button2");
-            var check = sp.CreateScope().ServiceProvider.GetRequiredService<IServiceTnved>();
-            ui.Until(() => check.GetList().Count == 5);
+            var check = Env.Services().GetRequiredService<IServiceTnved>();
+            ui.Until(() => Wait(check.GetByCode("8471300000")) != null);
             Assert.Equal("Портативные", Wait(check.GetByCode("8471300000")).Name);
+            Assert.Equal(new[] { "0101", "8471" }, check.GetList().Select(n => n.Code).OrderBy(c => c));
         });
 
         // --- the program's pieces ---
