@@ -4,7 +4,8 @@
  * loaded. The edit column copies a row into the boxes, and Save writes it back into the list and
  * into the database through UpdateOnluValute (matched by CharCode). The delete column only asks
  * and then reloads the grid. The download button fetches today's rates from the national bank
- * (API.URL_NBT), stores them through Update_NBT_CURSE and shows the new set.
+ * (API.URL_NBT), stores them through Update_NBT_CURSE, shows the new set and closes once the
+ * user confirms.
  */
 using System;
 using System.Collections.Generic;
@@ -115,7 +116,8 @@ namespace TALTELIO.View
                             Valute = (await _serNbtCurse.GET_NBT_CURS()).FirstOrDefault()?.Valute;
                             RefreshGrid();
                             ClearText();
-                            this.ShoInfo("Успешно обновлено!");
+                            if (this.ShoInfo("Успешно обновлено!") == DialogResult.OK)
+                                Close();
                         }
                         else
                             this.ShoError("Ошибка обновления курса валют");
