@@ -1,9 +1,9 @@
 /*
  * Reference tables, exchange rates, tax rules and the TN VED tree (J27, J28, J45-J49), through the
  * forms as the program builds them (Program.ConfigureServices), against MariaDB and the stand-in
- * rate feed of stubs/WebApi. Each test runs on its own UI thread; a timer there answers the
- * program's message boxes (keeping their texts), fills the file dialogs and runs the steps a user
- * would take in the modal forms the program opens.
+ * rate feed of stubs/WebApi. Each test runs on the tests' UI thread (UiThread); a timer there
+ * answers the program's message boxes (keeping their texts), fills the file dialogs and takes the
+ * steps a user would take in the modal forms the program opens.
  */
 using System;
 using System.Collections.Generic;
@@ -41,8 +41,8 @@ namespace TALTELIO.Tests
             Click(form, "button2");
             var grid = Field<DataGridView>(form, "dgtypeDec");
             ui.Until(() => grid.Rows.Count == 2);
-            Assert.Equal(new[] { "1000", "4000" }, grid.Rows.Cast<DataGridViewRow>()
-                .Select(r => ((MDType_BRADETRO)r.DataBoundItem).CP1_COD).OrderBy(c => c));
+            // in the order of the column the handler names
+            Assert.Equal(new[] { "1000", "4000" }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((MDType_BRADETRO)r.DataBoundItem).CP1_COD));
         });
 
         // J46
