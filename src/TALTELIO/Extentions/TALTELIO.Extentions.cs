@@ -19,7 +19,6 @@ using System.Data.OleDb;
 using TALTELIO.Models.TAX_MODEL;
 using TALTELIO.Services.Declarant;
 using Microsoft.Extensions.DependencyInjection;
-using CSScriptLib;
 
 namespace TALTELIO.Extentions
 {

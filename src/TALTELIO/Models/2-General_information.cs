@@ -2,12 +2,12 @@
  * Describes the XML shape of a declaration's general information, its totals and its valuation,
  * with each class mapped to an element by the serialization attributes. Text fields that hold
  * amounts keep the value as set in a private field. They return it through
- * UiHelpers.RemoveSeparators on every get. Callers and the serializer, which reads the getters
+ * UTILS.RM_ComaTxt on every get. Callers and the serializer, which reads the getters
  * when writing, therefore both see the cleaned text.
  */
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Xml.Serialization;
-using Utilities;
+using TALTELIO.Extentions;
 
 namespace TALTELIO.Models
 {
@@ -30,7 +30,7 @@ namespace TALTELIO.Models
         {
             // Cleanup runs on read, not on store, so the field keeps the text exactly as set and
             // each get recomputes the cleaned form.
-            get { return UiHelpers.RemoveSeparators(_valueDetail); }
+            get { return UTILS.RM_ComaTxt(_valueDetail); }
             set { _valueDetail = value; }
         }
 
@@ -62,13 +62,13 @@ namespace TALTELIO.Models
         [XmlElement(ElementName = "Total_invoice")]
         public string Total_invoice
         {
-            get { return UiHelpers.RemoveSeparators(_totalInvoce); }
+            get { return UTILS.RM_ComaTxt(_totalInvoce); }
             set { _totalInvoce = value; }
         }
         [XmlElement(ElementName = "Total_weight")]
         public string Total_weight
         {
-            get { return UiHelpers.RemoveSeparators(_totalWeght); }
+            get { return UTILS.RM_ComaTxt(_totalWeght); }
             set { _totalWeght = value; }
         }
     }
@@ -92,13 +92,13 @@ namespace TALTELIO.Models
         [XmlElement(ElementName = "Total_cost")]
         public string Total_cost
         {
-            get { return UiHelpers.RemoveSeparators(_Totalcost); }
+            get { return UTILS.RM_ComaTxt(_Totalcost); }
             set { _Totalcost = value; }
         }
         [XmlElement(ElementName = "Total_CIF")]
         public string Total_CIF
         {
-            get { return UiHelpers.RemoveSeparators(_total_CIF); }
+            get { return UTILS.RM_ComaTxt(_total_CIF); }
             set { _total_CIF = value; }
         }
         [XmlElement(ElementName = "Gs_Invoice")]

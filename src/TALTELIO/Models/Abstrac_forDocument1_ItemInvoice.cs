@@ -1,12 +1,12 @@
 /*
  * Holds an invoice item's amounts in national and foreign currency for XML serialization. It is a
  * base for concrete item types. The two amount properties pass their stored text through
- * UiHelpers.RemoveSeparators on read, while the currency code, name and rate pass through
+ * UTILS.RM_ComaTxt on read, while the currency code, name and rate pass through
  * unchanged.
  */
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
-using Utilities;
+using TALTELIO.Extentions;
 
 namespace TALTELIO.Models
 {
@@ -26,7 +26,7 @@ namespace TALTELIO.Models
         {
             // The field keeps the text exactly as set; only reads, including the serializer's, see
             // the result of RemoveSeparators.
-            get { return UiHelpers.RemoveSeparators(_amount_national_currency); } 
+            get { return UTILS.RM_ComaTxt(_amount_national_currency); } 
             set { _amount_national_currency = value; } 
         }
 
@@ -36,7 +36,7 @@ namespace TALTELIO.Models
         [XmlElement(ElementName = "Amount_foreign_currency")]
         public string Amount_foreign_currency
         {
-            get { return UiHelpers.RemoveSeparators(_amount_foreign_currency); } 
+            get { return UTILS.RM_ComaTxt(_amount_foreign_currency); } 
             set { _amount_foreign_currency = value; }
         }
 

@@ -7,7 +7,7 @@
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Pomelo.EntityFrameworkCore.MySql.Infrastructure;
-using Utilities;
+using TALTELIO.Extentions;
 
 namespace TALTELIO.Models
 {
@@ -70,9 +70,9 @@ namespace TALTELIO.Models
 
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
-            // Server, database, user and password are read from app settings under the UiHelpers
+            // Server, database, user and password are read from app settings under the UTILS
             // keys and concatenated as they are, with utf8mb4 requested for the connection.
-            string con = "server=" + UiHelpers.GetAppSetting(UiHelpers.EmptyValueText) + ";database=" + UiHelpers.GetAppSetting(UiHelpers.PlaceholderDefault) + ";user=" + UiHelpers.GetAppSetting(UiHelpers.NullValueText) + ";password=" + UiHelpers.GetAppSetting(UiHelpers.DashText) + ";Charset=utf8mb4;";
+            string con = "server=" + UTILS.ValueItem(UTILS.ConfServername) + ";database=" + UTILS.ValueItem(UTILS.ConfDBname) + ";user=" + UTILS.ValueItem(UTILS.ConfLogin) + ";password=" + UTILS.ValueItem(UTILS.ConfPassword) + ";Charset=utf8mb4;";
             optionsBuilder.UseMySql(con, (MySqlDbContextOptionsBuilder mysoptions) =>
             {
                 // With CharSetBehavior.Never, Pomelo adds no character set annotations to the
@@ -88,14 +88,14 @@ namespace TALTELIO.Models
             // updated or deleted through SaveChanges.
             modelBuilder.Entity<User>().HasNoKey();
 
-            // Valute has no set of its own; configuring it here brings it into the model. NoAction
-            // means EF does not remove an MD_NBT_CURSE row's Valute rows along with it, so
-            // dependents must be handled before the parent is deleted.
+            // Valute has no set of its own; configuring it here brings it into the model. Restrict
+            // (EF Core 3.1's form of NoAction) means EF does not remove an MD_NBT_CURSE row's
+            // Valute rows along with it, so dependents must be handled before the parent is deleted.
             modelBuilder.Entity<Valute>()
                 .HasOne(v => v.MD_NBT_CURSE)
                 .WithMany(c => c.Valute)
                 .HasForeignKey(v => v.MD_NBT_CURSEId)
-                .OnDelete(DeleteBehavior.NoAction);
+                .OnDelete(DeleteBehavior.Restrict);
 
             // Self-referencing relationship with Cascade Delete Behavior
             modelBuilder.Entity<Node_TNVED1>()

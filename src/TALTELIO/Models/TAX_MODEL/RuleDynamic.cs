@@ -215,9 +215,9 @@ namespace TALTELIO.Models.TAX_MODEL
             }
             catch (Exception ex)
             {
-                // Any failure skips the remaining steps and shows its message through ShowError
+                // Any failure skips the remaining steps and shows its message through ShoError
                 // instead of passing it to the caller.
-                Utilities.WinFormsHelper.ShowError(this, ex.Message, "");
+                TALTELIO.Extentions.Loc_Extentions.ShoError(this, ex.Message, "");
             }
             finally
             {

@@ -1,31 +1,30 @@
 using Microsoft.EntityFrameworkCore;
 using TALTELIO.Models;
-using Migrations;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-namespace TnVed.Services
+namespace TALTELIO.Services.TNVED
 {
-    public class TnVedNodeRepository : INodeService
+    public class ServiceTnved : IServiceTnved
     {
         private readonly AppDbContext _context;
-        public TnVedNodeRepository(AppDbContext context)
+        public ServiceTnved(AppDbContext context)
         {
             _context = context; 
         }
    
 
-        public List<Node_TNVED1> GetNodes()
+        public List<Node_TNVED1> GetList()
         {
             return _context.TB_TnVedCOde
                 .Where(x => x.ParentId == null)
                 .Include(c => c.Children)
                 .ToList();
         }
-        public async Task<List<Node_TNVED1>> LoadNodes(string prefix, ProgressBar progressBar, Label label)
+        public async Task<List<Node_TNVED1>> GetFilteredTreeAsync(string prefix, ProgressBar progressBar, Label label)
         {
             var nodes = await _context.TB_TnVedCOde
                 .Where(m => m.Code.StartsWith(prefix))
@@ -59,7 +58,7 @@ namespace TnVed.Services
             return roots;
         }
 
-        public async Task<List<Node_TNVED1>> LoadNodesWithoutFilter(ProgressBar progressBar, Label label)
+        public async Task<List<Node_TNVED1>> LoadFullTreeAsync(ProgressBar progressBar, Label label)
         {
             var nodes = await _context.TB_TnVedCOde.ToListAsync();
             var lookup = nodes.ToDictionary(x => x.Id);
@@ -90,7 +89,7 @@ namespace TnVed.Services
             }
             return roots;
         }
-        public async Task ImportNodes(List<Node_TNVED1> nodes, ProgressBar progressBar, Label label)
+        public async Task SetMore(List<Node_TNVED1> nodes, ProgressBar progressBar, Label label)
         {
             try
             {
@@ -118,19 +117,20 @@ namespace TnVed.Services
             catch (System.Exception ex) { MessageBox.Show(ex.Message); }
             
         }
-        public void AddNode(Node_TNVED1 node)
+        public void SetOne(Node_TNVED1 node)
         {
             _context.TB_TnVedCOde.Add(node);
             _context.SaveChanges();
         }
 
-        public async Task<bool> HasNodes()
+        public async Task<bool> DeleteAllTVDCOdeS()
         {
+            _context.TB_TnVedCOde.RemoveRange(_context.TB_TnVedCOde);
             int r = await _context.SaveChangesAsync();
             return r >= 1;
         }
 
-        public async Task<Node_TNVED1> FindNode(string code)
+        public async Task<Node_TNVED1> GetByCode(string code)
         {
             return await _context.TB_TnVedCOde.AsNoTracking().FirstOrDefaultAsync(x => x.Code == code);
         }

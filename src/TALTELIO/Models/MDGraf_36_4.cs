@@ -1,0 +1,27 @@
+/*
+ * Preference code (box 36), fourth part.
+ * The row is kept in step with the web service by its server id; the _WEB class is the shape
+ * in which the service sends it.
+ */
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace TALTELIO.Models
+{
+    public class MDGraf_36_4
+    {
+        [Key, DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public int Id { get; set; }
+        public Guid Id_web { get; set; }
+        public string Code { get; set; }
+        public string Title { get; set; }
+    }
+
+    public class MDGraf_36_4_WEB
+    {
+        public Guid Id { get; set; }
+        public string Code { get; set; }
+        public string Title { get; set; }
+    }
+}
