@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
-using MySqlConnector;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
 using TALTELIO.Services.Declarant;
@@ -15,26 +14,11 @@ using Xunit;
 
 namespace TALTELIO.Tests
 {
-    /// <summary>Tests that use the test database (settings in App.config) run one at a time.</summary>
-    [CollectionDefinition("Database", DisableParallelization = true)]
-    public class DatabaseCollection { }
-
-    [Collection("Database")]
     public class DataTests
     {
-        /// <summary>Drops and recreates the test database, then migrates it.</summary>
-        internal static void FreshDatabase()
-        {
-            var server = $"server={UTILS.ValueItem(UTILS.ConfServername)};user={UTILS.ValueItem(UTILS.ConfLogin)};password={UTILS.ValueItem(UTILS.ConfPassword)}";
-            using (var con = new MySqlConnection(server))
-            {
-                con.Open();
-                var db = UTILS.ValueItem(UTILS.ConfDBname);
-                new MySqlCommand($"DROP DATABASE IF EXISTS `{db}`; CREATE DATABASE `{db}` CHARACTER SET utf8mb4", con).ExecuteNonQuery();
-            }
-            using (var context = new AppDbContext())
-                context.Database.Migrate();
-        }
+        const string Database = "taltelio_data";
+
+        static void FreshDatabase() => Env.Db(Database, true);
 
         static List<string> Tables(AppDbContext context)
         {
@@ -53,9 +37,10 @@ namespace TALTELIO.Tests
         [Fact]
         public void Migrate_creates_every_table_and_a_second_run_changes_nothing()
         {
-            FreshDatabase();
+            Env.Db(Database, false);
             using (var context = new AppDbContext())
             {
+                context.Database.Migrate();
                 var expected = context.Model.GetEntityTypes().Select(t => t.GetTableName().ToLowerInvariant())
                     .Append("__efmigrationshistory").Distinct().OrderBy(n => n, StringComparer.Ordinal);
                 var tables = Tables(context);
@@ -195,12 +180,7 @@ namespace TALTELIO.Tests
         public async Task IsActivated_refuses_a_foreign_key_and_a_missing_licence()
         {
             FreshDatabase();
-            var services = new ServiceCollection();
-            services.AddDbContext<AppDbContext>();
-            services.AddScoped<IDeclarantService<MD_licenseINFO>, DeclarantServices<MD_licenseINFO>>();
-            services.AddScoped<IDeclarantService<MD_DASSFG>, DeclarantServices<MD_DASSFG>>();
-            services.AddSingleton<MyHelper>();
-            var provider = services.BuildServiceProvider();
+            var provider = Env.Services();
             var helper = provider.GetRequiredService<MyHelper>();
 
             Assert.Null(await helper.GetLicense());
