@@ -33,7 +33,7 @@ namespace TALTELIO.View
         /// </summary>
         private Valute _OldItem;
         private string _idValute = "";
-        public bool IsEdit;
+        private bool IsEdit;
 
         public FRM_valute_change(IDeclarantService<MD_NBT_CURSE> serNbtCurse)
         {
