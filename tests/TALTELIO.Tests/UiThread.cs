@@ -19,6 +19,8 @@ namespace TALTELIO.Tests
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {
+                // Mono's switch is process-wide: no form made from now on replaces a thread's
+                // context, this one's included
                 WindowsFormsSynchronizationContext.AutoInstall = false;
                 marshal = new Control();
                 marshal.CreateControl();
