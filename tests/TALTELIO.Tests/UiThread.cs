@@ -1,6 +1,6 @@
 /*
  * One UI thread for the tests that open forms, whose context hands every continuation back to it.
- * Mono's WindowsFormsSynchronizationContext posts to the thread on which WinForms first made one,
+ * Mono's WindowsFormsSynchronizationContext posts to the thread on which the type was first used,
  * which may be another test's thread, so the program's async handlers would not resume here.
  */
 using System;
@@ -12,19 +12,18 @@ namespace TALTELIO.Tests
     static class UiThread
     {
         static readonly Control Marshal = Start();
+        static readonly SynchronizationContext Own = new Context();
 
         static Control Start()
         {
+            // first used here, on a test's thread, as by the tests that open forms without this class
+            var first = WindowsFormsSynchronizationContext.AutoInstall;
             Control marshal = null;
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {
-                // Mono's switch is process-wide: no form made from now on replaces a thread's
-                // context, this one's included
-                WindowsFormsSynchronizationContext.AutoInstall = false;
                 marshal = new Control();
                 marshal.CreateControl();
-                SynchronizationContext.SetSynchronizationContext(new Context());
                 ready.Set();
                 Application.Run();
             }) { IsBackground = true };
@@ -52,14 +51,17 @@ namespace TALTELIO.Tests
             {
                 Marshal.BeginInvoke((Action)(() =>
                 {
-                    try
-                    {
-                        if (!(SynchronizationContext.Current is Context))
-                            throw new InvalidOperationException("the UI thread lost its context: " + SynchronizationContext.Current);
-                        body();
-                    }
+                    // Mono's switch is process-wide: while it is off, no form made replaces this
+                    // thread's context
+                    WindowsFormsSynchronizationContext.AutoInstall = false;
+                    SynchronizationContext.SetSynchronizationContext(Own);
+                    try { body(); }
                     catch (Exception ex) { error = ex; }
-                    finally { done.Set(); }
+                    finally
+                    {
+                        WindowsFormsSynchronizationContext.AutoInstall = true;
+                        done.Set();
+                    }
                 }));
                 done.Wait();
             }
