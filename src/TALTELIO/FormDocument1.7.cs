@@ -71,7 +71,7 @@ namespace TALTELIO
 
         private void txt52_Country_KeyDown_1(object sender, KeyEventArgs e)
         {
-            e.AutoEnterDropList(this.txt52_Country, this.Dg_52_Contry, "name52", false);
+            UTILS.AutoEnterDropList(e, this.txt52_Country, this.Dg_52_Contry, "name52", false);
         }
 
         private void txt52_Country_Leave(object sender, EventArgs e)
@@ -138,15 +138,6 @@ namespace TALTELIO
         private DataGridViewTextBoxColumn name52;
 
         private TextBox TxtNumItem44;
-        /// <summary>
-        /// Source list for both weight totals.
-        /// </summary>
-        public List<Item> Items_Declaration;
-
-        /// <summary>
-        /// Text of TxtNumItem44 captured when it gains focus.
-        /// </summary>
-        private string _OLD_TEXT;
 
     }
 }
