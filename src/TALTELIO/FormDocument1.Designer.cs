@@ -702,6 +702,9 @@ namespace TALTELIO
             // 
             this.listBox1.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.listBox1.FormattingEnabled = true;
+            this.listBox1.Items.AddRange(new object[] {
+            "18",
+            "21"});
             this.listBox1.Location = new System.Drawing.Point(15, 646);
             this.listBox1.Name = "listBox1";
             this.listBox1.Size = new System.Drawing.Size(250, 100);

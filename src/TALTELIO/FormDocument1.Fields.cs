@@ -403,7 +403,7 @@ namespace TALTELIO
 		/// A Guna check box. Its checked state comes from the Guna control, not from a standard
 		/// CheckBox.
 		/// </summary>
-		private Guna.UI.WinForms.GunaMediumCheckBox CheckBoxCTR_19;
+		public Guna.UI.WinForms.GunaMediumCheckBox CheckBoxCTR_19;
 		private System.Windows.Forms.TextBox Txt34_Code_O_C;
 		private System.Windows.Forms.TextBox txt20B;
 		private System.Windows.Forms.DataGridView dgMethodPayment;
