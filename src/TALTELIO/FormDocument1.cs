@@ -12,7 +12,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
-using TALTELIO.Print.External_scripts;
 using TALTELIO.Properties;
 using TALTELIO.Services;
 using TALTELIO.Services.Declarant;

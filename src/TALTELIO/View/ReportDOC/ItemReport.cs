@@ -2,7 +2,7 @@ using System.ComponentModel;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
-namespace Migrations
+namespace TALTELIO.View.ReportDOC
 {
     /// <summary>
     /// Summary description for ItemReport.
