@@ -7,7 +7,6 @@
  */
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using TALTELIO.Cls;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
 using TALTELIO.Services;

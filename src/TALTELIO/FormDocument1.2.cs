@@ -11,7 +11,6 @@ using Bunifu.Framework.UI;
 using DevExpress.XtraEditors;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
-using TALTELIO.ServiceDTO;
 using TALTELIO.View;
 using System;
 using System.Collections.Generic;
@@ -34,9 +33,9 @@ namespace TALTELIO
         {
             try
             {
-                // _listForms is a static list on FRM_home, shared by all open forms, and each
+                // _listForms is the list of open forms on FRM_home, and each
                 // entry is keyed by ID.
-                var _Lists = TALTELIO.FRM_home._listForms;
+                var _Lists = FRM_home._listForms;
 
 
                 // The entry is found by this form's FRMID. When none matches, the button search is

@@ -7,12 +7,9 @@
  * the invoice.
  */
 using DevExpress.XtraPrinting;
-using TALTELIO.Attributes;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
-using TALTELIO.Settings;
 using TALTELIO.View;
-using TALTELIO.View.UC;
 using Microsoft.EntityFrameworkCore.Query.Internal;
 using System;
 using System.Collections.Concurrent;
@@ -23,7 +20,6 @@ using System.Windows.Forms;
 using Application = System.Windows.Forms.Application;
 using Binding = System.Windows.Forms.Binding;
 using Button = System.Windows.Forms.Button;
-using Field = TALTELIO.Models.Field;
 using Label = System.Windows.Forms.Label;
 using TextBox = System.Windows.Forms.TextBox;
 

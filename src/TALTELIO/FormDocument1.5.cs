@@ -9,7 +9,6 @@
  * _formMap.
  */
 using TALTELIO.Extentions;
-using TALTELIO.Helper;
 using TALTELIO.Models;
 using TALTELIO.Models.TAX_MODEL;
 using TALTELIO.View;
@@ -664,7 +663,7 @@ namespace TALTELIO
         private void Txt8_CopyTO_9()
         {
 
-            if (GetBeforD(txtTypedeclarant.Text) == "ИМ")
+            if (UTILS.GetBeforD(txtTypedeclarant.Text) == "ИМ")
             {
                 txt9INN.Text = txt8INN.Text;
                 txtCityorRegion9.Text = txtCityorRegion8.Text;

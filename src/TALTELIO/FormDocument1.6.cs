@@ -8,9 +8,7 @@
  * own embedded item form.
  */
 using DevExpress.XtraReports.UI;
-using TALTELIO.DB.SERVISE;
 using TALTELIO.Extentions;
-using TALTELIO.Interface;
 using TALTELIO.Models;
 using TALTELIO.View;
 using TALTELIO.View.ReportDOC;

@@ -11,13 +11,11 @@
 using DevExpress.XtraPrinting;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
-using TALTELIO.Models.BLANK;
 using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TALTELIO.View;
-using TALTELIO.Extentions.Report_36;
 using System.Data;
 using System.Threading.Tasks;
 

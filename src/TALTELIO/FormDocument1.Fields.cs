@@ -125,7 +125,7 @@ namespace TALTELIO
 		/// Typed as FRM_HOME and public. It is null unless the code that creates or shows this
 		/// form assigns it, so any call through it must run after that assignment.
 		/// </summary>
-		public FRM_HOME MainForm;
+		public FRM_HOME FRM_home;
 		/// <summary>
 		/// An int that starts at 0. A value that was never set therefore looks the same as a real
 		/// selection of the first item, and nothing in the type marks "no selection".

@@ -26,9 +26,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Forms;
-using TALTELIO.Converter;
 using TALTELIO.Services.TNVED;
-using TALTELIO.View.Show_and_help;
 using Microsoft.EntityFrameworkCore;
 using Timer = System.Windows.Forms.Timer;
 

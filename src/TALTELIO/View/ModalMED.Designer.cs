@@ -243,7 +243,6 @@ namespace TALTELIO.View
             this.colBrd.HeaderText = "Торговое название";
             this.colBrd.ReadOnly = true;
             this.colBrd.Name = "colBrd";
-            this.colBrd.TabIndex = 16;
             // 
             // colPhn
             // 
@@ -251,7 +250,6 @@ namespace TALTELIO.View
             this.colPhn.HeaderText = "Международное название";
             this.colPhn.ReadOnly = true;
             this.colPhn.Name = "colPhn";
-            this.colPhn.TabIndex = 17;
             // 
             // colDos
             // 
@@ -259,7 +257,6 @@ namespace TALTELIO.View
             this.colDos.HeaderText = "Дозировка";
             this.colDos.ReadOnly = true;
             this.colDos.Name = "colDos";
-            this.colDos.TabIndex = 18;
             // 
             // colAmc
             // 
@@ -267,7 +264,6 @@ namespace TALTELIO.View
             this.colAmc.HeaderText = "Количество в упаковке";
             this.colAmc.ReadOnly = true;
             this.colAmc.Name = "colAmc";
-            this.colAmc.TabIndex = 19;
             // 
             // colMaf
             // 
@@ -275,7 +271,6 @@ namespace TALTELIO.View
             this.colMaf.HeaderText = "Производитель";
             this.colMaf.ReadOnly = true;
             this.colMaf.Name = "colMaf";
-            this.colMaf.TabIndex = 20;
             // 
             // colPrc
             // 
@@ -283,7 +278,6 @@ namespace TALTELIO.View
             this.colPrc.HeaderText = "Цена";
             this.colPrc.ReadOnly = true;
             this.colPrc.Name = "colPrc";
-            this.colPrc.TabIndex = 21;
             // 
             // EditColumn
             // 
@@ -293,7 +287,6 @@ namespace TALTELIO.View
             this.EditColumn.ReadOnly = true;
             this.EditColumn.Width = 30;
             this.EditColumn.Name = "EditColumn";
-            this.EditColumn.TabIndex = 22;
             // 
             // DeleteColumn
             // 
@@ -303,7 +296,6 @@ namespace TALTELIO.View
             this.DeleteColumn.ReadOnly = true;
             this.DeleteColumn.Width = 30;
             this.DeleteColumn.Name = "DeleteColumn";
-            this.DeleteColumn.TabIndex = 23;
             // 
             // btnClose
             // 
@@ -316,7 +308,7 @@ namespace TALTELIO.View
             this.btnClose.Text = "Закрыть";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             this.btnClose.Name = "btnClose";
-            this.btnClose.TabIndex = 24;
+            this.btnClose.TabIndex = 16;
             this.pnlMain.Controls.Add(this.btnClose);
             // 
             // pnlMain
