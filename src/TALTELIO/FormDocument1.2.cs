@@ -33,8 +33,7 @@ namespace TALTELIO
         {
             try
             {
-                // _listForms is the list of open forms on FRM_home, and each
-                // entry is keyed by ID.
+                // _listForms is the home form's list of open forms, and each entry is keyed by ID.
                 var _Lists = FRM_home._listForms;
 
 
