@@ -535,7 +535,7 @@ namespace TALTELIO
         /// </summary>
         private void TxtTypedeclarant_KeyDown(object sender, KeyEventArgs e)
         {
-            UTILS.AutoEnterDropList(e, txtTypedeclarant, datagridviewTypeDocumen, "Display");
+            e.AutoEnterDropList(txtTypedeclarant, datagridviewTypeDocumen, "Display");
             // Comparing with _OLD_TEXT avoids reloading dg_37 when Enter is pressed on an
             // unchanged value.
             if (e.KeyCode == Keys.Return && _OLD_TEXT != txtTypedeclarant.Text)
@@ -661,7 +661,7 @@ namespace TALTELIO
                 // TestisOK is computed only for Return and tells AutoEnterDropList whether the
                 // text is an exact entry in DataDCode_D1_A. For other keys it stays false.
                 if (e.KeyCode == Keys.Return) { TestisOK = DataDCode_D1_A.Any(x => x.Display == txt.Text); }
-                UTILS.AutoEnterDropList(e, txt, gunaDt1_A, "columnDisplay", TestisOK);
+                e.AutoEnterDropList(txt, gunaDt1_A, "columnDisplay", TestisOK);
                 // Names are compared so that the column-29 autofill runs only for the
                 // customs-office box and not for the other boxes sharing this grid.
                 if (e.KeyCode == Keys.Return && txtTamoghnayanaznachenia.Name == txt.Name)

@@ -9,6 +9,7 @@
  * _formMap.
  */
 using TALTELIO.Extentions;
+using TALTELIO.Helper;
 using TALTELIO.Models;
 using TALTELIO.Models.TAX_MODEL;
 using TALTELIO.View;

@@ -71,7 +71,7 @@ namespace TALTELIO
 
         private void txt52_Country_KeyDown_1(object sender, KeyEventArgs e)
         {
-            UTILS.AutoEnterDropList(e, this.txt52_Country, this.Dg_52_Contry, "name52", false);
+            e.AutoEnterDropList(this.txt52_Country, this.Dg_52_Contry, "name52", false);
         }
 
         private void txt52_Country_Leave(object sender, EventArgs e)

@@ -550,7 +550,7 @@ namespace TALTELIO.Extentions
             }
         }
 
-        public static void ResetHintTxt(params TextBox[] txts)
+        public static void ResetHintTxt(TextBox[] txts)
         {
             foreach (var txt in txts)
             {
@@ -631,7 +631,7 @@ namespace TALTELIO.Extentions
             }
         }
 
-        public static void DefaultTxtHint(params TextBox[] txt)
+        public static void DefaultTxtHint(TextBox[] txt)
         {
             foreach (var item in txt)
             {
