@@ -458,7 +458,7 @@ namespace TALTELIO
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(1257, 892);
+            this.panel1.Size = new System.Drawing.Size(1343, 892);
             this.panel1.TabIndex = 0;
             this.panel1.Paint += new System.Windows.Forms.PaintEventHandler(this.panel1_Paint);
             // 
@@ -467,7 +467,7 @@ namespace TALTELIO
             this.PnlforSecondItem.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PnlforSecondItem.Location = new System.Drawing.Point(0, 67);
             this.PnlforSecondItem.Name = "PnlforSecondItem";
-            this.PnlforSecondItem.Size = new System.Drawing.Size(1257, 825);
+            this.PnlforSecondItem.Size = new System.Drawing.Size(1160, 825);
             this.PnlforSecondItem.TabIndex = 2;
             this.PnlforSecondItem.Visible = false;
             // 
@@ -629,7 +629,7 @@ namespace TALTELIO
             this.PnlfirstDoc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PnlfirstDoc.Location = new System.Drawing.Point(0, 67);
             this.PnlfirstDoc.Name = "PnlfirstDoc";
-            this.PnlfirstDoc.Size = new System.Drawing.Size(1257, 825);
+            this.PnlfirstDoc.Size = new System.Drawing.Size(1160, 825);
             this.PnlfirstDoc.TabIndex = 1;
             // 
             // DG_29
@@ -721,9 +721,9 @@ namespace TALTELIO
             this.panelmain.Controls.Add(this.panel3);
             this.panelmain.Controls.Add(this.panel2);
             this.panelmain.Dock = System.Windows.Forms.DockStyle.Right;
-            this.panelmain.Location = new System.Drawing.Point(1257, 0);
+            this.panelmain.Location = new System.Drawing.Point(1343, 0);
             this.panelmain.Name = "panelmain";
-            this.panelmain.Size = new System.Drawing.Size(226, 892);
+            this.panelmain.Size = new System.Drawing.Size(140, 892);
             this.panelmain.TabIndex = 1;
             // 
             // panel2
@@ -736,14 +736,14 @@ namespace TALTELIO
             this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel2.Location = new System.Drawing.Point(0, 0);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(226, 90);
+            this.panel2.Size = new System.Drawing.Size(140, 90);
             this.panel2.TabIndex = 0;
             // 
             // pictureBox1
             // 
             this.pictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pictureBox1.Image = global::TALTELIO.Properties.Resources.Close;
-            this.pictureBox1.Location = new System.Drawing.Point(194, 8);
+            this.pictureBox1.Location = new System.Drawing.Point(108, 8);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(24, 24);
             this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
@@ -800,7 +800,7 @@ namespace TALTELIO
             this.panel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel3.Location = new System.Drawing.Point(0, 90);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(226, 802);
+            this.panel3.Size = new System.Drawing.Size(140, 802);
             this.panel3.TabIndex = 1;
             // 
             // FLowPageItem
@@ -810,7 +810,7 @@ namespace TALTELIO
             this.FLowPageItem.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.FLowPageItem.Location = new System.Drawing.Point(0, 0);
             this.FLowPageItem.Name = "FLowPageItem";
-            this.FLowPageItem.Size = new System.Drawing.Size(226, 802);
+            this.FLowPageItem.Size = new System.Drawing.Size(140, 802);
             this.FLowPageItem.TabIndex = 0;
             this.FLowPageItem.WrapContents = false;
             this.InitializeComponentPart2();

@@ -6,6 +6,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using TALTELIO.Extentions;
+using DevExpress.XtraReports.UI;
 using TALTELIO.Models;
 
 namespace TALTELIO.View.ReportDOC
@@ -28,6 +29,15 @@ namespace TALTELIO.View.ReportDOC
         /// </summary>
         private static string Flat(string text) =>
             Join(", ", (text ?? "").Split(new[] { '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries));
+
+        /// <summary>
+        /// Writes the texts into the row's cells from the first on; cells without a text are
+        /// emptied and texts beyond the row's cells are left out.
+        /// </summary>
+        private static void Put(XRTableCell[] cells, string[] texts)
+        {
+            for (int k = 0; k < cells.Length; k++) cells[k].Text = k < texts.Length ? texts[k] ?? "" : "";
+        }
 
         private static string Cost(Abstrac_forDocument1_ItemInvoice cost) =>
             cost == null ? "" : Join(" ", cost.Amount_foreign_currency, cost.Currency_code, cost.Amount_national_currency);
@@ -97,13 +107,15 @@ namespace TALTELIO.View.ReportDOC
             for (int i = 0; i < goodsCells.Length; i++)
             {
                 var item = i < items.Count ? items[i] : null;
-                var cells = goodsCells[i];
-                cells[0].Text = item == null ? "" : $"{item.ItemNBR_ID}";
-                cells[1].Text = item == null ? "" : Join("", item.Tarification?.HScode?.Commodity_code, item.Tarification?.HScode?.Precision_1);
-                cells[2].Text = item == null ? "" : Flat(item.Goods_description?.Commercial_Description);
-                cells[3].Text = item?.Tarification?.Item_price ?? "";
-                cells[4].Text = item?.Packages?.Number_of_packages ?? "";
-                cells[5].Text = item?.Taxation?.Item_taxes_amount ?? "";
+                Put(goodsCells[i], item == null ? new string[0] : new[]
+                {
+                    $"{item.ItemNBR_ID}",
+                    Join("", item.Tarification?.HScode?.Commodity_code, item.Tarification?.HScode?.Precision_1),
+                    Flat(item.Goods_description?.Commercial_Description),
+                    item.Tarification?.Item_price,
+                    item.Packages?.Number_of_packages,
+                    item.Taxation?.Item_taxes_amount
+                });
             }
             cell399.Text = Cost(v?.Gs_Invoice);
             cell403.Text = Cost(v?.Gs_external_freight);
@@ -145,7 +157,7 @@ namespace TALTELIO.View.ReportDOC
                 .ToList();
             for (int i = 0; i < taxCells.Length; i++)
             {
-                for (int k = 0; k < 4; k++) taxCells[i][k].Text = i < taxLines.Count ? taxLines[i][k] : "";
+                Put(taxCells[i], i < taxLines.Count ? taxLines[i] : new string[0]);
             }
             cell368.Text = doc.Financial?.Deffered_payment_reference;
             cell377.Text = Join(" ", doc.Warehouse?.Identification, doc.Warehouse?.Delay);
