@@ -84,7 +84,7 @@ namespace TALTELIO.Extentions
         /// without a byte order mark. Any failure shows a message box and returns an empty string,
         /// so callers receive "" rather than null on error.
         /// </summary>
-        public static string? XML_BRADETRO_Serialized<T>(T data) where T : class
+        public static string? XML_BRADETRO_Serialized<T>(this T data) where T : class
         {
             try
             {
@@ -124,7 +124,7 @@ namespace TALTELIO.Extentions
         /// Turns XML text back into a T instance. Nothing is caught here, so malformed XML, or a
         /// root element that does not match T's serialization, raises an exception in the caller.
         /// </summary>
-        public static T XML_BRADETRO_Deserialized<T>(string xml) where T : class, new()
+        public static T XML_BRADETRO_Deserialized<T>(this string xml) where T : class, new()
         {
             T result = new T();
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static TALTELIO.Models.TAX_MODEL;
+using TALTELIO.Models.TAX_MODEL;
 
 namespace TALTELIO.Models
 {
