@@ -9,12 +9,9 @@
  * _formMap.
  */
 using TALTELIO.Extentions;
-using TALTELIO.Helper;
 using TALTELIO.Models;
 using TALTELIO.Models.TAX_MODEL;
 using TALTELIO.View;
-using TALTELIO.View.ReportDOC;
-using static TALTELIO.Extentions.DublicateHelper;
 using Guna.UI.WinForms;
 using System;
 using System.Collections.Concurrent;
@@ -22,13 +19,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static TALTELIO.Extentions.No_DupliCode_Static;
-using static TALTELIO.Extentions.Valute_DataGet;
 using static TALTELIO.Extentions.UTILS;
-using static TALTELIO.Extentions.Packages_Data_;
-using static TALTELIO.Extentions.USD_Currency;
-using static TALTELIO.Extentions.TaxCalc;
-using static TALTELIO.Extentions.MD_ItemsOf_Data;
 namespace TALTELIO
 {
     public partial class FormDocument1 : Form
@@ -101,7 +92,7 @@ namespace TALTELIO
                         if (currency == "USD") return Extentions.UTILS.To_Double(GetUSDVALUTE);
                         return Extentions.UTILS.To_Double(Nbt_valute.First(x => x.CharCode == currency).Value);
                     },
-                    RateCol = (currency, num) => { return GetValuteEx(currency); },
+                    RateCol = (currency, num) => { return wi(currency, num); },
                     DisplayErrStop = (msg) =>
                     {
                        
@@ -137,9 +128,9 @@ namespace TALTELIO
                       
                     },
 
-                                        TaxBasisVal = (x) => TaxBasisValSt(x),
-                    TaxAmount = (x) => TaxAmountSt(x),
-                    TaxRate = (x) => TaxRateSt(x),
+                                        TaxBasisVal = (x) => wl(x),
+                    TaxAmount = (x) => wm(x),
+                    TaxRate = (x) => wn(x),
                     DelTax = (code) =>
                     {
                         // Removes the first line with the given code.
@@ -250,7 +241,7 @@ namespace TALTELIO
         private void TxtSvedenia12_TextChanged(object sender, EventArgs e)
         {
             double txt12 = UTILS.To_Double(txtSvedenia12.Text);
-            double Curs = UTILS.To_Double(TALTELIO.Extentions.USD_Currency.GetUSDVALUTE);
+            double Curs = UTILS.To_Double(GetUSDVALUTE);
             txt12_usd.Text = $"{(txt12 / Curs):N2}";
         }
 
@@ -460,7 +451,7 @@ namespace TALTELIO
             try
             {
                 PnlfirstDoc.Focus();
-                Valute_DataGet._formMap.ForEach(x =>
+                _formMap.ToList().ForEach(x =>
                 {
                     UTILS.TextDoubleForitems(Txt36_1, x.Value, f => f.Txt36_1, x.Value.Txt36_1_TextChanged);
                 });
@@ -482,7 +473,7 @@ namespace TALTELIO
             try
             {
                 PnlfirstDoc.Focus();
-                Valute_DataGet._formMap.ForEach(x =>
+                _formMap.ToList().ForEach(x =>
                 {
                     UTILS.TextDoubleForitems(Txt36_2, x.Value, f => f.Txt36_2, x.Value.Txt36_1_TextChanged);
                 });
@@ -504,7 +495,7 @@ namespace TALTELIO
             try
             {
                 PnlfirstDoc.Focus();
-                Valute_DataGet._formMap.ForEach(x =>
+                _formMap.ToList().ForEach(x =>
                 {
                     UTILS.TextDoubleForitems(Txt36_3, x.Value, f => f.Txt36_3, x.Value.Txt36_1_TextChanged);
                 });
@@ -526,7 +517,7 @@ namespace TALTELIO
             try
             {
                 PnlfirstDoc.Focus();
-                Valute_DataGet._formMap.ForEach(x =>
+                _formMap.ToList().ForEach(x =>
                 {
                     UTILS.TextDoubleForitems(Txt36_4, x.Value, f => f.Txt36_4, x.Value.Txt36_1_TextChanged);
                 });
@@ -548,7 +539,7 @@ namespace TALTELIO
             try
             {
                 PnlfirstDoc.Focus();
-                Valute_DataGet._formMap.ForEach(x =>
+                _formMap.ToList().ForEach(x =>
                 {
                     UTILS.TextDoubleForitems(txt37, x.Value, f => f.Txt37, x.Value.Txt37_TextChanged);
                 });
@@ -570,7 +561,7 @@ namespace TALTELIO
             try
             {
                 PnlfirstDoc.Focus();
-                Valute_DataGet._formMap.ForEach(x =>
+                _formMap.ToList().ForEach(x =>
                 {
                     UTILS.TextDoubleForitems(Txt37_0, x.Value, f => f.Txt37_0, x.Value.Txt37_0_TextChanged);
                 });
@@ -592,7 +583,7 @@ namespace TALTELIO
             try
             {
                 PnlfirstDoc.Focus();
-                Valute_DataGet._formMap.ForEach(x =>
+                _formMap.ToList().ForEach(x =>
                 {
                     UTILS.TextDoubleForitems(Txt34_Code_O_C, x.Value, f => f.Txt34_Code_O_C, x.Value.Txt34_Code_O_C_TextChanged);
                 });
@@ -664,7 +655,7 @@ namespace TALTELIO
         private void Txt8_CopyTO_9()
         {
 
-            if (GetBeforD(txtTypedeclarant.Text) == "ИМ")
+            if (txtTypedeclarant.Text.GetBeforD() == "ИМ")
             {
                 txt9INN.Text = txt8INN.Text;
                 txtCityorRegion9.Text = txtCityorRegion8.Text;

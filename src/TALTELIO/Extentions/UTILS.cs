@@ -37,7 +37,7 @@ namespace TALTELIO.Extentions
     /// Everything is static; the fonts, sets and dictionaries are shared by every form, and the
     /// public non-readonly collections can be changed by any caller at runtime.
     /// </summary>
-    public static class UTILS
+    public static partial class UTILS
     {
         /// <summary>
         /// These Win32 imports work with WM_NCLBUTTONDOWN and HTCAPTION below: releasing mouse
@@ -150,7 +150,7 @@ namespace TALTELIO.Extentions
                 var status = (int)st;
                 switch (status)
                 {
-                    case (int)TypeAppStatus.NoActive:
+                    case (int)TypeAppStatus.Unactive:
                         return "Не активный".ToString();
 
                     case (int)TypeAppStatus.Active:
@@ -533,7 +533,7 @@ namespace TALTELIO.Extentions
         /// <summary>
         /// Applies the same per-box rule as the single ResetHintTxt to each element of the array.
         /// </summary>
-        public static void ResetHintTxt(GunaTextBox[] txts)
+        public static void ResetHintTxt(params GunaTextBox[] txts)
         {
             foreach (var txt in txts)
             {
@@ -550,7 +550,7 @@ namespace TALTELIO.Extentions
             }
         }
 
-        public static void ResetHintTxt(TextBox[] txts)
+        public static void ResetHintTxt(params TextBox[] txts)
         {
             foreach (var txt in txts)
             {
@@ -623,7 +623,7 @@ namespace TALTELIO.Extentions
         /// Each box goes through DefaultTextBox, so any box whose Name is mapped loses its current
         /// text and shows its hint again.
         /// </summary>
-        public static void DefaultTxtHint(GunaTextBox[] txt)
+        public static void DefaultTxtHint(params GunaTextBox[] txt)
         {
             foreach (var item in txt)
             {
@@ -631,7 +631,7 @@ namespace TALTELIO.Extentions
             }
         }
 
-        public static void DefaultTxtHint(TextBox[] txt)
+        public static void DefaultTxtHint(params TextBox[] txt)
         {
             foreach (var item in txt)
             {
@@ -951,15 +951,15 @@ namespace TALTELIO.Extentions
         }
 
         /// <summary>
-        /// On Enter with non-blank text, and when Txthas is false, the first row of the grid (the
+        /// On Enter with non-blank text, and when isenter is false, the first row of the grid (the
         /// top match) is copied into the box. The key is then passed on to IsDgViewVISIBLE so Down
         /// arrow still opens the list.
         /// </summary>
-        public static void AutoEnterDropList(KeyEventArgs e, GunaTextBox txt, DataGridView data, string display, bool Txthas = false)
+        public static void AutoEnterDropList(this KeyEventArgs e, GunaTextBox txt, DataGridView data, string key_, bool isenter = false)
         {
-            if (e.KeyCode == Keys.Enter && !string.IsNullOrWhiteSpace(txt.Text) && !Txthas && data.Rows.Count > 0)
+            if (e.KeyCode == Keys.Enter && !string.IsNullOrWhiteSpace(txt.Text) && !isenter && data.Rows.Count > 0)
             {
-                var value = data.Rows[0].Cells[display ?? ""].Value;
+                var value = data.Rows[0].Cells[key_ ?? ""].Value;
                 if (value != null)
                 {
                     txt.Text = $"{value}";
@@ -968,11 +968,11 @@ namespace TALTELIO.Extentions
             IsDgViewVISIBLE(data, e);
         }
 
-        public static void AutoEnterDropList(KeyEventArgs e, TextBox txt, DataGridView data, string display, bool Txthas = false)
+        public static void AutoEnterDropList(this KeyEventArgs e, TextBox txt, DataGridView data, string key_, bool isenter = false)
         {
-            if (e.KeyCode == Keys.Enter && !string.IsNullOrWhiteSpace(txt.Text) && !Txthas && data.Rows.Count > 0)
+            if (e.KeyCode == Keys.Enter && !string.IsNullOrWhiteSpace(txt.Text) && !isenter && data.Rows.Count > 0)
             {
-                var value = data.Rows[0].Cells[display ?? ""].Value;
+                var value = data.Rows[0].Cells[key_ ?? ""].Value;
                 if (value != null)
                 {
                     txt.Text = $"{value}";

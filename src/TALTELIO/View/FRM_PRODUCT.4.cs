@@ -13,13 +13,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using TALTELIO.Constructors;
-using TALTELIO.Controller.Data;
-using TALTELIO.Controller.Data.MD_Repository;
 using TALTELIO.Extentions;
-using TALTELIO.Extentions.ORM;
 using TALTELIO.Models;
-using TALTELIO.Ui;
-using TALTELIO.ViewModels;
 using System;
 using System.CodeDom;
 using System.Collections.Generic;
@@ -296,7 +291,7 @@ namespace TALTELIO.View
                     // this form's Tax_Line and List_Errors_Items only through the delegates below.
                     // Comod.Substring(0, 10) throws when the code has fewer than ten characters,
                     // and the catch below shows that message while the finally block still runs.
-                    var context = new TAX_MODEL.TaxContext
+                    var context = new Models.TAX_MODEL.TaxContext
                     {
                         // --- identifiers & selectors -------------------------------------------
                         ItmNber = Itemnumber,          // line number

@@ -7,8 +7,6 @@
  * totals and then refreshes the duty and VAT sums on FRM_MAIN. Attached documents go into the
  * shared Items_attached_documents list and are shown filtered by Itemnumber.
  */
-using TALTELIO.Data;
-using TALTELIO.DataAccess.Eng;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
 using Microsoft.Extensions.DependencyInjection;

@@ -10,7 +10,6 @@
  */
 using DevExpress.XtraEditors;
 using TALTELIO.Extentions;
-using TALTELIO.Functions;
 using TALTELIO.Models;
 using System;
 using System.Collections.Generic;
@@ -35,7 +34,7 @@ namespace TALTELIO.View
                 {
                     // When GetBeforD of the package field is listed in DublForMassBruto, net
                     // weight is kept equal to gross weight.
-                    if (DublForMassBruto.Contains(GetBeforD(txt31_2.Text)))
+                    if (DublForMassBruto.Contains(txt31_2.Text.GetBeforD()))
                     {
                         txt38.Text = txt13.Text;
                     }

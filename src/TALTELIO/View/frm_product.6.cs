@@ -3,11 +3,8 @@
  * rate from the form's tax lines, returning 0 whenever nothing matches.
  */
 using DevExpress.XtraEditors;
-using TALTELIO.DEVEXPRESS;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
-using TALTELIO.Repositories;
-using TALTELIO.Service;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using MySqlConnector;
