@@ -15,7 +15,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using TALTELIO.Connect;
 using TALTELIO.Constructors;
-using TALTELIO.Data;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
 using TALTELIO.Ord;

@@ -21,8 +21,6 @@ using TALTELIO.Printing;
 using TALTELIO.Reports;
 using TALTELIO.Serialyze;
 using TALTELIO.SigleTone;
-using TALTELIO.Static_Classes.DGV;
-using TALTELIO.Static_Classes.Helper;
 using TALTELIO.View;
 using TALTELIO.View.Modal;
 using Microsoft.EntityFrameworkCore;

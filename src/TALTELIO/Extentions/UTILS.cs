@@ -571,7 +571,7 @@ namespace TALTELIO.Extentions
         /// Uses the same content-based styling as ResetHintTxt, under a different name, for arrays
         /// and a single Guna box.
         /// </summary>
-        public static void ResetStyleTxtByHint(GunaTextBox[] txt)
+        public static void ResetStyleTxtByHint(params GunaTextBox[] txt)
         {
             foreach (var item in txt)
             {
@@ -588,7 +588,7 @@ namespace TALTELIO.Extentions
             }
         }
 
-        public static void ResetStyleTxtByHint(TextBox[] txt)
+        public static void ResetStyleTxtByHint(params TextBox[] txt)
         {
             foreach (var item in txt)
             {
@@ -1527,7 +1527,7 @@ namespace TALTELIO.Extentions
         /// ArrowDown and hides it. The inverted flag is returned for the caller to store: passing
         /// true opens the grid and returns false, so the next call closes it.
         /// </summary>
-        public static bool TogglePictureBox(PictureBox picture, DataGridView grid, bool toggle)
+        public static bool TogglePictureBox(this PictureBox picture, DataGridView grid, bool toggle)
         {
             if (toggle)
                 PicArrowTrue(picture, grid, toggle);
