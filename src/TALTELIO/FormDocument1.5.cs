@@ -12,6 +12,7 @@ using TALTELIO.Extentions;
 using TALTELIO.Models;
 using TALTELIO.Models.TAX_MODEL;
 using TALTELIO.View;
+using TALTELIO.View.ReportDOC;
 using Guna.UI.WinForms;
 using System;
 using System.Collections.Concurrent;
@@ -655,7 +656,7 @@ namespace TALTELIO
         private void Txt8_CopyTO_9()
         {
 
-            if (txtTypedeclarant.Text.GetBeforD() == "ИМ")
+            if (UTILS.GetBeforD(txtTypedeclarant.Text) == "ИМ")
             {
                 txt9INN.Text = txt8INN.Text;
                 txtCityorRegion9.Text = txtCityorRegion8.Text;
