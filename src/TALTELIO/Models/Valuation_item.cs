@@ -4,6 +4,7 @@
  * to.
  */
 using System.Xml.Serialization;
+using TALTELIO.Extentions;
 
 namespace TALTELIO.Models
 {
@@ -47,6 +48,23 @@ namespace TALTELIO.Models
 
         [XmlElement(ElementName = "item_deduction")]
         public Item_deduction Item_deduction { get; set; }
+
+        /// <summary>
+        /// The invoice amounts as numbers, for the declaration's box 22 totals; not written to the
+        /// XML.
+        /// </summary>
+        [XmlIgnore]
+        public Item_InvoiceSumm Invoice_itm => new Item_InvoiceSumm
+        {
+            Amount_national_currency_itm = UTILS.To_Double(Item_Invoice?.Amount_national_currency),
+            Amount_foreign_currency_itm = UTILS.To_Double(Item_Invoice?.Amount_foreign_currency)
+        };
+    }
+
+    public class Item_InvoiceSumm
+    {
+        public double Amount_national_currency_itm { get; set; }
+        public double Amount_foreign_currency_itm { get; set; }
     }
 
     [XmlRoot(ElementName = "Weight_itm")]
@@ -57,6 +75,12 @@ namespace TALTELIO.Models
 
         [XmlElement(ElementName = "Net_weight_itm")]
         public string Net_weight_itm { get; set; }
+
+        /// <summary>
+        /// Net weight as a number, for the declaration's total weight; not written to the XML.
+        /// </summary>
+        [XmlIgnore]
+        public double Net_weight_itm_cal => UTILS.To_Double(Net_weight_itm);
     }
 
     [XmlRoot(ElementName = "Item_Invoice")]

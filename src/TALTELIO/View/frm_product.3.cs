@@ -99,13 +99,14 @@ namespace TALTELIO.View
             }
         }
         /// <summary>
-        /// Sums over every line of the declaration, not just this one; a line without Tarification,
-        /// ImportDuty or VAT adds 0, so an empty declaration shows 0.00.
+        /// Sums over every line of the declaration, not just this one: box 12 the invoice amounts in
+        /// national currency, box 22 in the invoice currency; a line without an invoice adds 0, so
+        /// an empty declaration shows 0.00.
         /// </summary>
         public void UPDATE_GSINVOIS()
         {
-            var sumimport = FRM_MAIN.Items_Declaration.Sum(s => s.Tarification?.ImportDuty?.Amount ?? 0);
-            var sumvat = FRM_MAIN.Items_Declaration.Sum(s => s.Tarification?.VAT?.Amount ?? 0);
+            var sumimport = FRM_MAIN.Items_Declaration.Sum(s => s.ValuationItem.Total);
+            var sumvat = FRM_MAIN.Items_Declaration.Sum(s => s.ValuationItem.File_code);
             FRM_MAIN.txtSvedenia12.Text = $"{sumimport:N2}";
             FRM_MAIN.txt22TotalAmount.Text = $"{sumvat:N2}";
         }
