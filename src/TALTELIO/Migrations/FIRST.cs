@@ -257,7 +257,7 @@ namespace TALTELIO.Migrations
                     Id = table.Column<int>(type: "int", nullable: false)
                         .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
                     Id_web = table.Column<Guid>(type: "char(36)", nullable: false),
-                    TR2_ID = table.Column<string>(type: "longtext", nullable: true),
+                    TR2_ID = table.Column<int>(type: "int", nullable: false),
                     TR2_COD = table.Column<string>(type: "longtext", nullable: true),
                     TR2_DSC = table.Column<string>(type: "longtext", nullable: true)
                 },

@@ -4,18 +4,11 @@
  * in which the service sends it.
  */
 using System;
-using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
 
 namespace TALTELIO.Models
 {
-    public class MDGraf_36_2
+    public class MDGraf_36_2 : MDGraf_36
     {
-        [Key, DatabaseGenerated(DatabaseGeneratedOption.Identity)]
-        public int Id { get; set; }
-        public Guid Id_web { get; set; }
-        public string Code { get; set; }
-        public string Title { get; set; }
     }
 
     public class MDGraf_36_2_WEB

@@ -14,7 +14,7 @@ namespace TALTELIO.Models
         [Key, DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public int Id { get; set; }
         public Guid Id_web { get; set; }
-        public string TR2_ID { get; set; }
+        public int TR2_ID { get; set; }
         public string TR2_COD { get; set; }
         public string TR2_DSC { get; set; }
     }
@@ -22,7 +22,7 @@ namespace TALTELIO.Models
     public class MD_NATURE_TRANSACTION_2_WEB
     {
         public Guid Id { get; set; }
-        public string TR2_ID { get; set; }
+        public int TR2_ID { get; set; }
         public string TR2_COD { get; set; }
         public string TR2_DSC { get; set; }
     }
