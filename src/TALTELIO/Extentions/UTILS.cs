@@ -84,7 +84,7 @@ namespace TALTELIO.Extentions
         /// without a byte order mark. Any failure shows a message box and returns an empty string,
         /// so callers receive "" rather than null on error.
         /// </summary>
-        public static string? XML_BRADETRO_Serialized<T>(T data) where T : class
+        public static string? XML_BRADETRO_Serialized<T>(this T data) where T : class
         {
             try
             {
@@ -124,7 +124,7 @@ namespace TALTELIO.Extentions
         /// Turns XML text back into a T instance. Nothing is caught here, so malformed XML, or a
         /// root element that does not match T's serialization, raises an exception in the caller.
         /// </summary>
-        public static T XML_BRADETRO_Deserialized<T>(string xml) where T : class, new()
+        public static T XML_BRADETRO_Deserialized<T>(this string xml) where T : class, new()
         {
             T result = new T();
 
@@ -150,7 +150,7 @@ namespace TALTELIO.Extentions
                 var status = (int)st;
                 switch (status)
                 {
-                    case (int)TypeAppStatus.NoActive:
+                    case (int)TypeAppStatus.Unactive:
                         return "Не активный".ToString();
 
                     case (int)TypeAppStatus.Active:
@@ -533,7 +533,7 @@ namespace TALTELIO.Extentions
         /// <summary>
         /// Applies the same per-box rule as the single ResetHintTxt to each element of the array.
         /// </summary>
-        public static void ResetHintTxt(GunaTextBox[] txts)
+        public static void ResetHintTxt(params GunaTextBox[] txts)
         {
             foreach (var txt in txts)
             {
@@ -550,7 +550,7 @@ namespace TALTELIO.Extentions
             }
         }
 
-        public static void ResetHintTxt(TextBox[] txts)
+        public static void ResetHintTxt(params TextBox[] txts)
         {
             foreach (var txt in txts)
             {
@@ -571,7 +571,7 @@ namespace TALTELIO.Extentions
         /// Uses the same content-based styling as ResetHintTxt, under a different name, for arrays
         /// and a single Guna box.
         /// </summary>
-        public static void ResetStyleTxtByHint(GunaTextBox[] txt)
+        public static void ResetStyleTxtByHint(params GunaTextBox[] txt)
         {
             foreach (var item in txt)
             {
@@ -588,7 +588,7 @@ namespace TALTELIO.Extentions
             }
         }
 
-        public static void ResetStyleTxtByHint(TextBox[] txt)
+        public static void ResetStyleTxtByHint(params TextBox[] txt)
         {
             foreach (var item in txt)
             {
@@ -623,7 +623,7 @@ namespace TALTELIO.Extentions
         /// Each box goes through DefaultTextBox, so any box whose Name is mapped loses its current
         /// text and shows its hint again.
         /// </summary>
-        public static void DefaultTxtHint(GunaTextBox[] txt)
+        public static void DefaultTxtHint(params GunaTextBox[] txt)
         {
             foreach (var item in txt)
             {
@@ -631,7 +631,7 @@ namespace TALTELIO.Extentions
             }
         }
 
-        public static void DefaultTxtHint(TextBox[] txt)
+        public static void DefaultTxtHint(params TextBox[] txt)
         {
             foreach (var item in txt)
             {
@@ -951,15 +951,15 @@ namespace TALTELIO.Extentions
         }
 
         /// <summary>
-        /// On Enter with non-blank text, and when Txthas is false, the first row of the grid (the
+        /// On Enter with non-blank text, and when isenter is false, the first row of the grid (the
         /// top match) is copied into the box. The key is then passed on to IsDgViewVISIBLE so Down
         /// arrow still opens the list.
         /// </summary>
-        public static void AutoEnterDropList(KeyEventArgs e, GunaTextBox txt, DataGridView data, string display, bool Txthas = false)
+        public static void AutoEnterDropList(this KeyEventArgs e, GunaTextBox txt, DataGridView data, string key_, bool isenter = false)
         {
-            if (e.KeyCode == Keys.Enter && !string.IsNullOrWhiteSpace(txt.Text) && !Txthas && data.Rows.Count > 0)
+            if (e.KeyCode == Keys.Enter && !string.IsNullOrWhiteSpace(txt.Text) && !isenter && data.Rows.Count > 0)
             {
-                var value = data.Rows[0].Cells[display ?? ""].Value;
+                var value = data.Rows[0].Cells[key_ ?? ""].Value;
                 if (value != null)
                 {
                     txt.Text = $"{value}";
@@ -968,11 +968,11 @@ namespace TALTELIO.Extentions
             IsDgViewVISIBLE(data, e);
         }
 
-        public static void AutoEnterDropList(KeyEventArgs e, TextBox txt, DataGridView data, string display, bool Txthas = false)
+        public static void AutoEnterDropList(this KeyEventArgs e, TextBox txt, DataGridView data, string key_, bool isenter = false)
         {
-            if (e.KeyCode == Keys.Enter && !string.IsNullOrWhiteSpace(txt.Text) && !Txthas && data.Rows.Count > 0)
+            if (e.KeyCode == Keys.Enter && !string.IsNullOrWhiteSpace(txt.Text) && !isenter && data.Rows.Count > 0)
             {
-                var value = data.Rows[0].Cells[display ?? ""].Value;
+                var value = data.Rows[0].Cells[key_ ?? ""].Value;
                 if (value != null)
                 {
                     txt.Text = $"{value}";
@@ -1527,7 +1527,7 @@ namespace TALTELIO.Extentions
         /// ArrowDown and hides it. The inverted flag is returned for the caller to store: passing
         /// true opens the grid and returns false, so the next call closes it.
         /// </summary>
-        public static bool TogglePictureBox(PictureBox picture, DataGridView grid, bool toggle)
+        public static bool TogglePictureBox(this PictureBox picture, DataGridView grid, bool toggle)
         {
             if (toggle)
                 PicArrowTrue(picture, grid, toggle);
