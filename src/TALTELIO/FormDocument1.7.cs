@@ -138,15 +138,6 @@ namespace TALTELIO
         private DataGridViewTextBoxColumn name52;
 
         private TextBox TxtNumItem44;
-        /// <summary>
-        /// Source list for both weight totals.
-        /// </summary>
-        public List<Item> Items_Declaration;
-
-        /// <summary>
-        /// Text of TxtNumItem44 captured when it gains focus.
-        /// </summary>
-        private string _OLD_TEXT;
 
     }
 }

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
-using TALTELIO.Print.External_scripts;
 using TALTELIO.Properties;
 using TALTELIO.Services;
 using TALTELIO.Services.Declarant;
@@ -27,9 +26,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Forms;
-using TALTELIO.Converter;
 using TALTELIO.Services.TNVED;
-using TALTELIO.View.Show_and_help;
 using Microsoft.EntityFrameworkCore;
 using Timer = System.Windows.Forms.Timer;
 
