@@ -1,9 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using TALTELIO;
+using TALTELIO.Extentions;
 using TALTELIO.Models;
-using App;
-using Utilities;
+using TALTELIO.View;
 
 namespace Migrations
 {
@@ -23,8 +24,8 @@ namespace Migrations
         }
         public event EventHandler<Item_tranzit> ev_click_btn;
         public event EventHandler<bool> EditCompleted;
-        MainForm mainForm;
-        public TransitItemCard(MainForm route)
+        FormDocument2 mainForm;
+        public TransitItemCard(FormDocument2 route)
         {
             InitializeComponent(); mainForm = route;
         }
@@ -37,7 +38,7 @@ namespace Migrations
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            using (ItemEditForm o = new ItemEditForm(transitItem, lblCount.Text, mainForm))
+            using (frmdoc2_product o = new frmdoc2_product(transitItem, lblCount.Text, mainForm))
             {
                 o.ShowDialog(); EditCompleted?.Invoke(this, true);
             }
@@ -46,7 +47,7 @@ namespace Migrations
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            var result = WinFormsHelper.ShowWarning(this, "Mapinduzi Adidu", "Ato Mbaliki sy tsia ?");
+            var result = Loc_Extentions.ShoDelete(this, "Mapinduzi Adidu", "Ato Mbaliki sy tsia ?");
             if (DialogResult.OK == result)
             {
                 if (transitItem != null)
@@ -115,7 +116,7 @@ namespace Migrations
             // 
             picProduct.Cursor = System.Windows.Forms.Cursors.Hand;
             picProduct.Dock = System.Windows.Forms.DockStyle.Left;
-            picProduct.Image = ImageResources.Product1;
+            picProduct.Image = TALTELIO.Properties.Resources.Product1;
             picProduct.Location = new System.Drawing.Point(0, 0);
             picProduct.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
             picProduct.Name = "pictureBox1";
@@ -142,7 +143,7 @@ namespace Migrations
             // btnDelete
             // 
             btnDelete.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            btnDelete.Image = ImageResources.TrashFigma;
+            btnDelete.Image = TALTELIO.Properties.Resources.TrashFigma;
             btnDelete.Location = new System.Drawing.Point(219, 32);
             btnDelete.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
             btnDelete.Name = "btnview";
@@ -156,7 +157,7 @@ namespace Migrations
             // btnEdit
             // 
             btnEdit.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            btnEdit.Image = ImageResources.EyeFigma;
+            btnEdit.Image = TALTELIO.Properties.Resources.EyeFigma;
             btnEdit.Location = new System.Drawing.Point(182, 32);
             btnEdit.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
             btnEdit.Name = "btnedit";

@@ -4,12 +4,13 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Migrations;
+using TALTELIO.Extentions;
+using WaitFormExample;
 
-namespace App {
-    public class ItemGridForm : Form {
-        private readonly DialogThreadHost dialogHost = new DialogThreadHost();
-        private q dataService;
+namespace TALTELIO.View {
+    public class FRM_ALL_PRODUCT : Form {
+        private readonly WaitFormFunc dialogHost = new WaitFormFunc();
+        private FormDocument1 dataService;
         private bool maximizeToggled;
         private System.ComponentModel.IContainer components;
         private FlowLayoutPanel itemPanel;
@@ -20,7 +21,7 @@ namespace App {
         private Label toggleLabel;
         private int nextCount = 2;
 
-        public ItemGridForm(q aa) {
+        public FRM_ALL_PRODUCT(FormDocument1 aa) {
             InitializeComponent();
             dataService = aa;
         }
@@ -38,17 +39,17 @@ namespace App {
                 itemPanel.Controls.Clear();
                 itemPanel.SuspendLayout();
                 items.Clear();
-                dialogHost.StartDialog();
-                items.AddRange(dataService.bae.Where(aa => aa.ItemNBR_ID > 1).ToList());
+                dialogHost.Show();
+                items.AddRange(dataService.Items_Declaration.Where(aa => aa.ItemNBR_ID > 1).ToList());
                 nextCount = 2;
                 await Task.Delay(100);
-                foreach (ItemCard c in
-                        items.OrderBy(aa => aa.ItemNBR_ID).Select(CreateItemWithControls).Select(aa => aa.controls)) {
-                    c.AddEditCompleted(new EventHandler<TALTELIO.Models.Item>(OnItemChanged));
-                    c.AddEditCompleted(new EventHandler<bool>(OnRefreshRequested));
+                foreach (ProductDetail_Card c in
+                        items.OrderBy(aa => aa.ItemNBR_ID).Select(CreateItemWithControls)) {
+                    c.ev_click_btn += OnItemChanged;
+                    c.EditCompleted += OnRefreshRequested;
                     itemPanel.Controls.Add(c);
                 }
-                dialogHost.CloseDialog();
+                dialogHost.Close();
                 itemPanel.ResumeLayout();
                 await Task.CompletedTask;
             } catch {
@@ -60,12 +61,12 @@ namespace App {
                 if (ab)
                     await RefreshItemsAsync();
             } catch (Exception x) {
-                Utilities.WinFormsHelper.ShowError(this, x.Message, "Lỗi");
+                Loc_Extentions.ShoError(this, x.Message);
             }
         }
 
         private async void OnItemChanged(object aa, TALTELIO.Models.Item ab) {
-            dataService.A(ab);
+            dataService.RefreshDataAfterDetele(ab);
             await RefreshItemsAsync();
         }
 
@@ -93,8 +94,6 @@ namespace App {
         }
 
         private void InitializeComponent() {
-            System.ComponentModel.ComponentResourceManager aa =
-                new System.ComponentModel.ComponentResourceManager(typeof(ItemGridForm));
             itemPanel = new FlowLayoutPanel();
             topPanel = new Panel();
             toggleLabel = new Label();
@@ -131,7 +130,7 @@ namespace App {
             toggleLabel.Text = "_";
             toggleLabel.Click += new EventHandler(OnToggleClick);
             closeButton.Dock = DockStyle.Right;
-            closeButton.Image = (Image)aa.GetObject("x.Image");
+            closeButton.Image = Properties.Resources.Close;
             closeButton.Location = new Point(1089, 0);
             closeButton.Name = "x";
             closeButton.Padding = new Padding(5);
@@ -162,12 +161,12 @@ namespace App {
             ResumeLayout(false);
         }
 
-        private ItemWithControls<TALTELIO.Models.Item, ItemCard> CreateItemWithControls(TALTELIO.Models.Item aa) {
-            ItemCard dd = new ItemCard(dataService) {
+        private ProductDetail_Card CreateItemWithControls(TALTELIO.Models.Item aa) {
+            ProductDetail_Card dd = new ProductDetail_Card(dataService) {
                 SetItem = aa,
                 CountData = nextCount++
             };
-            return new ItemWithControls<TALTELIO.Models.Item, ItemCard>(aa, dd);
+            return dd;
         }
     }
 }

@@ -5,19 +5,19 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Utilities;
+using TALTELIO.Extentions;
 using TALTELIO.Models;
 
-namespace Migrations;
+namespace TALTELIO.View;
 
-public class AttachmentForm : Form
+public class Modal_44 : Form
 {
     private IEnumerable<MD_AtachDoc> attachmentTypes;
 
     private ForATACH_DOC itemAttachment;
 
     private TYPE_DOCUMENT documentType;
-    public bool saved = false;
+    public bool ISUpdated = false;
     public ForATACH_DOC _ItemAtachment
     {
         get
@@ -49,7 +49,7 @@ public class AttachmentForm : Form
     private DevExpress.XtraEditors.DateEdit txtDOCDATE;
     private TextBox TXTADD;
     private TextBox noteNO;
-    public AttachmentForm(IEnumerable<MD_AtachDoc> attachmentTypes, TYPE_DOCUMENT documentType)
+    public Modal_44(IEnumerable<MD_AtachDoc> attachmentTypes, TYPE_DOCUMENT documentType)
     {
         this.InitializeComponent();
         if(attachmentTypes != null)
@@ -62,14 +62,14 @@ public class AttachmentForm : Form
         }
         this.documentType = documentType;
     }
-    private void AttachmentForm_Load(object sender, EventArgs e)
+    private void Modal_44_Load(object sender, EventArgs e)
     {
-        if(documentType != TYPE_DOCUMENT.RETURN)
+        if(documentType != TYPE_DOCUMENT.Document1)
         noteNO.Visible = false;
 
         this.label6.Focus();
         this.ActiveControl = this.label6;
-        UiHelpers.BindDataSource<MD_AtachDoc>(this.dgvAttachmentPrintList, this.attachmentTypes);
+        UTILS.FillData<MD_AtachDoc>(this.dgvAttachmentPrintList, this.attachmentTypes);
         this.TXTCOD.Text = this._ItemAtachment.Attached_document_code ?? "";
         this.TXTTITLE.Text = this._ItemAtachment.Attached_document_name ?? "";
         this.TXTREFNO.Text = this._ItemAtachment.Attached_document_reference ?? "";
@@ -81,7 +81,7 @@ public class AttachmentForm : Form
     {
         if(!this.IsValid())
         {
-            WinFormsHelper.ShowInformation(this, "يجب التأكيد من إدخال المرفقات بشكل صحيح.", "");
+            Loc_Extentions.ShoInfo(this, "يجب التأكيد من إدخال المرفقات بشكل صحيح.", "");
             return;
         }
         this._ItemAtachment.Attached_document_code = this.TXTCOD.Text;
@@ -89,7 +89,7 @@ public class AttachmentForm : Form
         this._ItemAtachment.Attached_document_reference = this.TXTREFNO.Text;
         this._ItemAtachment.Attached_document_date = String.Format("{0}", this.txtDOCDATE.EditValue);
         this._ItemAtachment.Attached_document_sw_item = this.noteNO.Text;
-        this.saved = true;
+        this.ISUpdated = true;
         this.Close();
     }
     private bool IsValid()
@@ -104,15 +104,15 @@ public class AttachmentForm : Form
     }
     private void TXTCOD_Enter(object sender, EventArgs e)
     {
-        UiHelpers.AttachGridBelowTextBoxWidth(this.dgvAttachmentPrintList, this.TXTCOD, 140, 277);
+        UTILS.DtGridVisiblOwn(this.dgvAttachmentPrintList, this.TXTCOD, 140, 277);
     }
     private void TXTCOD_KeyDown(object sender, KeyEventArgs e)
     {
-        UiHelpers.HandleDownKey(this.dgvAttachmentPrintList, e);
+        UTILS.IsDgViewVISIBLE(this.dgvAttachmentPrintList, e);
     }
     private void TXTCOD_Leave(object sender, EventArgs e)
     {
-        UiHelpers.HideGridAndSetTextBoxPlaceholder(dgvAttachmentPrintList,TXTCOD,"", attachmentTypes.Any(m => m.ATCODE == this.TXTCOD.Text));
+        UTILS.DtGridUnVisibl(dgvAttachmentPrintList,TXTCOD,"", attachmentTypes.Any(m => m.ATCODE == this.TXTCOD.Text));
     }
     private void TXTCOD_TextChanged(object sender, EventArgs e)
     {
@@ -121,19 +121,19 @@ public class AttachmentForm : Form
         var matches = attachmentTypes.Where(m => m.ATCODE.ToLower().Contains(searchCode)).ToList();
         if (matches.Any())
         {
-            UiHelpers.BindDataSource(this.dgvAttachmentPrintList, matches);
-            UiHelpers.AttachGridBelowTextBoxWidth(this.dgvAttachmentPrintList, TXTCOD, 140, 277);
+            UTILS.FillData(this.dgvAttachmentPrintList, matches);
+            UTILS.DtGridVisiblOwn(this.dgvAttachmentPrintList, TXTCOD, 140, 277);
         }
         else
         {
-            UiHelpers.HideGridForTextBoxAlt(this.TXTCOD, dgvAttachmentPrintList);
+            UTILS.DgUnvisibleUnvalid(this.TXTCOD, dgvAttachmentPrintList);
             this.TXTTITLE.Text = "";
         }
 
     }
     private void dgvAttachmentPrintList_CellClick(object sender, DataGridViewCellEventArgs e)
     {
-        UiHelpers.SetTextBoxFromCell(this.dgvAttachmentPrintList, e, this.TXTCOD, "ATCODE");
+        UTILS.DgViewCellClick(this.dgvAttachmentPrintList, e, this.TXTCOD, "ATCODE");
         FillTitleFromCurrentRow();
     }
     private void FillTitleFromCurrentRow()
@@ -142,7 +142,7 @@ public class AttachmentForm : Form
     }
     private void dgvAttachmentPrintList_KeyDown(object sender, KeyEventArgs e)
     {
-        UiHelpers.SelectFromKeyTextBox(this.dgvAttachmentPrintList, this.TXTCOD, e, "ATCODE");
+        UTILS.DgviewKeyDown(this.dgvAttachmentPrintList, this.TXTCOD, e, "ATCODE");
         FillTitleFromCurrentRow();
     }
     private void btn_Cancel_Click(object sender, EventArgs e)
@@ -160,7 +160,6 @@ public class AttachmentForm : Form
     private void InitializeComponent()
     {
         DataGridViewCellStyle dataGridViewCellStyle = new DataGridViewCellStyle();
-        System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(AttachmentForm));
         this.panel1 = new Panel();
         this.txtDOCDATE = new DevExpress.XtraEditors.DateEdit();
         this.noteNO = new TextBox();
@@ -300,7 +299,7 @@ this.pn_title.TabIndex = 0;
 // 
 this.btn_Close.BackColor = Color.FromArgb(224, 224, 224);
 this.btn_Close.Dock = DockStyle.Right;
-this.btn_Close.Image = (Image)componentResourceManager.GetObject("btn_Close.Image");
+this.btn_Close.Image = Properties.Resources.Close;
 this.btn_Close.Location = new Point(496, 0);
 this.btn_Close.Name = "btn_Close";
 this.btn_Close.Padding = new Padding(5);
@@ -454,17 +453,17 @@ this.btn_Saving.Text = "حفظ (Enter) ";
 this.btn_Saving.UseVisualStyleBackColor = false;
 this.btn_Saving.Click += new EventHandler(this.btn_Saving_Click);
 // 
-// AttachmentForm
+// Modal_44
 // 
 this.AutoScaleDimensions = new SizeF(6F, 13F);
 this.AutoScaleMode = AutoScaleMode.Font;
 this.ClientSize = new Size(528, 308);
 this.Controls.Add(this.panel1);
 this.FormBorderStyle = FormBorderStyle.None;
-this.Name = "AttachmentForm";
+this.Name = "Modal_44";
 this.StartPosition = FormStartPosition.CenterScreen;
-this.Text = "AttachmentForm";
-this.Load += new EventHandler(this.AttachmentForm_Load);
+this.Text = "Modal_44";
+this.Load += new EventHandler(this.Modal_44_Load);
 this.panel1.ResumeLayout(false);
 this.panel1.PerformLayout();
 ((System.ComponentModel.ISupportInitialize)(this.txtDOCDATE.Properties.CalendarTimeProperties)).EndInit();

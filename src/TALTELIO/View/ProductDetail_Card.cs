@@ -1,13 +1,12 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using TALTELIO.Extentions;
 using TALTELIO.Models;
-using App;
-using Utilities;
 
-namespace Migrations
+namespace TALTELIO.View
 {
-    public class ItemCard : UserControl
+    public class ProductDetail_Card : UserControl
     {
         public Item item;
         public Item SetItem { get => item; set => item = value; }
@@ -23,8 +22,8 @@ namespace Migrations
         }
         public event EventHandler<Item> ev_click_btn;
         public event EventHandler<bool> EditCompleted;
-        ChildForm parentForm;
-        public ItemCard(ChildForm route)
+        FormDocument1 parentForm;
+        public ProductDetail_Card(FormDocument1 route)
         {
             InitializeComponent(); parentForm = route;
         }
@@ -42,7 +41,7 @@ namespace Migrations
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            using (ItemEditDialog o = new ItemEditDialog(item, lblCount.Text, parentForm))
+            using (frm_product o = new frm_product(item, lblCount.Text, parentForm))
             {
                 o.ShowDialog(); EditCompleted?.Invoke(this, true);
             }
@@ -50,7 +49,7 @@ namespace Migrations
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            var result = WinFormsHelper.ShowWarning(this, "Mapinduzi adidu", "Ato Mbaliki sy tsia ?");
+            var result = Loc_Extentions.ShoDelete(this, "Mapinduzi adidu", "Ato Mbaliki sy tsia ?");
             if (DialogResult.OK == result)
             {
                 if (item != null)
@@ -115,7 +114,7 @@ namespace Migrations
             // 
             picProduct.Cursor = System.Windows.Forms.Cursors.Hand;
             picProduct.Dock = System.Windows.Forms.DockStyle.Left;
-            picProduct.Image = ImageResources.Product1;
+            picProduct.Image = Properties.Resources.Product1;
             picProduct.Location = new System.Drawing.Point(0, 0);
             picProduct.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
             picProduct.Name = "pictureBox1";
@@ -143,7 +142,7 @@ namespace Migrations
             // 
             btnDelete.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             btnDelete.Cursor = System.Windows.Forms.Cursors.Hand;
-            btnDelete.Image = ImageResources.TrashFigma;
+            btnDelete.Image = Properties.Resources.TrashFigma;
             btnDelete.Location = new System.Drawing.Point(219, 32);
             btnDelete.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
             btnDelete.Name = "btnview";
@@ -158,7 +157,7 @@ namespace Migrations
             // 
             btnEdit.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             btnEdit.Cursor = System.Windows.Forms.Cursors.Hand;
-            btnEdit.Image = ImageResources.EyeFigma;
+            btnEdit.Image = Properties.Resources.EyeFigma;
             btnEdit.Location = new System.Drawing.Point(182, 32);
             btnEdit.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
             btnEdit.Name = "btnedit";
@@ -169,13 +168,13 @@ namespace Migrations
             btnEdit.TabStop = false;
             btnEdit.Click += new System.EventHandler(btnEdit_Click);
             // 
-            // ItemCard
+            // ProductDetail_Card
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             BackColor = System.Drawing.Color.Silver;
             Controls.Add(pnlBackground);
-            Name = "ItemCard";
+            Name = "ProductDetail_Card";
             Load += Preview_Load;
             Padding = new System.Windows.Forms.Padding(2);
             Size = new System.Drawing.Size(248, 65);
