@@ -11,10 +11,7 @@
 using Bunifu.Framework.UI;
 using DevExpress.XtraEditors;
 using TALTELIO.Extentions;
-using TALTELIO.Extentions.Data;
-using TALTELIO.Interfaces;
 using TALTELIO.Models;
-using TALTELIO.Models.Base;
 using TALTELIO.Services;
 using TALTELIO.Services.TNVED;
 using TALTELIO.View;

@@ -13,14 +13,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using TALTELIO.Connect;
 using TALTELIO.Constructors;
-using TALTELIO.Data;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
-using TALTELIO.Ord;
 using TALTELIO.View;
-using TALTELIO.View.PanelSetup;
 using Microsoft.Extensions.DependencyInjection;
 using Loc = TALTELIO.Extentions.Loc_Extentions;
 

@@ -13,7 +13,6 @@ using System.Net;
 using System.Web;
 using Newtonsoft.Json;
 using System.Net.NetworkInformation;
-using TALTELIO.Controllers;
 using Microsoft.Extensions.DependencyInjection;
 using System.Media;
 using Microsoft.VisualBasic;

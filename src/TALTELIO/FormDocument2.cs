@@ -13,18 +13,9 @@ using ClosedXML.Excel;
 using ClosedXML.Excel.Drawings;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using TALTELIO.Enums;
 using TALTELIO.Extentions;
-using TALTELIO.Globals;
 using TALTELIO.Models;
-using TALTELIO.Printing;
-using TALTELIO.Reports;
-using TALTELIO.Serialyze;
-using TALTELIO.SigleTone;
-using TALTELIO.Static_Classes.DGV;
-using TALTELIO.Static_Classes.Helper;
 using TALTELIO.View;
-using TALTELIO.View.Modal;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.VisualBasic.FileIO;
 using MySqlConnector;
@@ -41,10 +32,6 @@ using System.Web;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using WaitFormExample;
-using static TALTELIO.Reports.DocumentReport18_21;
-using static TALTELIO.Reports.DocumentReport22_25_27_28_30;
-using static TALTELIO.Reports.DocumentReport44;
-using static TALTELIO.SigleTone.SetesDataServices;
 
 namespace TALTELIO
 {
