@@ -20,7 +20,6 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.VisualBasic.FileIO;
 using MySqlConnector;
 using Newtonsoft.Json;
-using Pomelo.EntityFrameworkCore.MySql.Scaffolding.Internal;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
