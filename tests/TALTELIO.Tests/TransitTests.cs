@@ -1,0 +1,132 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Extensions.DependencyInjection;
+using Migrations;
+using TALTELIO.Models;
+using TALTELIO.View;
+using Xunit;
+
+namespace TALTELIO.Tests
+{
+    /// <summary>Transit goods items (J38) and their documents (J39), on a ТД tab opened from FRM_HOME.</summary>
+    public class TransitTests
+    {
+        static T Get<T>(object o, string field) =>
+            (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+
+        static void Call(object o, string method, params object[] args) =>
+            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+
+        /// <summary>Opens a new ТД tab from FRM_HOME and adds <paramref name="added"/> goods items after item 1.</summary>
+        static FormDocument2 NewTransit(ServiceProvider sp, int added)
+        {
+            var home = sp.GetRequiredService<FRM_HOME>();
+            home.Datalicenseinfo = new MD_licenseINFO { OrgId = 7, OrgName = "ООО Пример", ActivationKey = "AAAAB-CCCCD-EEEEF-GGGGH" };
+            home.Md_dataActivation = new MD_DASSFG();
+            home.Show();
+            home.BtnNewTD.PerformClick();
+            var td = Assert.IsType<FormDocument2>(home.PNL_mainFOR_DOCK.Controls[0]);
+            Dialogs.Pump(() => td.Data_AtachDoc != null);
+            for (int i = 0; i < added; i++)
+            {
+                int count = td.Items_Declaration.Count;
+                Env.Click(td, "btnAddproduct_Click");
+                Dialogs.Pump(() => td.Items_Declaration.Count == count + 1 && Get<Control>(td, "FLowPageItem").Controls.Count >= count + 1);
+            }
+            return td;
+        }
+
+        /// <summary>Runs <paramref name="inside"/> once the modal <typeparamref name="TForm"/> is shown, then closes it.</summary>
+        static void InModal<TForm>(Action open, Action<TForm> inside) where TForm : Form
+        {
+            var timer = new Timer { Interval = 200 };
+            Exception failed = null;
+            timer.Tick += (s, e) =>
+            {
+                var frm = Application.OpenForms.OfType<TForm>().FirstOrDefault();
+                if (frm == null || !frm.Visible) return;
+                timer.Stop();
+                try { inside(frm); } catch (Exception ex) { failed = ex; }
+                frm.Close();
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            if (failed != null) throw new Exception(failed.Message, failed);
+        }
+
+        [Fact]
+        public void J38_GoodsItems_AddedOpenedDeletedAndListed()
+        {
+            Env.Db("taltelio_dialogs_j38", true);
+            using (var sp = (ServiceProvider)Env.Services())
+            using (var dialogs = new Dialogs(f => f.Modal && !(f is FRMdoc2_ALL_PRODUCT)))
+            {
+                var td = NewTransit(sp, 3);
+                Assert.Equal(new[] { 1, 2, 3, 4 }, td.Items_Declaration.Select(x => x.ItemNBR_ID));
+                td.Items_Declaration[2].Tarification = new Tarification_tranzit { HScode = new HScode_tranzit { Commodity_code = "8703210010" } };
+
+                InModal<FRMdoc2_ALL_PRODUCT>(() => Env.Click(td, "bunifuFlatButton2_Click"), all =>
+                {
+                    var flow = Get<FlowLayoutPanel>(all, "flowItems");
+                    Dialogs.Pump(() => flow.Controls.Count == 3);
+                    var cards = flow.Controls.Cast<TransitItemCard>().ToList();
+                    Assert.Equal(new[] { 2, 3, 4 }, cards.Select(c => c.SetItem.ItemNBR_ID));
+                    Assert.Equal("8703210010", Get<Label>(cards[1], "lblTitle").Text);
+
+                    // a card opens its item in frmdoc2_product
+                    Call(cards[0], "btnEdit_Click", cards[0], EventArgs.Empty);
+                    Assert.Contains(dialogs.Seen, s => s.StartsWith("frmdoc2_product"));
+
+                    // deleting item 3 through its card leaves items 2 and 4 listed
+                    Call(all, "Card_DeleteItem", cards[1], cards[1].SetItem);
+                    Dialogs.Pump(() => flow.Controls.Count == 2);
+                    Assert.Equal(new[] { 2, 4 }, flow.Controls.Cast<TransitItemCard>().Select(c => c.SetItem.ItemNBR_ID));
+                });
+                Assert.Equal(new[] { 1, 2, 4 }, td.Items_Declaration.Select(x => x.ItemNBR_ID));
+                Assert.Equal(3, td.ItemNBR);
+                Assert.Equal("Все товары ( 3 )", Get<Control>(td, "btnAllProduct").Text);
+                td.FRM_home.Close();
+            }
+        }
+
+        [Fact]
+        public void J39_Documents_CopiedToFollowingItemsAndDeleted()
+        {
+            Env.Db("taltelio_dialogs_j39", true);
+            using (var sp = (ServiceProvider)Env.Services())
+            using (var dialogs = new Dialogs(f => f.Modal && !(f is Frmdoc2_Item_Atachment)))
+            {
+                var td = NewTransit(sp, 2);
+                Get<TextBox>(td, "combox44_2").Text = "740";
+                Get<TextBox>(td, "txt44_3").Text = "Накладная CMR";
+                Get<TextBox>(td, "txt44_4").Text = "CMR-15";
+                Get<DevExpress.XtraEditors.DateEdit>(td, "Date44").EditValue = new DateTime(2025, 3, 4);
+                Env.Click(td, "btn_44_Click");
+                var doc = Assert.Single(td.Items_attached_documents);
+                Assert.Equal(1, doc.ID);
+
+                InModal<Frmdoc2_Item_Atachment>(() => Env.Click(td, "PictureBox5_Click_1"), frm =>
+                {
+                    Assert.Same(doc, Assert.Single(frm.Items_attached_documents));
+                    doc.Ischecked = true;
+                    Call(frm, "BtnToNext_Click", frm, EventArgs.Empty);
+                    Assert.Equal(new[] { 1, 2, 3 }, frm.Items_attached_documents.Select(x => x.ID));
+
+                    // the copy of item 3 is deleted from item 3's own list
+                    var copy3 = td._formMap[3].Items_attached_documents.Single();
+                    frm.DeleteDocuments(new System.Collections.Generic.List<Attached_documents_tranzit> { copy3 });
+                    Assert.Empty(td._formMap[3].Items_attached_documents);
+                    Assert.Equal(new[] { 1, 2 }, frm.Items_attached_documents.Select(x => x.ID));
+                });
+                var copy2 = Assert.Single(td._formMap[2].Items_attached_documents);
+                Assert.Equal(new object[] { 2, "740", "Накладная CMR", "CMR-15", doc.Attached_document_date },
+                    new object[] { copy2.ID, copy2.Attached_document_code, copy2.Attached_document_name, copy2.Attached_document_reference, copy2.Attached_document_date });
+                Assert.Single(td.Items_attached_documents);
+                td.FRM_home.Close();
+            }
+        }
+    }
+}
