@@ -250,6 +250,20 @@ namespace TALTELIO
             txtAllContainer.Text = $"{Items_Declaration.Sum(x => GetItemPackagesCount(x))}";
         }
 
+        /// <summary>
+        /// One item's part of the document totals: invoice amount (box 42), package count (box 31),
+        /// gross (box 35) and net (box 38) weight. A missing part or a text that is not a number
+        /// counts as 0.
+        /// </summary>
+        private static double GetItemAmount(Item_tranzit item) => UTILS.To_Double(item?.Item_invoice?.Item_invoice_amt);
+
+        private static int GetItemPackagesCount(Item_tranzit item) =>
+            int.TryParse(item?.Packages?.Number_of_packages, out var count) ? count : 0;
+
+        private static double GetItemGrossWeight(Item_tranzit item) => UTILS.To_Double(item?.Valuation_item?.Weight_itm?.Gross_weight_itm);
+
+        private static double GetItemNetWeight(Item_tranzit item) => UTILS.To_Double(item?.Valuation_item?.Weight_itm?.Net_weight_itm);
+
         #endregion
 
         #region Reference Autocomplet 8 клетка
@@ -522,9 +536,9 @@ namespace TALTELIO
         private void ResetDGDroplist()
         {
             if (dg18_21.Visible)
-                t1 = picture18_21.TogglePictureBox(dg18_21, t1);
+                t1 = UTILS.TogglePictureBox(picture18_21, dg18_21, t1);
             if (dg44_detail.Visible)
-                t2 = pictureBox2.TogglePictureBox(dg44_detail, t2);
+                t2 = UTILS.TogglePictureBox(pictureBox2, dg44_detail, t2);
         }
 
         private void txt33_DoubleClick(object? sender, EventArgs e)

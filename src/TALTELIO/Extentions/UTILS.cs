@@ -588,7 +588,7 @@ namespace TALTELIO.Extentions
             }
         }
 
-        public static void ResetStyleTxtByHint(TextBox[] txt)
+        public static void ResetStyleTxtByHint(params TextBox[] txt)
         {
             foreach (var item in txt)
             {

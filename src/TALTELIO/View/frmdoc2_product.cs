@@ -259,7 +259,7 @@ namespace TALTELIO.View {
                 istrue = Data_PKG.Any(x => x.PKG_Display == txt31_2.Text);
             }
 
-            e.AutoEnterDropList(txt31_2, Dg31_2, "PKG_Display", istrue);
+            UTILS.AutoEnterDropList(e, txt31_2, Dg31_2, "PKG_Display", istrue);
         }
 
         /// <summary>
