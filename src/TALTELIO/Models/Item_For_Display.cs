@@ -14,6 +14,6 @@ namespace TALTELIO.Models
         /// <summary>
         /// The initializer runs on each construction, and callers may replace the image afterwards.
         /// </summary>
-        public Image imgs { get; set; } = Migrations.ImageResources.mdi_add_box;
+        public Image imgs { get; set; } = Properties.Resources.mdi_add_box;
     }
 }
