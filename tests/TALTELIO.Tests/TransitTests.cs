@@ -79,6 +79,7 @@ namespace TALTELIO.Tests
                     // a card opens its item in frmdoc2_product
                     Call(cards[0], "btnEdit_Click", cards[0], EventArgs.Empty);
                     Assert.Contains(dialogs.Seen, s => s.StartsWith("frmdoc2_product"));
+                    Dialogs.Pump(() => flow.Controls.Count == 3);
 
                     // deleting item 3 through its card leaves items 2 and 4 listed
                     Call(all, "Card_DeleteItem", cards[1], cards[1].SetItem);

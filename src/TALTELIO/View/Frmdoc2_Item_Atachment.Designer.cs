@@ -63,7 +63,7 @@ namespace TALTELIO.View
             this.pnTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnTop.Location = new System.Drawing.Point(2, 2);
             this.pnTop.Name = "pnTop";
-            this.pnTop.Size = new System.Drawing.Size(1256, 29);
+            this.pnTop.Size = new System.Drawing.Size(1096, 29);
             this.pnTop.TabIndex = 0;
             // 
             // Titlelabel
@@ -81,7 +81,7 @@ namespace TALTELIO.View
             this.Closepic.Cursor = System.Windows.Forms.Cursors.Hand;
             this.Closepic.Dock = System.Windows.Forms.DockStyle.Right;
             this.Closepic.Image = global::TALTELIO.Properties.Resources.Close;
-            this.Closepic.Location = new System.Drawing.Point(1226, 0);
+            this.Closepic.Location = new System.Drawing.Point(1066, 0);
             this.Closepic.Name = "Closepic";
             this.Closepic.Padding = new System.Windows.Forms.Padding(5);
             this.Closepic.Size = new System.Drawing.Size(30, 29);
@@ -106,7 +106,7 @@ namespace TALTELIO.View
             this.TableMain.RowCount = 2;
             this.TableMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 60F));
             this.TableMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.TableMain.Size = new System.Drawing.Size(1256, 780);
+            this.TableMain.Size = new System.Drawing.Size(1096, 667);
             this.TableMain.TabIndex = 1;
             // 
             // PnDocs
@@ -115,7 +115,7 @@ namespace TALTELIO.View
             this.PnDocs.Controls.Add(this.LblDocs);
             this.PnDocs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PnDocs.Name = "PnDocs";
-            this.PnDocs.Size = new System.Drawing.Size(622, 54);
+            this.PnDocs.Size = new System.Drawing.Size(542, 54);
             // 
             // LblDocs
             // 
@@ -135,7 +135,7 @@ namespace TALTELIO.View
             this.PnItems.Controls.Add(this.LblItems);
             this.PnItems.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PnItems.Name = "PnItems";
-            this.PnItems.Size = new System.Drawing.Size(622, 54);
+            this.PnItems.Size = new System.Drawing.Size(542, 54);
             // 
             // LblItems
             // 
@@ -155,7 +155,7 @@ namespace TALTELIO.View
             this.BtnDeleteChecked.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.BtnDeleteChecked.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.BtnDeleteChecked.ForeColor = System.Drawing.Color.White;
-            this.BtnDeleteChecked.Location = new System.Drawing.Point(480, 14);
+            this.BtnDeleteChecked.Location = new System.Drawing.Point(400, 14);
             this.BtnDeleteChecked.Name = "BtnDeleteChecked";
             this.BtnDeleteChecked.Size = new System.Drawing.Size(135, 33);
             this.BtnDeleteChecked.TabIndex = 10;
@@ -172,9 +172,9 @@ namespace TALTELIO.View
             this.BtnToChecked.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.BtnToChecked.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.BtnToChecked.ForeColor = System.Drawing.Color.White;
-            this.BtnToChecked.Location = new System.Drawing.Point(80, 14);
+            this.BtnToChecked.Location = new System.Drawing.Point(100, 14);
             this.BtnToChecked.Name = "BtnToChecked";
-            this.BtnToChecked.Size = new System.Drawing.Size(128, 33);
+            this.BtnToChecked.Size = new System.Drawing.Size(105, 33);
             this.BtnToChecked.TabIndex = 11;
             this.BtnToChecked.Text = "Отмеченным";
             this.BtnToChecked.UseVisualStyleBackColor = false;
@@ -189,9 +189,9 @@ namespace TALTELIO.View
             this.BtnToNext.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.BtnToNext.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.BtnToNext.ForeColor = System.Drawing.Color.White;
-            this.BtnToNext.Location = new System.Drawing.Point(214, 14);
+            this.BtnToNext.Location = new System.Drawing.Point(209, 14);
             this.BtnToNext.Name = "BtnToNext";
-            this.BtnToNext.Size = new System.Drawing.Size(128, 33);
+            this.BtnToNext.Size = new System.Drawing.Size(105, 33);
             this.BtnToNext.TabIndex = 12;
             this.BtnToNext.Text = "Следующим";
             this.BtnToNext.UseVisualStyleBackColor = false;
@@ -206,9 +206,9 @@ namespace TALTELIO.View
             this.BtnToPrevious.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.BtnToPrevious.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.BtnToPrevious.ForeColor = System.Drawing.Color.White;
-            this.BtnToPrevious.Location = new System.Drawing.Point(348, 14);
+            this.BtnToPrevious.Location = new System.Drawing.Point(318, 14);
             this.BtnToPrevious.Name = "BtnToPrevious";
-            this.BtnToPrevious.Size = new System.Drawing.Size(128, 33);
+            this.BtnToPrevious.Size = new System.Drawing.Size(105, 33);
             this.BtnToPrevious.TabIndex = 13;
             this.BtnToPrevious.Text = "Предыдущим";
             this.BtnToPrevious.UseVisualStyleBackColor = false;
@@ -223,9 +223,9 @@ namespace TALTELIO.View
             this.BtnToAll.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.BtnToAll.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.BtnToAll.ForeColor = System.Drawing.Color.White;
-            this.BtnToAll.Location = new System.Drawing.Point(482, 14);
+            this.BtnToAll.Location = new System.Drawing.Point(427, 14);
             this.BtnToAll.Name = "BtnToAll";
-            this.BtnToAll.Size = new System.Drawing.Size(135, 33);
+            this.BtnToAll.Size = new System.Drawing.Size(105, 33);
             this.BtnToAll.TabIndex = 14;
             this.BtnToAll.Text = "Всем товарам";
             this.BtnToAll.UseVisualStyleBackColor = false;
@@ -257,7 +257,7 @@ namespace TALTELIO.View
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.White;
             this.DgDocs.RowsDefaultCellStyle = dataGridViewCellStyle1;
             this.DgDocs.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.DgDocs.Size = new System.Drawing.Size(622, 714);
+            this.DgDocs.Size = new System.Drawing.Size(542, 601);
             this.DgDocs.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgDocs_CellContentClick);
             // 
             // col_Ischecked
@@ -352,7 +352,7 @@ namespace TALTELIO.View
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.White;
             this.DgItems.RowsDefaultCellStyle = dataGridViewCellStyle2;
             this.DgItems.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.DgItems.Size = new System.Drawing.Size(622, 714);
+            this.DgItems.Size = new System.Drawing.Size(542, 601);
             this.DgItems.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgItems_CellContentClick);
             // 
             // imgs
@@ -398,7 +398,7 @@ namespace TALTELIO.View
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Gray;
-            this.ClientSize = new System.Drawing.Size(1260, 813);
+            this.ClientSize = new System.Drawing.Size(1100, 700);
             this.Controls.Add(this.TableMain);
             this.Controls.Add(this.pnTop);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
