@@ -28,7 +28,7 @@ namespace TALTELIO.Tests
             home.Show();
             home.BtnNewTD.PerformClick();
             var td = Assert.IsType<FormDocument2>(home.PNL_mainFOR_DOCK.Controls[0]);
-            Dialogs.Pump(() => td.Data_AtachDoc != null);
+            Dialogs.Pump(() => td.Items_Declaration.Any(x => x.ItemNBR_ID == 1) && Get<Control>(td, "FLowPageItem").Controls.Count == 1);
             for (int i = 0; i < added; i++)
             {
                 int count = td.Items_Declaration.Count;
@@ -43,17 +43,20 @@ namespace TALTELIO.Tests
         {
             var timer = new Timer { Interval = 200 };
             Exception failed = null;
+            bool ran = false;
             timer.Tick += (s, e) =>
             {
                 var frm = Application.OpenForms.OfType<TForm>().FirstOrDefault();
                 if (frm == null || !frm.Visible) return;
                 timer.Stop();
+                ran = true;
                 try { inside(frm); } catch (Exception ex) { failed = ex; }
                 frm.Close();
             };
             timer.Start();
             open();
             timer.Dispose();
+            Assert.True(ran, typeof(TForm).Name + " was not shown");
             if (failed != null) throw new Exception(failed.Message, failed);
         }
 
@@ -98,16 +101,25 @@ namespace TALTELIO.Tests
         {
             Env.Db("taltelio_dialogs_j39", true);
             using (var sp = (ServiceProvider)Env.Services())
-            using (var dialogs = new Dialogs(f => f.Modal && !(f is Frmdoc2_Item_Atachment)))
+            using (var dialogs = new Dialogs(f => f.Modal && !(f is Frmdoc2_Item_Atachment) && !(f is Modal_44)))
             {
                 var td = NewTransit(sp, 2);
                 Get<TextBox>(td, "combox44_2").Text = "740";
                 Get<TextBox>(td, "txt44_3").Text = "Накладная CMR";
-                Get<TextBox>(td, "txt44_4").Text = "CMR-15";
+                Get<TextBox>(td, "txt44_4").Text = "CMR-14";
                 Get<DevExpress.XtraEditors.DateEdit>(td, "Date44").EditValue = new DateTime(2025, 3, 4);
                 Env.Click(td, "btn_44_Click");
                 var doc = Assert.Single(td.Items_attached_documents);
                 Assert.Equal(1, doc.ID);
+
+                // the grid's edit column opens Modal_44 on the document itself
+                var grid = Get<DataGridView>(td, "dg44_detail");
+                InModal<Modal_44>(() => Call(td, "dg44_detail_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["Edit44"].Index, 0)), m =>
+                {
+                    Get<TextBox>(m, "TXTREFNO").Text = "CMR-15";
+                    Call(m, "btn_Saving_Click", m, EventArgs.Empty);
+                    Assert.True(m.ISUpdated);
+                });
 
                 InModal<Frmdoc2_Item_Atachment>(() => Env.Click(td, "PictureBox5_Click_1"), frm =>
                 {
