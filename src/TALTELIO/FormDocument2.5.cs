@@ -536,9 +536,9 @@ namespace TALTELIO
         private void ResetDGDroplist()
         {
             if (dg18_21.Visible)
-                t1 = UTILS.TogglePictureBox(picture18_21, dg18_21, t1);
+                t1 = picture18_21.TogglePictureBox(dg18_21, t1);
             if (dg44_detail.Visible)
-                t2 = UTILS.TogglePictureBox(pictureBox2, dg44_detail, t2);
+                t2 = pictureBox2.TogglePictureBox(dg44_detail, t2);
         }
 
         private void txt33_DoubleClick(object? sender, EventArgs e)
