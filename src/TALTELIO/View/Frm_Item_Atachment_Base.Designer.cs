@@ -1,6 +1,6 @@
 namespace TALTELIO.View
 {
-    partial class Frmdoc2_Item_Atachment
+    partial class Frm_Item_Atachment_Base<TDoc>
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -43,6 +43,7 @@ namespace TALTELIO.View
             this.col_Attached_document_code = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.col_Attached_document_name = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.col_Attached_document_reference = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.col_Attached_document_sw_item = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.col_Attached_document_date = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Edit44 = new System.Windows.Forms.DataGridViewImageColumn();
             this.Delete44 = new System.Windows.Forms.DataGridViewImageColumn();
@@ -246,6 +247,7 @@ namespace TALTELIO.View
             this.col_Attached_document_code,
             this.col_Attached_document_name,
             this.col_Attached_document_reference,
+            this.col_Attached_document_sw_item,
             this.col_Attached_document_date,
             this.Edit44,
             this.Delete44});
@@ -307,6 +309,14 @@ namespace TALTELIO.View
             this.col_Attached_document_reference.Name = "Attached_document_reference";
             this.col_Attached_document_reference.ReadOnly = true;
             this.col_Attached_document_reference.Width = 90;
+            // 
+            // col_Attached_document_sw_item
+            // 
+            this.col_Attached_document_sw_item.DataPropertyName = "Attached_document_sw_item";
+            this.col_Attached_document_sw_item.HeaderText = "SW";
+            this.col_Attached_document_sw_item.Name = "Attached_document_sw_item";
+            this.col_Attached_document_sw_item.ReadOnly = true;
+            this.col_Attached_document_sw_item.Width = 40;
             // 
             // col_Attached_document_date
             // 
@@ -393,7 +403,7 @@ namespace TALTELIO.View
             this.col_GoodDescriptions.ReadOnly = true;
             this.col_GoodDescriptions.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             // 
-            // Frmdoc2_Item_Atachment
+            // Frm_Item_Atachment_Base
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -402,11 +412,11 @@ namespace TALTELIO.View
             this.Controls.Add(this.TableMain);
             this.Controls.Add(this.pnTop);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.Name = "Frmdoc2_Item_Atachment";
+            this.Name = "Frm_Item_Atachment_Base";
             this.Padding = new System.Windows.Forms.Padding(2);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "44. Документы по товарам";
-            this.Load += new System.EventHandler(this.Frmdoc2_Item_Atachment_Load);
+            this.Load += new System.EventHandler(this.Frm_Item_Atachment_Load);
             this.pnTop.ResumeLayout(false);
             this.pnTop.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Closepic)).EndInit();
@@ -429,7 +439,7 @@ namespace TALTELIO.View
         private System.Windows.Forms.Panel PnItems;
         private System.Windows.Forms.Label LblDocs;
         private System.Windows.Forms.Label LblItems;
-        private System.Windows.Forms.DataGridView DgDocs;
+        protected System.Windows.Forms.DataGridView DgDocs;
         private System.Windows.Forms.DataGridView DgItems;
         private System.Windows.Forms.Button BtnDeleteChecked;
         private System.Windows.Forms.Button BtnToChecked;
@@ -447,6 +457,7 @@ namespace TALTELIO.View
         private System.Windows.Forms.DataGridViewTextBoxColumn col_Attached_document_code;
         private System.Windows.Forms.DataGridViewTextBoxColumn col_Attached_document_name;
         private System.Windows.Forms.DataGridViewTextBoxColumn col_Attached_document_reference;
+        private System.Windows.Forms.DataGridViewTextBoxColumn col_Attached_document_sw_item;
         private System.Windows.Forms.DataGridViewTextBoxColumn col_Attached_document_date;
         private System.Windows.Forms.DataGridViewImageColumn Edit44;
         private System.Windows.Forms.DataGridViewImageColumn Delete44;
