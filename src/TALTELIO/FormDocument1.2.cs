@@ -11,7 +11,6 @@ using Bunifu.Framework.UI;
 using DevExpress.XtraEditors;
 using TALTELIO.Extentions;
 using TALTELIO.Models;
-using TALTELIO.ServiceDTO;
 using TALTELIO.View;
 using System;
 using System.Collections.Generic;
