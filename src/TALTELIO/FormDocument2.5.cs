@@ -250,6 +250,20 @@ namespace TALTELIO
             txtAllContainer.Text = $"{Items_Declaration.Sum(x => GetItemPackagesCount(x))}";
         }
 
+        /// <summary>
+        /// One item's part of the document totals: invoice amount (box 42), package count (box 31),
+        /// gross (box 35) and net (box 38) weight. A missing part or a text that is not a number
+        /// counts as 0.
+        /// </summary>
+        private static double GetItemAmount(Item_tranzit item) => UTILS.To_Double(item?.Item_invoice?.Item_invoice_amt);
+
+        private static int GetItemPackagesCount(Item_tranzit item) =>
+            int.TryParse(item?.Packages?.Number_of_packages, out var count) ? count : 0;
+
+        private static double GetItemGrossWeight(Item_tranzit item) => UTILS.To_Double(item?.Valuation_item?.Weight_itm?.Gross_weight_itm);
+
+        private static double GetItemNetWeight(Item_tranzit item) => UTILS.To_Double(item?.Valuation_item?.Weight_itm?.Net_weight_itm);
+
         #endregion
 
         #region Reference Autocomplet 8 клетка

@@ -1,0 +1,50 @@
+/*
+ * Box 44 across the goods items of a transit declaration (ТД): item 1 keeps its documents in
+ * FormDocument2, the other items in their frmdoc2_product forms. Transit documents have no SW
+ * column.
+ */
+using TALTELIO.Models;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace TALTELIO.View
+{
+    public class Frmdoc2_Item_Atachment : Frm_Item_Atachment_Base<Attached_documents_tranzit>
+    {
+        private FormDocument2 FRM_MAIN;
+
+        public Frmdoc2_Item_Atachment(FormDocument2 formDocument)
+        {
+            FRM_MAIN = formDocument;
+            DgDocs.Columns["Attached_document_sw_item"].Visible = false;
+        }
+
+        protected override List<Item_For_Display> GetItems() =>
+            FRM_MAIN.Items_Declaration.OrderBy(x => x.ItemNBR_ID).Select(x => new Item_For_Display
+            {
+                Id_Itm = x.ItemNBR_ID,
+                GoodCode = x.Tarification?.HScode?.Commodity_code,
+                GoodDescriptions = x.Goods_description?.Description_of_goods ?? "",
+            }).ToList();
+
+        protected override List<Attached_documents_tranzit> MainDocs => FRM_MAIN.Items_attached_documents;
+
+        protected override IEnumerable<List<Attached_documents_tranzit>> ItemFormDocs() =>
+            FRM_MAIN._formMap.Values.Select(x => x.Items_attached_documents);
+
+        protected override List<Attached_documents_tranzit> DocsOfItem(int itemNbr) =>
+            itemNbr == 1 ? FRM_MAIN.Items_attached_documents : FRM_MAIN._formMap[itemNbr].Items_attached_documents;
+
+        protected override void RefreshItemGrid44(int itemNbr)
+        {
+            if (itemNbr == 1)
+                FRM_MAIN.RefreshGrid44();
+            else
+                FRM_MAIN._formMap[itemNbr].RefreshGrid44();
+        }
+
+        protected override IEnumerable<MD_AtachDoc> AtachDocTypes => FRM_MAIN.Data_AtachDoc;
+
+        protected override TYPE_DOCUMENT DocType => TYPE_DOCUMENT.TranzitDoc;
+    }
+}
