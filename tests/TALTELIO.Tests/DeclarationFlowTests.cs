@@ -43,12 +43,16 @@ namespace TALTELIO.Tests
                 var home = sp.GetRequiredService<FRM_HOME>();
                 home.Datalicenseinfo = new MD_licenseINFO { OrgId = 7, OrgName = "ООО Пример", ActivationKey = "AAAAB-CCCCD-EEEEF-GGGGH" };
                 home.Md_dataActivation = new MD_DASSFG();
+                // the start's rate dialog is closed once its rates are read: the services share one context
+                modals.On<FRM_valute_change>(frm => Dialogs.Pump(() => Get<DataGridView>(frm, "dgValute").Rows.Count > 0, 20000));
                 home.Show();
                 try
                 {
                     home.BtnNewGTD.PerformClick();
                     var gtd = Assert.IsType<FormDocument1>(home.PNL_mainFOR_DOCK.Controls[0]);
-                    Dialogs.Pump(() => gtd._items_rules != null && Get<object>(gtd, "keyNavigationMap") != null && Get<Control>(gtd, "FLowPageItem").Controls.Count == 1);
+                    Func<bool> loaded = () => gtd._items_rules != null && Get<object>(gtd, "keyNavigationMap") != null && Get<Control>(gtd, "FLowPageItem").Controls.Count == 1;
+                    Dialogs.Pump(loaded);
+                    Assert.True(loaded(), string.Join(" | ", modals.Seen));
                     modals.Seen.Clear();
                     body(gtd, modals);
                     if (modals.Error != null) throw modals.Error;
