@@ -125,7 +125,7 @@ namespace TALTELIO.Tests
         [Fact]
         public void J29_StoredRule_TaxLinesAndBox47()
         {
-            // VAT (run second by its order key) reads the duty line the first rule wrote
+            // VAT, first by name but second by its order key, reads the duty line the other rule wrote
             OnDeclaration("j29", (gtd, modals) =>
             {
                 Get<TextBox>(gtd, "txt33").Text = "2203000000";
@@ -140,8 +140,8 @@ namespace TALTELIO.Tests
                 Assert.Equal("394.00", Get<Label>(gtd, "lbl_sum47").Text);
                 Assert.Equal("394.00", gtd._Financial.Amounts.Totals_taxes);
             },
-            Rule("Vat", "2", "Num01 = TaxAmount(\"20\"); UpdTax(\"30\", \"1\", StatVal + Num01, 14, (StatVal + Num01) * 14 / 100);"),
-            Rule("Duty", "1", "UpdTax(\"20\", \"1\", StatVal, 5, StatVal * 5 / 100);"));
+            Rule("Nds", "2", "Num01 = TaxAmount(\"20\"); UpdTax(\"30\", \"1\", StatVal + Num01, 14, (StatVal + Num01) * 14 / 100);"),
+            Rule("Poshlina", "1", "UpdTax(\"20\", \"1\", StatVal, 5, StatVal * 5 / 100);"));
         }
 
         [Fact]
