@@ -813,6 +813,28 @@ namespace TALTELIO
             this.FLowPageItem.Size = new System.Drawing.Size(140, 802);
             this.FLowPageItem.TabIndex = 0;
             this.FLowPageItem.WrapContents = false;
+            // 
+            // dg18_21
+            // 
+            this.dg18_21.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Number,
+            this.dataGridViewTextBoxColumn9,
+            this.dataGridViewTextBoxColumn12,
+            this.dataGridViewTextBoxColumn13,
+            this.dataGridViewTextBoxColumn14,
+            this.Tpt_Typ,
+            this.Tpt_Cty,
+            this.Tpt_Plt,
+            this.Tpt_Ctn,
+            this.Tpt_Cuo,
+            this.Tpt_Reg_Dat,
+            this.Tpt_Reg_Nbr,
+            this.Tpt_Tir,
+            this.Tpt_Brd_Cuo,
+            this.Tpt_Seal,
+            this.Tpt_Prv,
+            this.EditColumn,
+            this.DeleteColumn});
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
