@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Extensions.DependencyInjection;
+using TALTELIO.Models;
+using TALTELIO.View;
+using Xunit;
+
+namespace TALTELIO.Tests
+{
+    /// <summary>The ГТД declaration's header, goods items and item dialogs, on a tab opened from FRM_HOME.</summary>
+    public class DeclarationFormTests
+    {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        static T Get<T>(object o, string field) => (T)o.GetType().GetField(field, Any).GetValue(o);
+
+        static void Call(object form, string handler, object sender, EventArgs e = null) =>
+            form.GetType().GetMethod(handler, Any).Invoke(form, new[] { sender, e ?? EventArgs.Empty });
+
+        /// <summary>
+        /// On the UI thread: database taltelio_t1 with a rate set and three countries, a new ГТД tab
+        /// from FRM_HOME, then <paramref name="body"/>; dialogs not kept open by <paramref name="keep"/> are closed.
+        /// </summary>
+        static void WithDeclaration(Action<FormDocument1, Dialogs> body, Func<Form, bool> keep = null) => UiThread.Run(() =>
+        {
+            Env.Db("taltelio_t1", true);
+            using (var ctx = new AppDbContext())
+            {
+                ctx.TB_NBT_CURSEs.Add(new MD_NBT_CURSE { Date = "01.01.2026", Name = "НБТ", Valute = { new Valute { ID = "840", CharCode = "USD", Nominal = "1", Name = "Доллар США", Value = "10.95" } } });
+                ctx.TB_Coutry_Datas.AddRange(
+                    new MdCoutry_data { COU_ID = "156", COU_COD = "CN", COU_NAME = "КИТАЙ" },
+                    new MdCoutry_data { COU_ID = "276", COU_COD = "DE", COU_NAME = "ГЕРМАНИЯ" },
+                    new MdCoutry_data { COU_ID = "000", COU_COD = "00", COU_NAME = "НЕИЗВЕСТНА" });
+                ctx.TB_METHOD_TRANSPORT.Add(new MD_METHOD_TRANSPORT { MOT_COD = "30", MOT_DSC = "Автодорожный" });
+                ctx.SaveChanges();
+            }
+            using (var sp = (ServiceProvider)Env.Services())
+            using (var dialogs = new Dialogs(f => f.Modal && (keep == null || !keep(f))))
+            {
+                var home = sp.GetRequiredService<FRM_HOME>();
+                home.Datalicenseinfo = new MD_licenseINFO { OrgId = 7, OrgName = "ООО Пример", ActivationKey = "AAAAB-CCCCD-EEEEF-GGGGH" };
+                home.Md_dataActivation = new MD_DASSFG();
+                home.Show();
+                home.BtnNewGTD.PerformClick();
+                var gtd = Assert.IsType<FormDocument1>(home.PNL_mainFOR_DOCK.Controls[0]);
+                Dialogs.Pump(() => Get<object>(gtd, "keyNavigationMap") != null && Get<Control>(gtd, "FLowPageItem").Controls.Count == 1);
+                try { body(gtd, dialogs); }
+                finally { home.Close(); }
+            }
+        });
+
+        /// <summary>Runs <paramref name="inside"/> once the modal <typeparamref name="TForm"/> is shown.</summary>
+        static void InModal<TForm>(Action open, Action<TForm> inside) where TForm : Form
+        {
+            var timer = new Timer { Interval = 200 };
+            Exception failed = null;
+            timer.Tick += (s, e) =>
+            {
+                var frm = Application.OpenForms.OfType<TForm>().FirstOrDefault();
+                if (frm == null || !frm.Visible) return;
+                timer.Stop();
+                try { inside(frm); } catch (Exception ex) { failed = ex; }
+                if (frm.Visible) frm.Close();
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            if (failed != null) throw new Exception(failed.Message, failed);
+        }
+
+        [Fact]
+        public void J16_NewDeclaration_LoadsItsListsFromTheDatabase() => WithDeclaration((gtd, dialogs) =>
+        {
+            Assert.Equal(new[] { "00", "CN", "DE" }, gtd.DataCountry.Select(c => c.COU_COD));
+            Assert.Equal(3, Get<DataGridView>(gtd, "DgShowCountry").Rows.Count);
+            Assert.Equal(3, Get<DataGridView>(gtd, "Dg_52_Contry").Rows.Count);
+            Assert.Single(Get<IEnumerable<MD_METHOD_TRANSPORT>>(gtd, "Data_MethodTransport"));
+            Assert.Equal("10.95", Get<string>(gtd, "GetUSDVALUTE"));
+            Assert.Equal(1, Assert.Single(gtd.Items_Declaration).ItemNBR_ID);
+            Assert.DoesNotContain(dialogs.Seen, s => s.StartsWith("MessageBoxForm"));
+        });
+
+        [Fact]
+        public void J17_CountryFillsFollowingBoxes_WrongCodeFlagged() => WithDeclaration((gtd, dialogs) =>
+        {
+            var box = new Func<string, TextBox>(name => Get<TextBox>(gtd, name));
+            box("txtTypedeclarant").Text = "ИМ - Импорт";
+            box("txtCountry2").Focus();
+            box("txtCountry2").Text = "КИТАЙ";
+            Assert.Equal("CN", box("Txt15aCcode").Text);
+            Assert.Equal("КИТАЙ", box("Txt15country").Text);
+            Assert.Equal("CN", box("txt_11_TradingC").Text);
+            Assert.Equal("CN", box("Txt34_Code_O_C").Text);
+            Assert.Equal("КИТАЙ", box("txt16Country").Text);
+            Assert.Equal("USD", box("txt22_Currency").Text);
+            Assert.Equal("10.95", box("txt23Curs").Text);
+
+            box("txtCountry2").Text = "ZZ";
+            Call(gtd, "Txt_COUNTRY_LEAVE", box("txtCountry2"));
+            Dialogs.Pump(() => box("txtCountry2").Text == "Страна", 5000);
+            Assert.Equal("Страна", box("txtCountry2").Text);
+            Assert.Equal(System.Drawing.Color.Gray, box("txtCountry2").ForeColor);
+        });
+
+        [Fact]
+        public void J18_TransportRow_AddedAndEdited() => WithDeclaration((gtd, dialogs) =>
+        {
+            Get<Control>(gtd, "combox18_21_2").Text = "30";
+            Get<Control>(gtd, "combox18_21_3").Text = "CN";
+            Get<Control>(gtd, "txt_18_21_3").Text = "01 AB 123";
+            Call(gtd, "btn_1821_Click", gtd);
+            Assert.True(Get<List<TRANSPORT>>(gtd, "Items_transport").Count == 1, string.Join("|", dialogs.Seen));
+            var row = Get<List<TRANSPORT>>(gtd, "Items_transport")[0];
+            Assert.Equal(("30", "CN", "01 AB 123"), (row.Tpt_Typ, row.Tpt_Cty, row.Tpt_Plt));
+            var grid = Get<DataGridView>(gtd, "dg18_21");
+            Call(gtd, "picture18_21_Click", gtd);
+            Assert.True(grid.Visible);
+            Assert.Single(grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+
+            InModal<Modal_18_21>(() => Call(gtd, "Dg18_21_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["EditColumn"].Index, 0)), dlg =>
+            {
+                Assert.Equal("01 AB 123", Get<Control>(dlg, "txtPlate").Text);
+                Get<Control>(dlg, "cmbBox").Text = "18";
+                Call(dlg, "btnAccept_Click", dlg);
+            });
+            Assert.Equal("18", row.Tpt_Box);
+        }, f => f is Modal_18_21);
+    }
+}
