@@ -28,13 +28,13 @@ namespace TALTELIO.Models
         public IncoTerms IncoTerms { get; set; }
 
         [XmlElement(ElementName = "Tarification")]
-        public Tarification Tarification { get; set; }
+        public Tarification Tarification { get; set; } = new Tarification();
 
         [XmlElement(ElementName = "write_off_unit")]
         public Write_off_unit Write_off_unit { get; set; }
 
         [XmlElement(ElementName = "Goods_description")]
-        public Goods_description Goods_description { get; set; }
+        public Goods_description Goods_description { get; set; } = new Goods_description();
 
         [XmlElement(ElementName = "Previous_doc")]
         public Previous_doc Previous_doc { get; set; }
