@@ -34,6 +34,8 @@ namespace TALTELIO.Tests
                     new MdCoutry_data { COU_ID = "156", COU_COD = "CN", COU_NAME = "КИТАЙ" },
                     new MdCoutry_data { COU_ID = "276", COU_COD = "DE", COU_NAME = "ГЕРМАНИЯ" },
                     new MdCoutry_data { COU_ID = "000", COU_COD = "00", COU_NAME = "НЕИЗВЕСТНА" });
+                ctx.TB_DType_CDOXes.Add(new MDType_BRADETRO { MOD_COD = "ИМ", CP1_COD = "4", MOD_DSC = "Импорт" });
+                ctx.Tb_md_graf37.Add(new MD_GRAF_37 { Code = "4000", Title = "Выпуск для внутреннего потребления" });
                 ctx.TB_METHOD_TRANSPORT.Add(new MD_METHOD_TRANSPORT { MOT_COD = "30", MOT_DSC = "Автодорожный" });
                 ctx.SaveChanges();
             }
@@ -47,6 +49,9 @@ namespace TALTELIO.Tests
                 home.BtnNewGTD.PerformClick();
                 var gtd = Assert.IsType<FormDocument1>(home.PNL_mainFOR_DOCK.Controls[0]);
                 Dialogs.Pump(() => Get<object>(gtd, "keyNavigationMap") != null && Get<Control>(gtd, "FLowPageItem").Controls.Count == 1);
+                // the user picks the declaration type and the invoice currency (box 22) first
+                Call(gtd, "DatagridviewTypeDocumen_CellClick", gtd, new DataGridViewCellEventArgs(0, 0));
+                Get<Control>(gtd, "txt22_Currency").Text = "USD";
                 try { body(gtd, dialogs); }
                 finally { home.Close(); }
             }
@@ -78,16 +83,17 @@ namespace TALTELIO.Tests
             Assert.Equal(3, Get<DataGridView>(gtd, "DgShowCountry").Rows.Count);
             Assert.Equal(3, Get<DataGridView>(gtd, "Dg_52_Contry").Rows.Count);
             Assert.Single(Get<IEnumerable<MD_METHOD_TRANSPORT>>(gtd, "Data_MethodTransport"));
+            Assert.Equal("4000", Get<Control>(gtd, "txt37").Text);
             Assert.Equal("10.95", Get<string>(gtd, "GetUSDVALUTE"));
             Assert.Equal(1, Assert.Single(gtd.Items_Declaration).ItemNBR_ID);
-            Assert.DoesNotContain(dialogs.Seen, s => s.StartsWith("MessageBoxForm"));
+            Assert.False(dialogs.Seen.Any(s => s.StartsWith("MessageBoxForm")), string.Join(" | ", dialogs.Seen));
         });
 
         [Fact]
         public void J17_CountryFillsFollowingBoxes_WrongCodeFlagged() => WithDeclaration((gtd, dialogs) =>
         {
             var box = new Func<string, TextBox>(name => Get<TextBox>(gtd, name));
-            box("txtTypedeclarant").Text = "ИМ - Импорт";
+            Assert.Equal("ИМ - 4", box("txtTypedeclarant").Text);
             box("txtCountry2").Focus();
             box("txtCountry2").Text = "КИТАЙ";
             Assert.Equal("CN", box("Txt15aCcode").Text);
@@ -128,5 +134,56 @@ namespace TALTELIO.Tests
             });
             Assert.Equal("18", row.Tpt_Box);
         }, f => f is Modal_18_21);
+
+        /// <summary>Adds a goods item with the declaration's add button and waits for its page and link.</summary>
+        static frm_product AddItem(FormDocument1 gtd)
+        {
+            var n = gtd.Items_Declaration.Count + 1;
+            Call(gtd, "btnAddproduct_Click", gtd);
+            Dialogs.Pump(() => Get<Control>(gtd, "FLowPageItem").Controls.Count == n && gtd._formMap.ContainsKey(n), 10000);
+            return gtd._formMap[n];
+        }
+
+        [Fact]
+        public void J20_ThreeItemsAdded_OneDeleted_CountsAndTotalsFollow() => WithDeclaration((gtd, dialogs) =>
+        {
+            for (int i = 1; i <= 3; i++) Get<Control>(AddItem(gtd), "txt42").Text = $"{i}00";
+            Assert.Equal(new[] { 1, 2, 3, 4 }, gtd.Items_Declaration.Select(x => x.ItemNBR_ID));
+            Assert.Equal("4", Get<Control>(gtd, "txtAllProduct").Text);
+            Assert.Equal("600.00", Get<Control>(gtd, "txt22TotalAmount").Text);
+
+            var links = Get<Control>(gtd, "FLowPageItem").Controls;
+            Call(gtd, "Linklblb_Click", links[2]);
+            Call(gtd, "ExportPDF2_Click", gtd);
+            Dialogs.Pump(() => links.Count == 3 && Get<Control>(gtd, "txt22TotalAmount").Text == "400.00", 10000);
+
+            Assert.Equal(new[] { 1, 2, 4 }, gtd.Items_Declaration.Select(x => x.ItemNBR_ID));
+            Assert.Equal(new[] { "1", "2", "3" }, links.Cast<Control>().Select(l => l.Text));
+            Assert.Equal("3", Get<Control>(gtd, "txtAllProduct").Text);
+            Assert.Equal("Все товары ( 3 )", Get<Control>(gtd, "btnAllProduct").Text);
+            Assert.Equal("400.00", Get<Control>(gtd, "txt22TotalAmount").Text);
+            Assert.Equal("4,380.00", Get<Control>(gtd, "txtSvedenia12").Text);
+            Assert.False(dialogs.Seen.Any(s => s.StartsWith("MessageBoxForm")), string.Join(" | ", dialogs.Seen));
+        });
+
+        [Fact]
+        public void J21_ItemEditedAndKept() => WithDeclaration((gtd, dialogs) =>
+        {
+            var frm = AddItem(gtd);
+            Get<Control>(frm, "txt35").Text = "12";
+            Get<Control>(frm, "txt38").Text = "10";
+            Get<Control>(frm, "txt31_1").Text = "3";
+            Get<Control>(frm, "txt42").Text = "100";
+            frm.bunifuFlatButton1_Click(frm, EventArgs.Empty);
+
+            var kept = gtd.Items_Declaration[1];
+            Assert.True(kept.Valuation_item?.Weight_itm != null, string.Join(" | ", dialogs.Seen));
+            Assert.Equal(2, kept.ItemNBR_ID);
+            Assert.Equal(("12", "10"), (kept.Valuation_item.Weight_itm.Gross_weight_itm, kept.Valuation_item.Weight_itm.Net_weight_itm));
+            Assert.Equal("3", kept.Packages.Number_of_packages);
+            Assert.Equal(("100", "1095"), (kept.Valuation_item.Item_Invoice.Amount_foreign_currency, kept.Valuation_item.Item_Invoice.Amount_national_currency));
+            Assert.Equal("3", Get<Control>(gtd, "txtAllContainer").Text);
+            Assert.Contains(dialogs.Seen, s => s.Contains("Успешнно сохранено"));
+        });
     }
 }
