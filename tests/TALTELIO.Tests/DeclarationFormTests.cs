@@ -57,6 +57,9 @@ namespace TALTELIO.Tests
             }
         });
 
+        /// <summary>Clicks a control through its Click event, as the mouse does.</summary>
+        static void Click(Control c) => typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
+
         /// <summary>Runs <paramref name="inside"/> once the modal <typeparamref name="TForm"/> is shown.</summary>
         static void InModal<TForm>(Action open, Action<TForm> inside) where TForm : Form
         {
@@ -184,6 +187,26 @@ namespace TALTELIO.Tests
             Assert.Equal(("100", "1095"), (kept.Valuation_item.Item_Invoice.Amount_foreign_currency, kept.Valuation_item.Item_Invoice.Amount_national_currency));
             Assert.Equal("3", Get<Control>(gtd, "txtAllContainer").Text);
             Assert.Contains(dialogs.Seen, s => s.Contains("Успешнно сохранено"));
+        });
+
+        [Fact]
+        public void J22_CodeCopiedToEveryItem() => WithDeclaration((gtd, dialogs) =>
+        {
+            var pages = new[] { AddItem(gtd), AddItem(gtd) };
+            Get<Control>(gtd, "Txt34_Code_O_C").Text = "DE";
+            Click(Get<Control>(gtd, "pictureBox7"));
+
+            Assert.All(pages, p => Assert.Equal("DE", Get<Control>(p, "Txt34_Code_O_C").Text));
+            Assert.Equal("ГЕРМАНИЯ", Get<Control>(gtd, "txt16Country").Text);
+            // kept as the default of items added later
+            Assert.Equal("DE", Get<Control>(AddItem(gtd), "Txt34_Code_O_C").Text);
+            Assert.Contains(dialogs.Seen, s => s.Contains("Значение графы 34 продублировано"));
+        }, f =>
+        {
+            // the copy is kept only when its message is confirmed with OK
+            if (!(f.GetType().GetField("msgbox_text", Any)?.GetValue(f) is string text && text.Contains("продублировано"))) return false;
+            f.Controls.OfType<Button>().First().PerformClick();
+            return false;
         });
     }
 }
