@@ -208,5 +208,26 @@ namespace TALTELIO.Tests
             f.Controls.OfType<Button>().First().PerformClick();
             return false;
         });
+
+        [Fact]
+        public void J24_Box42_ItemCostsAddedToItsValue() => WithDeclaration((gtd, dialogs) =>
+        {
+            Get<Control>(gtd, "txt42").Text = "200";
+            InModal<FORM_OpenGraf42>(() => Get<Button>(gtd, "button2").PerformClick(), dlg =>
+            {
+                Assert.Equal(("200", "2190"), (Get<Control>(dlg, "txtInvoiceAmount").Text, Get<Control>(dlg, "txtInvoiceNational").Text));
+                Get<Control>(dlg, "txtExternalAmount").Text = "10";
+                Get<Control>(dlg, "txtExternalCode").Text = "USD";
+                Assert.Equal("109.50", Get<Control>(dlg, "txtExternalNational").Text);
+                Assert.Equal("2,299.50", Get<Control>(dlg, "txtTotalCif").Text);
+                Get<Button>(dlg, "btnSave").PerformClick();
+            });
+
+            var val = gtd.Items_Declaration[0].Valuation_item;
+            Assert.Same(gtd._FirsValItem, val);
+            Assert.Equal("109.50", val.Item_external_freight.Amount_national_currency);
+            Assert.Equal("2,299.50", val.Total_CIF_itm);
+            Assert.Equal(("2,299.50", "210.00"), (Get<Control>(gtd, "Txt46").Text, Get<Control>(gtd, "Txt45").Text));
+        }, f => f is FORM_OpenGraf42);
     }
 }
