@@ -16,7 +16,7 @@ namespace TALTELIO.Models
         public int ItemNBR_ID { get; set; }
 
         [XmlElement(ElementName = "Attached_documents")]
-        public List<Attached_documents> Attached_documents { get; set; }
+        public List<Attached_documents> Attached_documents { get; set; } = new List<Attached_documents>();
 
         [XmlElement(ElementName = "item_mtc")]
         public Item_mtc Item_mtc { get; set; }
