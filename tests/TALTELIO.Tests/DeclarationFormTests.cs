@@ -15,7 +15,12 @@ namespace TALTELIO.Tests
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-        static T Get<T>(object o, string field) => (T)o.GetType().GetField(field, Any).GetValue(o);
+        static T Get<T>(object o, string field)
+        {
+            var type = o.GetType();
+            while (type.GetField(field, Any) == null) type = type.BaseType;
+            return (T)type.GetField(field, Any).GetValue(o);
+        }
 
         static void Call(object form, string handler, object sender, EventArgs e = null) =>
             form.GetType().GetMethod(handler, Any).Invoke(form, new[] { sender, e ?? EventArgs.Empty });
@@ -229,5 +234,37 @@ namespace TALTELIO.Tests
             Assert.Equal("2,299.50", val.Total_CIF_itm);
             Assert.Equal(("2,299.50", "210.00"), (Get<Control>(gtd, "Txt46").Text, Get<Control>(gtd, "Txt45").Text));
         }, f => f is FORM_OpenGraf42);
+
+        [Fact]
+        public void J25_AttachedDocument_AddedEditedAndCopiedToItems() => WithDeclaration((gtd, dialogs) =>
+        {
+            var page2 = AddItem(gtd);
+            Get<Control>(gtd, "combox44_2").Text = "04021";
+            Get<Control>(gtd, "txt44_3").Text = "Инвойс";
+            Get<Control>(gtd, "txt44_4").Text = "INV-7";
+            Get<DevExpress.XtraEditors.DateEdit>(gtd, "Date44").EditValue = new DateTime(2026, 1, 15);
+            Click(Get<Control>(gtd, "btn_44"));
+            var doc = Assert.Single(gtd.Items_attached_documents);
+            Assert.Equal((1, "04021", "INV-7"), (doc.ID, doc.Attached_document_code, doc.Attached_document_reference));
+
+            var grid = Get<DataGridView>(gtd, "dg44_detail");
+            Click(Get<Control>(gtd, "pictureBox2"));
+            InModal<Modal_44>(() => Call(gtd, "dg44_detail_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["Edit44"].Index, 0)), dlg =>
+            {
+                Get<Control>(dlg, "TXTREFNO").Text = "INV-8";
+                Get<Button>(dlg, "btn_Saving").PerformClick();
+            });
+            Assert.Equal("INV-8", doc.Attached_document_reference);
+
+            InModal<Frm_Item_Atachment>(() => Click(Get<Control>(gtd, "pictureBox5")), dlg =>
+            {
+                dlg.Items_attached_documents.Single().Ischecked = true;
+                Get<Button>(dlg, "BtnToAll").PerformClick();
+            });
+            var copy = Assert.Single(page2.Items_attached_documents);
+            Assert.Equal((2, "04021", "INV-8"), (copy.ID, copy.Attached_document_code, copy.Attached_document_reference));
+            Assert.Single(gtd.Items_attached_documents);
+            Assert.Contains(dialogs.Seen, s => s.Contains("Документы добавлены к товарам: 2"));
+        }, f => f is Modal_44 || f is Frm_Item_Atachment);
     }
 }
