@@ -266,5 +266,23 @@ namespace TALTELIO.Tests
             Assert.Single(gtd.Items_attached_documents);
             Assert.Contains(dialogs.Seen, s => s.Contains("Документы добавлены к товарам: 2"));
         }, f => f is Modal_44 || f is Frm_Item_Atachment);
+
+        [Fact]
+        public void J26_MedicineCode_OpensTheMedicineList() => WithDeclaration((gtd, dialogs) =>
+        {
+            InModal<ModalMED>(() => Get<Control>(gtd, "txt33").Text = "3004900000", dlg =>
+            {
+                Get<Control>(dlg, "txtBrd").Text = "Парацетамол";
+                Get<Control>(dlg, "txtDos").Text = "500 мг";
+                Get<Control>(dlg, "txtAmc").Text = "20";
+                Get<Button>(dlg, "btnSave").PerformClick();
+            });
+            var med = Assert.Single(gtd._Item_Imeis);
+            Assert.Equal(("MED", "Парацетамол", "500 мг", "20"), (med.Item_imei_type, med.Item_imei_med_brd, med.Item_imei_med_dos, med.Item_imei_med_amc));
+
+            int rows = 0;
+            InModal<ModalMED>(() => Click(Get<Control>(gtd, "Btn_MED")), dlg => rows = Get<DataGridView>(dlg, "dgItems").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            Assert.Equal(1, rows);
+        }, f => f is ModalMED);
     }
 }
