@@ -208,10 +208,11 @@ namespace TALTELIO.Tests
             using (var db = new AppDbContext())
             {
                 db.TB_BradeTroData.Add(new MD_SavesDataBRADETRO { DocName = "ТД документь", DeclarationXML = "<ASYCUDA />", InsertDate = DateTime.Now });
+                db.TB_NBT_CURSEs.Add(new MD_NBT_CURSE { Date = "01.01.2026", Name = "НБТ", Valute = { new Valute { ID = "840", CharCode = "USD", Nominal = "1", Name = "Доллар США", Value = "10.95" } } });
                 db.SaveChanges();
             }
             using (var sp = (ServiceProvider)Env.Services())
-            using (var dialogs = new Dialogs())
+            using (var dialogs = new Dialogs(f => f.Modal && !(f is FRM_valute_change v && v.Valute == null)))
             {
                 var home = sp.GetRequiredService<FRM_HOME>();
                 home.Datalicenseinfo = new MD_licenseINFO { OrgId = 7, OrgName = "ООО Пример", ActivationKey = "AAAAB-CCCCD-EEEEF-GGGGH" };
@@ -220,14 +221,19 @@ namespace TALTELIO.Tests
                 Assert.Contains("FRM_valute_change", string.Join("|", dialogs.Seen));
                 Assert.Contains("осталось дней: 0", home.lblLicense.Text);
 
+                // Each new tab shows its modal wait form while it loads, which under Mono disables the home form.
                 home.BtnNewGTD.PerformClick();
+                Dialogs.Pump(() => home.Enabled && home.PNL_mainFOR_DOCK.Controls[0] is FormDocument1 d && d.Items_Declaration.Count == 1);
                 home.BtnNewTD.PerformClick();
+                Dialogs.Pump(() => home.Enabled && home.PNL_mainFOR_DOCK.Controls[0] is FormDocument2 d && d.Items_Declaration.Count == 1);
                 Assert.Equal(2, home._listForms.Count);
                 Assert.Equal(2, home.flowLayoutPanel1.Controls.Count);
                 Assert.IsType<FormDocument2>(home.PNL_mainFOR_DOCK.Controls[0]);
 
                 ((Button)home.flowLayoutPanel1.Controls[0]).PerformClick();
                 var gtd = Assert.IsType<FormDocument1>(home.PNL_mainFOR_DOCK.Controls[0]);
+                // Docked again, the form raises Load again under Mono and reloads its lists on the DbContext the saved list shares.
+                Dialogs.Pump(() => gtd.Items_Declaration.Count == 2);
                 Env.Click(gtd, "PictureBox1_Click");
                 Assert.Single(home._listForms);
                 Assert.Single(home.flowLayoutPanel1.Controls);
