@@ -68,7 +68,8 @@ namespace TALTELIO.Tests
         public void J23_Box22Costs_SpreadByValueAndByWeight()
         {
             using (var sp = (ServiceProvider)Env.Services())
-            using (new Dialogs(f => f.Modal && !(f is FRM_valG)))
+            // The rate dialog closes only after its own load, or the ГТД's lists (rates too) fail on the shared DbContext.
+            using (new Dialogs(f => f.Modal && !(f is FRM_valG) && !(f is FRM_valute_change v && v.Valute == null)))
             {
                 var gtd = NewDeclaration(sp, "taltelio_doc1_j23");
                 gtd.Items_Declaration.Clear();
