@@ -45,7 +45,7 @@ namespace TALTELIO.Tests
                 ctx.SaveChanges();
             }
             using (var sp = (ServiceProvider)Env.Services())
-            using (var dialogs = new Dialogs(f => f.Modal && (keep == null || !keep(f))))
+            using (var dialogs = new Dialogs(f => f.Modal && !(f is FRM_valute_change v && v.Valute == null) && (keep == null || !keep(f))))
             {
                 var home = sp.GetRequiredService<FRM_HOME>();
                 home.Datalicenseinfo = new MD_licenseINFO { OrgId = 7, OrgName = "ООО Пример", ActivationKey = "AAAAB-CCCCD-EEEEF-GGGGH" };

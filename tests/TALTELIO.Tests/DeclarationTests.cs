@@ -102,7 +102,7 @@ namespace TALTELIO.Tests
         public void J30_IncompleteDeclaration_ListsItsErrors()
         {
             using (var sp = (ServiceProvider)Env.Services())
-            using (var dialogs = new Dialogs(f => f.Modal && !(f is FRM_ER)))
+            using (var dialogs = new Dialogs(f => f.Modal && !(f is FRM_ER) && !(f is FRM_valute_change v && v.Valute == null)))
             {
                 var gtd = NewDeclaration(sp, "taltelio_doc1_j30");
                 Control picked = null;
