@@ -1,6 +1,7 @@
 /*
  * Shows a modal wait dialog on a separate thread so the caller stays free for long work. Show
- * starts that thread and Close asks the dialog's thread to run CloseWaitForm, with the wait field
+ * starts that thread and returns once the dialog is built (a Close before that found no window to
+ * post to); Close asks the dialog's thread to run CloseWaitForm, with the wait field
  * shared between the threads.
  */
 namespace WaitFormExample
@@ -13,17 +14,20 @@ namespace WaitFormExample
         /// </summary>
         TALTELIO.View.ISLOADING wait;
         System.Threading.Thread loadthread;
+        System.Threading.ManualResetEventSlim built = new System.Threading.ManualResetEventSlim();
 
         public void Show()
         {
             loadthread = new System.Threading.Thread(new System.Threading.ThreadStart(LoadingProcess));
             loadthread.Start();
+            built.Wait(); built.Reset();
         }
 
         public void Show(System.Windows.Forms.Form parent)
         {
             loadthread = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(LoadingProcess));
             loadthread.Start(parent);
+            built.Wait(); built.Reset();
         }
 
         public void Close()
@@ -42,6 +46,7 @@ namespace WaitFormExample
         private void LoadingProcess()
         {
             wait = new TALTELIO.View.ISLOADING();
+            wait.Load += (s, e) => built.Set();
             wait.ShowDialog();
         }
 
@@ -50,6 +55,7 @@ namespace WaitFormExample
             // Any argument that is not a Form becomes null here.
             System.Windows.Forms.Form frm = parent as System.Windows.Forms.Form;
             wait = new TALTELIO.View.ISLOADING(frm);
+            wait.Load += (s, e) => built.Set();
             wait.ShowDialog();
         }
     }
