@@ -20,6 +20,9 @@ namespace TALTELIO.Tests
         static void Call(object o, string method, params object[] args) =>
             o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
 
+        /// <summary>Modal dialogs the tests close; the rate dialog only once loaded, as it shares the DbContext with the ТД's lists.</summary>
+        static bool Closed(Form f) => f.Modal && !(f is FRM_valute_change v && v.Valute == null);
+
         static TextBox Box(FormDocument2 td, string name) => Get<TextBox>(td, name);
 
         /// <summary>A fresh database with rates, two offices and three countries, then FRM_HOME.</summary>
@@ -118,7 +121,7 @@ namespace TALTELIO.Tests
             UiThread.Run(() =>
             {
                 using (var sp = (ServiceProvider)Env.Services())
-                using (new Dialogs())
+                using (new Dialogs(Closed))
                 {
                     var td = NewTransit(Home(sp, "taltelio_t3"));
                     Fill(td);
@@ -145,7 +148,7 @@ namespace TALTELIO.Tests
             UiThread.Run(() =>
             {
                 using (var sp = (ServiceProvider)Env.Services())
-                using (var dialogs = new Dialogs(f => f.Modal && !(f is FRM_ER)))
+                using (var dialogs = new Dialogs(f => Closed(f) && !(f is FRM_ER)))
                 {
                     var td = NewTransit(Home(sp, "taltelio_t3"));
                     string[] errors = null;
@@ -193,7 +196,7 @@ namespace TALTELIO.Tests
             UiThread.Run(() =>
             {
                 using (var sp = (ServiceProvider)Env.Services())
-                using (var dialogs = new Dialogs(f => f.Modal && SaveButton(f) == null))
+                using (var dialogs = new Dialogs(f => Closed(f) && !(f.GetType().Assembly == typeof(Form).Assembly && All(f).OfType<ComboBox>().Any())))
                 {
                     var home = Home(sp, "taltelio_t3");
                     var td = NewTransit(home);
@@ -201,12 +204,13 @@ namespace TALTELIO.Tests
                     var before = Kept.Select(n => Box(td, n).Text).ToArray();
                     var file = SaveAndExport(home, td, dialogs);
 
-                    // J42: the file opened as a ТД from FRM_HOME's file list
-                    home.TxtFolder.Text = Path.GetDirectoryName(file);
-                    Call(home, "LoadFiles");
-                    home.LstFiles.SelectedIndex = 0;
-                    Env.Click(home, "BtnOpenAsTD_Click");
-                    var back = Loaded(home);
+                    // J42: the file imported into a new ТД tab through its "Импорт XML" button
+                    var back = NewTransit(home);
+                    InModal<Form>(() => Get<Button>(back, "bunifuFlatButton1").PerformClick(), dlg =>
+                    {
+                        All(dlg).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        All(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                    }, f => All(f).OfType<Button>().Any(b => b.Text.Replace("&", "") == "Open"));
                     Assert.NotSame(td, back);
                     Dialogs.Pump(() => Box(back, "txt33").Text != "");
                     Assert.Equal(before, Kept.Select(n => Box(back, n).Text).ToArray());
