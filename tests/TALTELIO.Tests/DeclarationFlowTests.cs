@@ -11,15 +11,13 @@ using TALTELIO.View;
 using TALTELIO.View.ReportDOC;
 using Xunit;
 
+using static TALTELIO.Tests.FormProbe;
+
 namespace TALTELIO.Tests
 {
     /// <summary>A ГТД declaration opened from FRM_HOME: taxes by a stored rule, save, export/import, print, rates, rules.</summary>
     public class DeclarationFlowTests
     {
-
-        static T Get<T>(object o, string field) =>
-            (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-
         static void Call(object o, string method) =>
             o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, null);
 

@@ -8,19 +8,14 @@ using TALTELIO.Models;
 using TALTELIO.View;
 using Xunit;
 
+using static TALTELIO.Tests.FormProbe;
+
 namespace TALTELIO.Tests
 {
     /// <summary>The ГТД declaration's header, goods items and item dialogs, on a tab opened from FRM_HOME.</summary>
     public class DeclarationFormTests
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-
-        static T Get<T>(object o, string field)
-        {
-            var type = o.GetType();
-            while (type.GetField(field, Any) == null) type = type.BaseType;
-            return (T)type.GetField(field, Any).GetValue(o);
-        }
 
         static void Call(object form, string handler, object sender, EventArgs e = null) =>
             form.GetType().GetMethod(handler, Any).Invoke(form, new[] { sender, e ?? EventArgs.Empty });
@@ -64,25 +59,6 @@ namespace TALTELIO.Tests
 
         /// <summary>Clicks a control through its Click event, as the mouse does.</summary>
         static void Click(Control c) => typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
-
-        /// <summary>Runs <paramref name="inside"/> once the modal <typeparamref name="TForm"/> is shown.</summary>
-        static void InModal<TForm>(Action open, Action<TForm> inside) where TForm : Form
-        {
-            var timer = new Timer { Interval = 200 };
-            Exception failed = null;
-            timer.Tick += (s, e) =>
-            {
-                var frm = Application.OpenForms.OfType<TForm>().FirstOrDefault();
-                if (frm == null || !frm.Visible) return;
-                timer.Stop();
-                try { inside(frm); } catch (Exception ex) { failed = ex; }
-                if (frm.Visible) frm.Close();
-            };
-            timer.Start();
-            open();
-            timer.Dispose();
-            if (failed != null) throw new Exception(failed.Message, failed);
-        }
 
         [Fact]
         public void J16_NewDeclaration_LoadsItsListsFromTheDatabase() => WithDeclaration((gtd, dialogs) =>

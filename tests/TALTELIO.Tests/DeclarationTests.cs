@@ -7,14 +7,13 @@ using TALTELIO.Models;
 using TALTELIO.View;
 using Xunit;
 
+using static TALTELIO.Tests.FormProbe;
+
 namespace TALTELIO.Tests
 {
     /// <summary>The ГТД declaration (FormDocument1) and its dialogs, on a tab opened from FRM_HOME.</summary>
     public class DeclarationTests
     {
-        static T Get<T>(object o, string field) =>
-            (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-
         /// <summary>A fresh database with one stored rate set (USD 10.95), then a new ГТД tab.</summary>
         static FormDocument1 NewDeclaration(ServiceProvider sp, string db)
         {
@@ -32,25 +31,6 @@ namespace TALTELIO.Tests
             var gtd = Assert.IsType<FormDocument1>(home.PNL_mainFOR_DOCK.Controls[0]);
             Dialogs.Pump(() => Get<object>(gtd, "keyNavigationMap") != null && Get<Control>(gtd, "FLowPageItem").Controls.Count == 1);
             return gtd;
-        }
-
-        /// <summary>Runs <paramref name="inside"/> once the modal <typeparamref name="TForm"/> is shown.</summary>
-        static void InModal<TForm>(Action open, Action<TForm> inside) where TForm : Form
-        {
-            var timer = new Timer { Interval = 200 };
-            Exception failed = null;
-            timer.Tick += (s, e) =>
-            {
-                var frm = Application.OpenForms.OfType<TForm>().FirstOrDefault();
-                if (frm == null || !frm.Visible) return;
-                timer.Stop();
-                try { inside(frm); } catch (Exception ex) { failed = ex; }
-                if (frm.Visible) frm.Close();
-            };
-            timer.Start();
-            open();
-            timer.Dispose();
-            if (failed != null) throw new Exception(failed.Message, failed);
         }
 
         static Item Goods(int nbr, string invoice, string gross) => new Item

@@ -9,14 +9,13 @@ using TALTELIO.Models;
 using TALTELIO.View;
 using Xunit;
 
+using static TALTELIO.Tests.FormProbe;
+
 namespace TALTELIO.Tests
 {
     /// <summary>A transit (ТД) header (J37), its check (J40), save/export (J41) and import (J42), from FRM_HOME.</summary>
     public class TransitFlowTests
     {
-        static T Get<T>(object o, string field) =>
-            (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-
         static void Call(object o, string method, params object[] args) =>
             o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
 
@@ -61,28 +60,6 @@ namespace TALTELIO.Tests
         {
             home.BtnNewTD.PerformClick();
             return Loaded(home);
-        }
-
-        /// <summary>Runs <paramref name="inside"/> once the modal <typeparamref name="TForm"/> is shown.</summary>
-        static void InModal<TForm>(Action open, Action<TForm> inside, Func<TForm, bool> match = null) where TForm : Form
-        {
-            var timer = new Timer { Interval = 200 };
-            Exception failed = null;
-            bool ran = false;
-            timer.Tick += (s, e) =>
-            {
-                var frm = Application.OpenForms.OfType<TForm>().FirstOrDefault(f => !f.InvokeRequired && f.Visible && (match == null || match(f)));
-                if (frm == null) return;
-                timer.Stop();
-                ran = true;
-                try { inside(frm); } catch (Exception ex) { failed = ex; }
-                if (frm.Visible) frm.Close();
-            };
-            timer.Start();
-            open();
-            timer.Dispose();
-            Assert.True(ran, typeof(TForm).Name + " was not shown");
-            if (failed != null) throw new Exception(failed.Message, failed);
         }
 
         /// <summary>Picks row <paramref name="row"/> of a look-up grid for <paramref name="box"/>, as a click does.</summary>

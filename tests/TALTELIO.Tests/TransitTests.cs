@@ -8,14 +8,13 @@ using TALTELIO.Models;
 using TALTELIO.View;
 using Xunit;
 
+using static TALTELIO.Tests.FormProbe;
+
 namespace TALTELIO.Tests
 {
     /// <summary>Transit goods items (J38) and their documents (J39), on a ТД tab opened from FRM_HOME.</summary>
     public class TransitTests
     {
-        static T Get<T>(object o, string field) =>
-            (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-
         static void Call(object o, string method, params object[] args) =>
             o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
 
@@ -36,28 +35,6 @@ namespace TALTELIO.Tests
                 Dialogs.Pump(() => td.Items_Declaration.Count == count + 1 && Get<Control>(td, "FLowPageItem").Controls.Count >= count + 1);
             }
             return td;
-        }
-
-        /// <summary>Runs <paramref name="inside"/> once the modal <typeparamref name="TForm"/> is shown, then closes it.</summary>
-        static void InModal<TForm>(Action open, Action<TForm> inside) where TForm : Form
-        {
-            var timer = new Timer { Interval = 200 };
-            Exception failed = null;
-            bool ran = false;
-            timer.Tick += (s, e) =>
-            {
-                var frm = Application.OpenForms.OfType<TForm>().FirstOrDefault();
-                if (frm == null || !frm.Visible) return;
-                timer.Stop();
-                ran = true;
-                try { inside(frm); } catch (Exception ex) { failed = ex; }
-                frm.Close();
-            };
-            timer.Start();
-            open();
-            timer.Dispose();
-            Assert.True(ran, typeof(TForm).Name + " was not shown");
-            if (failed != null) throw new Exception(failed.Message, failed);
         }
 
         [Fact]
