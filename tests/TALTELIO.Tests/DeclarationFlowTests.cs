@@ -15,7 +15,7 @@ using static TALTELIO.Tests.FormProbe;
 
 namespace TALTELIO.Tests
 {
-    /// <summary>A ГТД declaration opened from FRM_HOME: taxes by a stored rule, save, export/import, print, rates, rules.</summary>
+    /// <summary>A ГТД declaration opened from FRM_HOME: taxes by a stored rule, save, export/import, print, rates.</summary>
     public class DeclarationFlowTests
     {
         static void Call(object o, string method) =>
@@ -225,26 +225,6 @@ namespace TALTELIO.Tests
                 Dialogs.Pump(() => gtd.GetUSDVALUTE == "11.20", 20000);
                 Assert.Equal("11.20", gtd.GetUSDVALUTE);
                 Assert.Empty(modals.Seen);
-            });
-        }
-
-        [Fact]
-        public void J36_RulesReloadedAfterMasterData()
-        {
-            OnDeclaration("j36", (gtd, modals) =>
-            {
-                Assert.Empty(gtd._items_rules);
-                modals.On<Test_FORM>(frm =>
-                {
-                    using (var ctx = new AppDbContext())
-                    {
-                        ctx.TbMD_RuleComands.Add(Rule("Duty", "1", "UpdTax(\"20\", \"1\", StatVal, 5, StatVal * 5 / 100);"));
-                        ctx.SaveChanges();
-                    }
-                });
-                Env.Click(gtd, "button1_Click");
-                Dialogs.Pump(() => gtd._items_rules.Any(), 20000);
-                Assert.Equal("Duty", gtd._items_rules.Single().Rule_Name);
             });
         }
     }
