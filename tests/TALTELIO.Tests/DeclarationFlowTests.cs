@@ -225,6 +225,12 @@ namespace TALTELIO.Tests
                 Dialogs.Pump(() => gtd.GetUSDVALUTE == "11.20", 20000);
                 Assert.Equal("11.20", gtd.GetUSDVALUTE);
                 Assert.Empty(modals.Seen);
+
+                // later saves on the services' shared context still go through
+                Fill(gtd);
+                Env.Click(gtd, "Btnsave_Click");
+                Dialogs.Pump(() => modals.Seen.Count > 0, 20000);
+                Assert.Equal(new[] { "MessageBoxForm: Успешно добавлено!" }, modals.Seen);
             });
         }
     }

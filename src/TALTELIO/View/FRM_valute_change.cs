@@ -29,10 +29,9 @@ namespace TALTELIO.View
         /// </summary>
         public List<Valute> Valute { get; set; }
         /// <summary>
-        /// The row being edited, replaced in Valute by the saved copy.
+        /// The row being edited, which Save changes in place.
         /// </summary>
         private Valute _OldItem;
-        private string _idValute = "";
         private bool IsEdit;
 
         public FRM_valute_change(IDeclarantService<MD_NBT_CURSE> serNbtCurse)
@@ -74,20 +73,17 @@ namespace TALTELIO.View
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            var valute = new Valute
-            {
-                ID = _idValute,
-                CharCode = txtCharCode.Text,
-                Nominal = txtNominal.Text,
-                Name = txtName.Text,
-                Value = txtValue.Text
-            };
             if (IsEdit)
             {
                 int index = Valute.IndexOf(_OldItem);
                 if (index >= 0)
                 {
-                    Valute[index] = valute;
+                    // the row stays the one the shared context tracks; only its values change
+                    var valute = Valute[index];
+                    valute.CharCode = txtCharCode.Text;
+                    valute.Nominal = txtNominal.Text;
+                    valute.Name = txtName.Text;
+                    valute.Value = txtValue.Text;
                     if (!_serNbtCurse.UpdateOnluValute(valute))
                         this.ShoError("Ошибка сохранения курса валюты");
                 }
@@ -145,7 +141,6 @@ namespace TALTELIO.View
                     txtNominal.Text = item.Nominal;
                     txtName.Text = item.Name;
                     txtValue.Text = item.Value;
-                    _idValute = item.ID;
                     _OldItem = item;
                     IsEdit = true;
                     btnSave.Visible = true;
