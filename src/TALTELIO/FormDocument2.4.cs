@@ -334,10 +334,10 @@ namespace TALTELIO
             {
                 double kurs = NbtStaticValute != null ? UTILS.To_Double(NbtStaticValute.Value) : 0.00;
 
-                // Sums every item's invoice amount and shows it with two decimals. For example,
-                // amounts "1200.5" and "300" give 1500.50, with group separators from the current
-                // culture.
-                txt22TotalAmount.Text = $"{Items_Declaration.Sum(x => UTILS.To_Double(x.Item_invoice.Item_invoice_amt)):N2}";
+                // Sums every item's invoice amount (0 for an item whose page has not saved it yet)
+                // and shows it with two decimals. For example, amounts "1200.5" and "300" give
+                // 1500.50, with group separators from the current culture.
+                txt22TotalAmount.Text = $"{Items_Declaration.Sum(GetItemAmount):N2}";
             }
             catch (Exception ex)
             {

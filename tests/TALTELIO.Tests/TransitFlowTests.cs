@@ -178,8 +178,17 @@ namespace TALTELIO.Tests
                     var home = Home(sp, "taltelio_t3");
                     var td = NewTransit(home);
                     Fill(td);
-                    var before = Kept.Select(n => Box(td, n).Text).ToArray();
+                    // items 2 and 3 added with "Добавить товар" and filled on their pages; the save shows only its success
+                    foreach (var n in new[] { 2, 3 })
+                    {
+                        Env.Click(td, "btnAddproduct_Click");
+                        Dialogs.Pump(() => td._formMap.ContainsKey(n), 10000);
+                        foreach (var box in new[] { "txt33", "txt35", "txt38", "txt42" }) Get<TextBox>(td._formMap[n], box).Text = Box(td, box).Text;
+                    }
+                    dialogs.Seen.Clear();
                     var file = SaveAndExport(home, td, dialogs);
+                    Assert.Equal("MessageBoxForm: Успешно добавлено!", dialogs.Seen[0]);
+                    var before = Kept.Select(n => Box(td, n).Text).ToArray();
 
                     // J42: the file imported into a new ТД tab through its "Импорт XML" button
                     var back = NewTransit(home);
