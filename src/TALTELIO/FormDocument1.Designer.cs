@@ -792,7 +792,7 @@ namespace TALTELIO
             this.pictureBox14.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox14.TabIndex = 4;
             this.pictureBox14.TabStop = false;
-            this.pictureBox14.Click += new System.EventHandler(this.pictureBox14_Click);
+            this.pictureBox14.Click += new System.EventHandler(this.button2_Click_1);
             // 
             // panel3
             // 

@@ -148,6 +148,12 @@ namespace TALTELIO.Tests
             Assert.Equal("400.00", Get<Control>(gtd, "txt22TotalAmount").Text);
             Assert.Equal("4,380.00", Get<Control>(gtd, "txtSvedenia12").Text);
             Assert.False(dialogs.Seen.Any(s => s.StartsWith("MessageBoxForm")), string.Join(" | ", dialogs.Seen));
+
+            // the picture beside the count box adds items, the declaration staying shown
+            Get<Control>(gtd, "TxtNBRItem").Text = "1";
+            Click(Get<Control>(gtd, "pictureBox14"));
+            Dialogs.Pump(() => links.Count == 4, 10000);
+            Assert.True(gtd.Visible && links.Count == 4);
         });
 
         [Fact]
