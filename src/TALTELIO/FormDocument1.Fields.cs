@@ -5,7 +5,8 @@
  * laid out across tabbed panels. Only type declarations appear here, so the links between members
  * are only through types. Each IDeclarantService<T> has a matching IEnumerable<T> field. The public
  * fields and the FRM_HOME reference are the surface that other classes can read or write. Every
- * reference field is null and every int is 0 until something assigns it.
+ * reference field but Data_G37_Cash (an empty sequence) is null and every int is 0 until something
+ * assigns it.
  */
 using System;
 using System.Collections.Generic;
@@ -199,7 +200,7 @@ namespace TALTELIO
 		/// gets assigned to them, not in their type.
 		/// </summary>
 		public System.Collections.Generic.IEnumerable<TALTELIO.Models.MD_GRAF_37> Data_G37;
-		public System.Collections.Generic.IEnumerable<TALTELIO.Models.MD_GRAF_37> Data_G37_Cash;
+		public System.Collections.Generic.IEnumerable<TALTELIO.Models.MD_GRAF_37> Data_G37_Cash = System.Linq.Enumerable.Empty<TALTELIO.Models.MD_GRAF_37>();
 		/// <summary>
 		/// Element types match the _Ser37_1G and _SerAtachDoc repositories.
 		/// </summary>

@@ -46,9 +46,7 @@ namespace TALTELIO.Tests
                 home.Datalicenseinfo = new MD_licenseINFO { OrgId = 7, OrgName = "ООО Пример", ActivationKey = "AAAAB-CCCCD-EEEEF-GGGGH" };
                 home.Md_dataActivation = new MD_DASSFG();
                 home.Show();
-                home.BtnNewGTD.PerformClick();
-                var gtd = Assert.IsType<FormDocument1>(home.PNL_mainFOR_DOCK.Controls[0]);
-                Dialogs.Pump(() => Get<object>(gtd, "keyNavigationMap") != null && Get<Control>(gtd, "FLowPageItem").Controls.Count == 1);
+                var gtd = NewDeclaration(home);
                 // the user picks the declaration type and the invoice currency (box 22) first
                 Call(gtd, "DatagridviewTypeDocumen_CellClick", gtd, new DataGridViewCellEventArgs(0, 0));
                 Get<Control>(gtd, "txt22_Currency").Text = "USD";
@@ -56,6 +54,15 @@ namespace TALTELIO.Tests
                 finally { home.Close(); }
             }
         });
+
+        /// <summary>A new ГТД tab from FRM_HOME's button, once its lists and item 1 are loaded.</summary>
+        static FormDocument1 NewDeclaration(FRM_HOME home)
+        {
+            home.BtnNewGTD.PerformClick();
+            var gtd = Assert.IsType<FormDocument1>(home.PNL_mainFOR_DOCK.Controls[0]);
+            Dialogs.Pump(() => Get<object>(gtd, "keyNavigationMap") != null && Get<Control>(gtd, "FLowPageItem").Controls.Count == 1);
+            return gtd;
+        }
 
         /// <summary>Clicks a control through its Click event, as the mouse does.</summary>
         static void Click(Control c) => typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
@@ -174,6 +181,11 @@ namespace TALTELIO.Tests
             Assert.Equal(("100", "1095"), (kept.Valuation_item.Item_Invoice.Amount_foreign_currency, kept.Valuation_item.Item_Invoice.Amount_national_currency));
             Assert.Equal("3", Get<Control>(gtd, "txtAllContainer").Text);
             Assert.Contains(dialogs.Seen, s => s.Contains("Успешнно сохранено"));
+
+            // on a new ГТД whose box 1 is not picked yet, the item saved is kept as item 2, not over item 1
+            var fresh = NewDeclaration(gtd.FRM_home);
+            AddItem(fresh).bunifuFlatButton1_Click(fresh, EventArgs.Empty);
+            Assert.Equal(new[] { 1, 2 }, fresh.Items_Declaration.Select(x => x.ItemNBR_ID));
         });
 
         [Fact]
