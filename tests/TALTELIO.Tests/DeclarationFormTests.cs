@@ -21,23 +21,32 @@ namespace TALTELIO.Tests
             form.GetType().GetMethod(handler, Any).Invoke(form, new[] { sender, e ?? EventArgs.Empty });
 
         /// <summary>
-        /// On the UI thread: database taltelio_t1 with a rate set and three countries, a new ГТД tab
+        /// On the UI thread: database taltelio_t1 with a rate set and three countries (or, <paramref name="synced"/>,
+        /// the stand-in's catalogues synced as the settings dialog does), a new ГТД tab
         /// from FRM_HOME, then <paramref name="body"/>; dialogs not kept open by <paramref name="keep"/> are closed.
         /// </summary>
-        static void WithDeclaration(Action<FormDocument1, Dialogs> body, Func<Form, bool> keep = null) => UiThread.Run(() =>
+        static void WithDeclaration(Action<FormDocument1, Dialogs> body, Func<Form, bool> keep = null, bool synced = false) => UiThread.Run(() =>
         {
             Env.Db("taltelio_t1", true);
             using (var ctx = new AppDbContext())
             {
                 ctx.TB_NBT_CURSEs.Add(new MD_NBT_CURSE { Date = "01.01.2026", Name = "НБТ", Valute = { new Valute { ID = "840", CharCode = "USD", Nominal = "1", Name = "Доллар США", Value = "10.95" } } });
-                ctx.TB_Coutry_Datas.AddRange(
-                    new MdCoutry_data { COU_ID = "156", COU_COD = "CN", COU_NAME = "КИТАЙ" },
-                    new MdCoutry_data { COU_ID = "276", COU_COD = "DE", COU_NAME = "ГЕРМАНИЯ" },
-                    new MdCoutry_data { COU_ID = "000", COU_COD = "00", COU_NAME = "НЕИЗВЕСТНА" });
-                ctx.TB_DType_CDOXes.Add(new MDType_BRADETRO { MOD_COD = "ИМ", CP1_COD = "4", MOD_DSC = "Импорт" });
-                ctx.Tb_md_graf37.Add(new MD_GRAF_37 { Code = "4000", Title = "Выпуск для внутреннего потребления" });
-                ctx.TB_METHOD_TRANSPORT.Add(new MD_METHOD_TRANSPORT { MOT_COD = "30", MOT_DSC = "Автодорожный" });
+                if (!synced)
+                {
+                    ctx.TB_Coutry_Datas.AddRange(
+                        new MdCoutry_data { COU_ID = "156", COU_COD = "CN", COU_NAME = "КИТАЙ" },
+                        new MdCoutry_data { COU_ID = "276", COU_COD = "DE", COU_NAME = "ГЕРМАНИЯ" },
+                        new MdCoutry_data { COU_ID = "000", COU_COD = "00", COU_NAME = "НЕИЗВЕСТНА" });
+                    ctx.TB_DType_CDOXes.Add(new MDType_BRADETRO { MOD_COD = "ИМ", CP1_COD = "4", MOD_DSC = "Импорт" });
+                    ctx.Tb_md_graf37.Add(new MD_GRAF_37 { Code = "4000", Title = "Выпуск для внутреннего потребления" });
+                    ctx.TB_METHOD_TRANSPORT.Add(new MD_METHOD_TRANSPORT { MOT_COD = "30", MOT_DSC = "Автодорожный" });
+                }
                 ctx.SaveChanges();
+            }
+            if (synced)
+            {
+                Env.Api(true);
+                SyncTests.Run(f => f.UPdateStatData());
             }
             using (var sp = (ServiceProvider)Env.Services())
             using (var dialogs = new Dialogs(f => f.Modal && !(f is FRM_valute_change v && v.Valute == null) && (keep == null || !keep(f))))
@@ -94,6 +103,21 @@ namespace TALTELIO.Tests
             Assert.Equal("Страна", box("txtCountry2").Text);
             Assert.Equal(System.Drawing.Color.Gray, box("txtCountry2").ForeColor);
         });
+
+        [Fact]
+        public void J50_SyncedCatalogues_TypeFillsBox37_OfficeFillsBoxes25_26_29() => WithDeclaration((gtd, dialogs) =>
+        {
+            var box = new Func<string, TextBox>(name => Get<TextBox>(gtd, name));
+            box("txtTypedeclarant").Text = "ИМ";
+            Call(gtd, "DatagridviewTypeDocumen_CellClick", gtd, new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal(("ИМ - 4", "4000"), (box("txtTypedeclarant").Text, box("txt37").Text));
+
+            Call(gtd, "TxtTamoghnayanaznachenia_Enter", box("txtTamoghnayanaznachenia"));
+            box("txtTamoghnayanaznachenia").Text = "762117";
+            Call(gtd, "TxtTamoghnayanaznachenia_KeyDown", gtd, new KeyEventArgs(Keys.Return));
+            Assert.Equal(("30", "30", "762415 - Пограничный автодорожный пост"),
+                (box("txt25ViewTransport").Text, box("txt26InterTransport").Text, box("txt29_organ").Text));
+        }, synced: true);
 
         [Fact]
         public void J18_TransportRow_AddedAndEdited() => WithDeclaration((gtd, dialogs) =>

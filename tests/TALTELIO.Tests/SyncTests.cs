@@ -11,7 +11,7 @@ namespace TALTELIO.Tests
 {
     public class SyncTests
     {
-        static List<string> Run(Action<FRM_Update_app> start)
+        internal static List<string> Run(Action<FRM_Update_app> start)
         {
             using (var dialogs = new Dialogs())
             using (var frm = new FRM_Update_app())
