@@ -21,6 +21,10 @@ namespace TALTELIO.Tests
         static void Call(object o, string method) =>
             o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, null);
 
+        /// <summary>A key pressed in <paramref name="c"/>.</summary>
+        static void Key(Control c, Keys key) =>
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(key) });
+
         static IEnumerable<Control> Flatten(Control.ControlCollection controls) =>
             controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Flatten(c.Controls)));
 
@@ -32,6 +36,8 @@ namespace TALTELIO.Tests
             using (var ctx = new AppDbContext())
             {
                 ctx.TB_NBT_CURSEs.Add(new MD_NBT_CURSE { Date = "01.01.2026", Name = "НБТ", Valute = { new Valute { ID = "840", CharCode = "USD", Nominal = "1", Name = "Доллар США", Value = "10.95" } } });
+                ctx.TB_DType_CDOXes.Add(new MDType_BRADETRO { MOD_COD = "ИМ", CP1_COD = "4", MOD_DSC = "Импорт" });
+                ctx.Tb_md_graf37.Add(new MD_GRAF_37 { Code = "4000", Title = "Выпуск для внутреннего потребления" });
                 ctx.TbMD_RuleComands.AddRange(rules);
                 ctx.SaveChanges();
             }
@@ -163,7 +169,7 @@ namespace TALTELIO.Tests
         }
 
         [Fact]
-        public void J32_J33_ExportedXml_ImportsIntoANewForm()
+        public void J32_J33_J14_ExportedXml_ImportsIntoANewForm()
         {
             var folder = Path.Combine(Path.GetTempPath(), "taltelio_t2_xml");
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
@@ -173,21 +179,46 @@ namespace TALTELIO.Tests
             OnDeclaration("j32", (gtd, modals) =>
             {
                 Fill(gtd);
+                // the user picks box 1 from its list (typed, Down, Enter), then adds items 2-4 with "Добавить товар"
+                var type = Get<TextBox>(gtd, "txtTypedeclarant");
+                type.Focus();
+                type.Text = "ИМ";
+                Key(type, Keys.Down);
+                Key(Get<DataGridView>(gtd, "datagridviewTypeDocumen"), Keys.Enter);
+                for (int n = 2; n <= 4; n++)
+                {
+                    Get<Button>(gtd, "btnAddproduct").PerformClick();
+                    Dialogs.Pump(() => gtd._formMap.ContainsKey(n) && Get<Control>(gtd, "FLowPageItem").Controls.Count == n, 10000);
+                }
+                // a look at the home's XML files, and back to the ГТД by its tab
+                var home = gtd.FRM_home;
+                Env.Click(home, "lblFiles_Click");
+                ((Button)home.flowLayoutPanel1.Controls[0]).PerformClick();
+                Dialogs.Pump(() => home.Enabled, 5000);
                 modals.OnFile(Path.Combine(folder, "ГТД_выгрузка.xml"), "Save");
-                Env.Click(gtd, "btnExportXml_Click");
+                Get<Button>(gtd, "btnExportXml").PerformClick();
                 Dialogs.Pump(() => modals.Seen.Count > 0, 20000);
                 file = Directory.GetFiles(folder, "*.xml").Single();
-                Assert.Contains(file + "\n\rOK", string.Join(" | ", modals.Seen));
+                Assert.Equal(new[] { "MessageBoxForm: " + file + "\n\rOK" }, modals.Seen);
+                Assert.Equal(new[] { "1", "2", "3", "4" }, System.Xml.Linq.XDocument.Load(file).Descendants("Item").Select(i => (string)i.Element("ItemNBR_ID")));
+
+                // J14: the home's XML file list opens it again as a ГТД
+                Env.Click(home, "lblFiles_Click");
+                home.LstFiles.SelectedItem = Path.GetFileName(file);
+                home.BtnOpenAsGTD.PerformClick();
+                var again = Assert.IsType<FormDocument1>(home.PNL_mainFOR_DOCK.Controls[0]);
+                Dialogs.Pump(() => again.Items_Declaration.Count > 1, 20000);
+                Assert.Equal(new[] { 1, 2, 3, 4 }, again.Items_Declaration.Select(i => i.ItemNBR_ID));
             });
             OnDeclaration("j33", (gtd, modals) =>
             {
                 modals.OnFile(file, "Open");
                 Env.Click(gtd, "bunifuFlatButton2_Click_2");
                 Dialogs.Pump(() => Get<TextBox>(gtd, "txt42").Text != "", 20000);
-                Assert.Equal("ИМ - 40", Get<TextBox>(gtd, "txtTypedeclarant").Text);
+                Assert.Equal("ИМ - 4", Get<TextBox>(gtd, "txtTypedeclarant").Text);
                 Assert.Equal("30101 - Душанбе", Get<TextBox>(gtd, "txtTamoghnayanaznachenia").Text);
                 Assert.Equal(("300", "10"), (Get<TextBox>(gtd, "txt42").Text, Get<TextBox>(gtd, "txt35").Text));
-                Assert.Equal("300", gtd.Items_Declaration.Single().Valuation_item.Item_Invoice.Amount_foreign_currency);
+                Assert.Equal("300", gtd.Items_Declaration.Single(i => i.ItemNBR_ID == 1).Valuation_item.Item_Invoice.Amount_foreign_currency);
             });
         }
 

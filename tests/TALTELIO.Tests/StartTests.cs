@@ -232,8 +232,9 @@ namespace TALTELIO.Tests
 
                 ((Button)home.flowLayoutPanel1.Controls[0]).PerformClick();
                 var gtd = Assert.IsType<FormDocument1>(home.PNL_mainFOR_DOCK.Controls[0]);
-                // Docked again, the form raises Load again under Mono and reloads its lists on the DbContext the saved list shares.
-                Dialogs.Pump(() => gtd.Items_Declaration.Count == 2);
+                // docked again, it does not load again (no second item 1)
+                Dialogs.Pump(() => home.Enabled);
+                Assert.Single(gtd.Items_Declaration);
                 Env.Click(gtd, "PictureBox1_Click");
                 Assert.Single(home._listForms);
                 Assert.Single(home.flowLayoutPanel1.Controls);

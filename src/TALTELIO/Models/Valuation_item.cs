@@ -75,12 +75,6 @@ namespace TALTELIO.Models
 
         [XmlElement(ElementName = "Net_weight_itm")]
         public string Net_weight_itm { get; set; }
-
-        /// <summary>
-        /// Net weight as a number, for the declaration's total weight; not written to the XML.
-        /// </summary>
-        [XmlIgnore]
-        public double Net_weight_itm_cal => UTILS.To_Double(Net_weight_itm);
     }
 
     [XmlRoot(ElementName = "Item_Invoice")]
