@@ -116,13 +116,10 @@ namespace TALTELIO
             frm.TopLevel = false;
             frm.FormBorderStyle = FormBorderStyle.None;
             frm.Dock = DockStyle.Fill;
-            // Under Mono a form taken out of the panel and added again raises Load again (a ГТД
-            // then seeds another item 1), so a docked form stays in the panel and is only hidden.
-            foreach (Control docked in PNL_mainFOR_DOCK.Controls) docked.Visible = docked == frm;
-            if (!PNL_mainFOR_DOCK.Controls.Contains(frm)) PNL_mainFOR_DOCK.Controls.Add(frm);
+            PNL_mainFOR_DOCK.Controls.Clear();
+            PNL_mainFOR_DOCK.Controls.Add(frm);
             PNL_mainFOR_DOCK.Visible = true;
             PNL_mainFOR_DOCK.BringToFront();
-            frm.BringToFront();
             frm.Show();
         }
 

@@ -320,6 +320,8 @@ namespace TALTELIO
         /// </summary>
         private async void formDocument1_Load(object sender, EventArgs e)
         {
+            // Mono raises Load each time the form is docked in the home panel again, .NET once.
+            Load -= formDocument1_Load;
             UTILS.AddTooltip(button3, "Общие расходы");
             UTILS.AddTooltip(button2, "Расходы товара");
             ((Control)btnAllProduct).Text = $"Все товары ( {ItemNBR} )";

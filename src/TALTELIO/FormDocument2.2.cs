@@ -56,6 +56,8 @@ namespace TALTELIO
         /// </summary>
         private async void FormDocument2_Load(object sender, EventArgs e)
         {
+            // Mono raises Load each time the form is docked in the home panel again, .NET once.
+            Load -= FormDocument2_Load;
             await RefRESHDATA();
             // A non-empty FilePath means the form was opened for an existing file, so the default
             // item setup below is skipped.

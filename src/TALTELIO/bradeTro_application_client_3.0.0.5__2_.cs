@@ -396,7 +396,7 @@ namespace TALTELIO
                 var valuationItems = Items_Declaration.Select(x => x.Valuation_item ?? new Valuation_item()).ToList();
                 // The sum of calculated net weights becomes Total_weight; for example, 12.5 and
                 // 7.25 give "19.75".
-                double sum_all_calc = Items_Declaration.Sum(x => x.UPAK_VOS);
+                double sum_all_calc = valuationItems.Sum(x => x.Weight_itm.Net_weight_itm_cal);
                 var gs_Invoice = new Gs_Invoice
                 {
                     Amount_national_currency = string.Format("{0:N2}", valuationItems.Sum(x => x.Invoice_itm.Amount_national_currency_itm)),

@@ -13,8 +13,12 @@ namespace TALTELIO.Models
     {
         public int ItemID { get; set; }
 
+        /// <summary>
+        /// An empty valuation (an item whose page is not saved yet) still has a weight part, so the
+        /// declaration's net weight total counts it as 0.
+        /// </summary>
         [XmlElement(ElementName = "Weight_itm")]
-        public Weight_itm Weight_itm { get; set; }
+        public Weight_itm Weight_itm { get; set; } = new Weight_itm();
 
         [XmlElement(ElementName = "Total_cost_itm")]
         public string Total_cost_itm { get; set; }
@@ -75,6 +79,12 @@ namespace TALTELIO.Models
 
         [XmlElement(ElementName = "Net_weight_itm")]
         public string Net_weight_itm { get; set; }
+
+        /// <summary>
+        /// Net weight as a number, for the declaration's total weight; not written to the XML.
+        /// </summary>
+        [XmlIgnore]
+        public double Net_weight_itm_cal => UTILS.To_Double(Net_weight_itm);
     }
 
     [XmlRoot(ElementName = "Item_Invoice")]
