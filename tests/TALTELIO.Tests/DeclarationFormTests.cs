@@ -34,7 +34,7 @@ namespace TALTELIO.Tests
                     new MdCoutry_data { COU_ID = "156", COU_COD = "CN", COU_NAME = "КИТАЙ" },
                     new MdCoutry_data { COU_ID = "276", COU_COD = "DE", COU_NAME = "ГЕРМАНИЯ" },
                     new MdCoutry_data { COU_ID = "000", COU_COD = "00", COU_NAME = "НЕИЗВЕСТНА" });
-                ctx.TB_DType_CDOXes.Add(new MDType_BRADETRO { MOD_COD = "ИМ", CP1_COD = "4", MOD_DSC = "Импорт" });
+                ctx.TB_DType_CDOXes.AddRange(new MDType_BRADETRO { MOD_COD = "ИМ", CP1_COD = "4", MOD_DSC = "Импорт" }, new MDType_BRADETRO { MOD_COD = "ЭК", CP1_COD = "1", MOD_DSC = "Экспорт" });
                 ctx.Tb_md_graf37.Add(new MD_GRAF_37 { Code = "4000", Title = "Выпуск для внутреннего потребления" });
                 ctx.TB_METHOD_TRANSPORT.Add(new MD_METHOD_TRANSPORT { MOT_COD = "30", MOT_DSC = "Автодорожный" });
                 ctx.SaveChanges();
@@ -93,6 +93,16 @@ namespace TALTELIO.Tests
             Dialogs.Pump(() => box("txtCountry2").Text == "Страна", 5000);
             Assert.Equal("Страна", box("txtCountry2").Text);
             Assert.Equal(System.Drawing.Color.Gray, box("txtCountry2").ForeColor);
+        });
+
+        [Fact]
+        public void J17_MouseClickOnFilteredListRow_PutsThatRowInTheBox() => WithDeclaration((gtd, dialogs) =>
+        {
+            var box = Get<TextBox>(gtd, "txtTypedeclarant");
+            box.Focus();
+            box.Text = "эк";
+            ClickRow(Get<DataGridView>(gtd, "datagridviewTypeDocumen"), 0);
+            Assert.Equal("ЭК - 1", box.Text);
         });
 
         [Fact]
@@ -188,6 +198,18 @@ namespace TALTELIO.Tests
             if (!(f.GetType().GetField("msgbox_text", Any)?.GetValue(f) is string text && text.Contains("продублировано"))) return false;
             f.Controls.OfType<Button>().First().PerformClick();
             return false;
+        });
+
+        [Fact]
+        public void J21_ItemPageOpenedAgain_KeepsWhatWasTyped() => WithDeclaration((gtd, dialogs) =>
+        {
+            var frm = AddItem(gtd);
+            Get<Control>(frm, "txt35").Text = "2000";
+            var links = Get<Control>(gtd, "FLowPageItem").Controls;
+            Call(gtd, "Linklblb_Click", links[0]);
+            Call(gtd, "Linklblb_Click", links[1]);
+            // filled once from the item when first shown
+            Assert.Equal(("2", "2000"), (Get<Control>(frm, "txt32").Text, Get<Control>(frm, "txt35").Text));
         });
 
         [Fact]

@@ -22,6 +22,18 @@ namespace TALTELIO.Tests
             return (T)type.GetField(field, Any).GetValue(o);
         }
 
+        /// <summary>
+        /// A mouse click on row <paramref name="row"/> of a look-up list as Mono raises it: the mouse
+        /// is over the row, the box's Leave comes before the list has the focus, then the click.
+        /// </summary>
+        public static void ClickRow(DataGridView grid, int row)
+        {
+            var r = grid.GetRowDisplayRectangle(row, true);
+            Cursor.Position = grid.PointToScreen(new System.Drawing.Point(r.X + 5, r.Y + r.Height / 2));
+            grid.Focus();
+            typeof(DataGridView).GetMethod("OnCellClick", Any).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+        }
+
         /// <summary>Runs <paramref name="inside"/> once the modal <typeparamref name="TForm"/> (that
         /// <paramref name="match"/> takes) is shown, then closes it; fails if it never showed.</summary>
         public static void InModal<TForm>(Action open, Action<TForm> inside, Func<TForm, bool> match = null) where TForm : Form

@@ -74,6 +74,50 @@ namespace TALTELIO.Tests
         }
 
         [Fact]
+        public void J37_MouseClickOnFilteredOfficeRow_PutsThatRowInTheBox()
+        {
+            Env.Db("taltelio_dialogs_j37", true);
+            using (var ctx = new AppDbContext())
+            {
+                ctx.TB_NBT_CURSEs.Add(new MD_NBT_CURSE { Date = "01.01.2026", Name = "НБТ", Valute = { new Valute { ID = "840", CharCode = "USD", Nominal = "1", Name = "Доллар США", Value = "10.95" } } });
+                ctx.TB_DOfficeSegment_A_Tranzit.AddRange(new MDOfficeSegment_A_Tranzit { CUO_COD = "10211", CUO_NAM = "Пост Худжанд" },
+                    new MDOfficeSegment_A_Tranzit { CUO_COD = "76210", CUO_NAM = "Пост Канибадам" }, new MDOfficeSegment_A_Tranzit { CUO_COD = "76211", CUO_NAM = "Пост Исфара" });
+                ctx.SaveChanges();
+            }
+            using (var sp = (ServiceProvider)Env.Services())
+            using (new Dialogs(f => f.Modal))
+            {
+                var td = NewTransit(sp, 0);
+                Dialogs.Pump(() => td.Enabled);
+                var box = Get<TextBox>(td, "txtTamoghnayanaznachenia");
+                box.Focus();
+                box.Text = "7621";
+                ClickRow(Get<DataGridView>(td, "gunaDt1_A"), 1);
+                Assert.Equal("76211 - Пост Исфара", box.Text);
+                td.FRM_home.Close();
+            }
+        }
+
+        [Fact]
+        public void J38_ItemPageOpenedAgain_KeepsWhatWasTyped()
+        {
+            Env.Db("taltelio_dialogs_j38", true);
+            using (var sp = (ServiceProvider)Env.Services())
+            using (new Dialogs(f => f.Modal))
+            {
+                var td = NewTransit(sp, 1);
+                var frm = td._formMap[2];
+                Get<TextBox>(frm, "txt35").Text = "2000";
+                var links = Get<Control>(td, "FLowPageItem").Controls;
+                Call(td, "Linklblb_Click", links[0], EventArgs.Empty);
+                Call(td, "Linklblb_Click", links[1], EventArgs.Empty);
+                // filled once from the item when first shown
+                Assert.Equal(("2", "2000"), (Get<Control>(frm, "txt32").Text, Get<Control>(frm, "txt35").Text));
+                td.FRM_home.Close();
+            }
+        }
+
+        [Fact]
         public void J39_Documents_CopiedToFollowingItemsAndDeleted()
         {
             Env.Db("taltelio_dialogs_j39", true);

@@ -377,13 +377,19 @@ namespace TALTELIO.Extentions
         }
 
         /// <summary>
+        /// A click gives the grid the focus before the box's Leave on .NET Framework, after it on
+        /// Mono; so a shown grid under the mouse counts as focused too.
+        /// </summary>
+        static bool DtGridFocused(DataGridView data) => data.Focused || data.Visible && data.ClientRectangle.Contains(data.PointToClient(Control.MousePosition));
+
+        /// <summary>
         /// Hides the dropdown when it has no rows or does not hold focus, so moving focus into the
         /// grid keeps it open. When t is false the box also gets the hint text back in gray italic
         /// 9pt.
         /// </summary>
         public static void DtGridUnVisibl(this DataGridView data, GunaTextBox txt, string txthint, bool t)
         {
-            if (data.RowCount < 1 || !data.Focused)
+            if (data.RowCount < 1 || !DtGridFocused(data))
             {
                 {
                     if (!t)
@@ -400,7 +406,7 @@ namespace TALTELIO.Extentions
         public static void DtGridUnVisibl(this DataGridView data, TextBox txt, string txthint, bool t)
         {
             // The TextBox overload uses the same conditions but a 12pt italic hint font.
-            if (data.RowCount < 1 || !data.Focused)
+            if (data.RowCount < 1 || !DtGridFocused(data))
             {
                 {
                     if (!t)
@@ -419,7 +425,7 @@ namespace TALTELIO.Extentions
         /// </summary>
         public static void DtGridUnVisibl(this DataGridView data)
         {
-            if (data.RowCount < 1 || !data.Focused)
+            if (data.RowCount < 1 || !DtGridFocused(data))
             {
                 data.Visible = false;
             }

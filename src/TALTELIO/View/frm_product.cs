@@ -392,7 +392,8 @@ namespace TALTELIO.View
         }
         private void Frm_product_Load(object sender, EventArgs e)
         {
-
+            // Mono raises Load each time the page is added to the item panel again, .NET once.
+            Load -= Frm_product_Load;
             try
             {
 

@@ -121,6 +121,8 @@ namespace TALTELIO.View {
         /// before RefreshDataAsync binds the grids and CALC_ProductPrice can run.
         /// </summary>
         private void frmdoc2_product_Load(object sender, System.EventArgs e) {
+            // Mono raises Load each time the page is added to the item panel again, .NET once.
+            Load -= frmdoc2_product_Load;
             try {
                 pictureBox5.AddTooltip("Дублировать документы");
                 btn_44.AddTooltip("Добавить");
