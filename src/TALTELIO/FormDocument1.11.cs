@@ -356,7 +356,7 @@ namespace TALTELIO
             Txt34_Code_O_C.Size = new Size(135, 29);
             Txt34_Code_O_C.TabIndex = 56;
             Txt34_Code_O_C.Tag = "COU_COD";
-            Txt34_Code_O_C.Text = " ";
+            Txt34_Code_O_C.Text = "";
             Txt34_Code_O_C.TextChanged += Txt34_Code_O_C_TextChanged;
             Txt34_Code_O_C.Enter += Txt_COUNT_Enter;
             Txt34_Code_O_C.KeyDown += Txt_COUNTRY_KeyDown;

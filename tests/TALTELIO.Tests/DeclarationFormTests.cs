@@ -37,6 +37,7 @@ namespace TALTELIO.Tests
                 ctx.TB_DType_CDOXes.AddRange(new MDType_BRADETRO { MOD_COD = "ИМ", CP1_COD = "4", MOD_DSC = "Импорт" }, new MDType_BRADETRO { MOD_COD = "ЭК", CP1_COD = "1", MOD_DSC = "Экспорт" });
                 ctx.Tb_md_graf37.Add(new MD_GRAF_37 { Code = "4000", Title = "Выпуск для внутреннего потребления" });
                 ctx.TB_METHOD_TRANSPORT.Add(new MD_METHOD_TRANSPORT { MOT_COD = "30", MOT_DSC = "Автодорожный" });
+                ctx.TBMDGraf_36_1.AddRange(new MDGraf_36_1 { Code = "00", Title = "Без преференций" }, new MDGraf_36_1 { Code = "01", Title = "Освобождение от сбора" });
                 ctx.SaveChanges();
             }
             using (var sp = (ServiceProvider)Env.Services())
@@ -59,6 +60,9 @@ namespace TALTELIO.Tests
 
         /// <summary>Clicks a control through its Click event, as the mouse does.</summary>
         static void Click(Control c) => typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
+
+        /// <summary>Presses <paramref name="key"/> in a control through its KeyDown event, as the keyboard does.</summary>
+        static void Key(Control c, Keys key) => typeof(Control).GetMethod("OnKeyDown", Any).Invoke(c, new object[] { new KeyEventArgs(key) });
 
         [Fact]
         public void J16_NewDeclaration_LoadsItsListsFromTheDatabase() => WithDeclaration((gtd, dialogs) =>
@@ -184,13 +188,29 @@ namespace TALTELIO.Tests
         public void J22_CodeCopiedToEveryItem() => WithDeclaration((gtd, dialogs) =>
         {
             var pages = new[] { AddItem(gtd), AddItem(gtd) };
-            Get<Control>(gtd, "Txt34_Code_O_C").Text = "DE";
-            Click(Get<Control>(gtd, "pictureBox7"));
+            // back on page 1 each code is typed into its box, picked from its list with the keys,
+            // and copied with the picture beside the box
+            Call(gtd, "Linklblb_Click", Get<Control>(gtd, "FLowPageItem").Controls[0]);
+            var box = Get<TextBox>(gtd, "Txt36_1");
+            box.Focus();
+            box.AppendText("01");
+            Key(box, Keys.Down);
+            Key(Get<Control>(gtd, "dg36_1"), Keys.Enter);
+            Click(Get<Control>(gtd, "pictureBox8"));
+            Assert.Equal("01", box.Text);
+            Assert.All(pages, p => Assert.Equal("01", Get<Control>(p, "Txt36_1").Text));
 
-            Assert.All(pages, p => Assert.Equal("DE", Get<Control>(p, "Txt34_Code_O_C").Text));
-            Assert.Equal("ГЕРМАНИЯ", Get<Control>(gtd, "txt16Country").Text);
+            box = Get<TextBox>(gtd, "Txt34_Code_O_C");
+            box.Focus();
+            box.AppendText("Кит");
+            Assert.Equal("КИТАЙ", Get<Control>(gtd, "txt16Country").Text);
+            Key(box, Keys.Enter);
+            Click(Get<Control>(gtd, "pictureBox7"));
+            Assert.Equal("CN", box.Text);
+            Assert.All(pages, p => Assert.Equal("CN", Get<Control>(p, "Txt34_Code_O_C").Text));
             // kept as the default of items added later
-            Assert.Equal("DE", Get<Control>(AddItem(gtd), "Txt34_Code_O_C").Text);
+            var added = AddItem(gtd);
+            Assert.Equal(("01", "CN"), (Get<Control>(added, "Txt36_1").Text, Get<Control>(added, "Txt34_Code_O_C").Text));
             Assert.Contains(dialogs.Seen, s => s.Contains("Значение графы 34 продублировано"));
         }, f =>
         {

@@ -23,13 +23,11 @@ namespace TALTELIO.Tests
         }
 
         /// <summary>
-        /// A mouse click on row <paramref name="row"/> of a look-up list as Mono raises it: the mouse
-        /// is over the row, the box's Leave comes before the list has the focus, then the click.
+        /// A mouse click on row <paramref name="row"/> of a look-up list as Mono raises it: the box's
+        /// Leave comes before the list has the focus, then the click.
         /// </summary>
         public static void ClickRow(DataGridView grid, int row)
         {
-            var r = grid.GetRowDisplayRectangle(row, true);
-            Cursor.Position = grid.PointToScreen(new System.Drawing.Point(r.X + 5, r.Y + r.Height / 2));
             grid.Focus();
             typeof(DataGridView).GetMethod("OnCellClick", Any).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
         }

@@ -377,10 +377,10 @@ namespace TALTELIO.Extentions
         }
 
         /// <summary>
-        /// A click gives the grid the focus before the box's Leave on .NET Framework, after it on
-        /// Mono; so a shown grid under the mouse counts as focused too.
+        /// A click or Down gives the grid the focus before the box's Leave on .NET Framework, after
+        /// it on Mono, which has already made the grid its form's active control; so that counts too.
         /// </summary>
-        static bool DtGridFocused(DataGridView data) => data.Focused || data.Visible && data.ClientRectangle.Contains(data.PointToClient(Control.MousePosition));
+        static bool DtGridFocused(DataGridView data) => data.Focused || data.GetContainerControl()?.ActiveControl == data;
 
         /// <summary>
         /// Hides the dropdown when it has no rows or does not hold focus, so moving focus into the
