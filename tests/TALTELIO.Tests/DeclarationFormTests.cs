@@ -37,9 +37,10 @@ namespace TALTELIO.Tests
                         new MdCoutry_data { COU_ID = "156", COU_COD = "CN", COU_NAME = "КИТАЙ" },
                         new MdCoutry_data { COU_ID = "276", COU_COD = "DE", COU_NAME = "ГЕРМАНИЯ" },
                         new MdCoutry_data { COU_ID = "000", COU_COD = "00", COU_NAME = "НЕИЗВЕСТНА" });
-                    ctx.TB_DType_CDOXes.Add(new MDType_BRADETRO { MOD_COD = "ИМ", CP1_COD = "4", MOD_DSC = "Импорт" });
+                    ctx.TB_DType_CDOXes.AddRange(new MDType_BRADETRO { MOD_COD = "ИМ", CP1_COD = "4", MOD_DSC = "Импорт" }, new MDType_BRADETRO { MOD_COD = "ЭК", CP1_COD = "1", MOD_DSC = "Экспорт" });
                     ctx.Tb_md_graf37.Add(new MD_GRAF_37 { Code = "4000", Title = "Выпуск для внутреннего потребления" });
                     ctx.TB_METHOD_TRANSPORT.Add(new MD_METHOD_TRANSPORT { MOT_COD = "30", MOT_DSC = "Автодорожный" });
+                    ctx.TBMDGraf_36_1.AddRange(new MDGraf_36_1 { Code = "00", Title = "Без преференций" }, new MDGraf_36_1 { Code = "01", Title = "Освобождение от сбора" });
                 }
                 ctx.SaveChanges();
             }
@@ -75,6 +76,9 @@ namespace TALTELIO.Tests
 
         /// <summary>Clicks a control through its Click event, as the mouse does.</summary>
         static void Click(Control c) => typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
+
+        /// <summary>Presses <paramref name="key"/> in a control through its KeyDown event, as the keyboard does.</summary>
+        static void Key(Control c, Keys key) => typeof(Control).GetMethod("OnKeyDown", Any).Invoke(c, new object[] { new KeyEventArgs(key) });
 
         [Fact]
         public void J16_NewDeclaration_LoadsItsListsFromTheDatabase() => WithDeclaration((gtd, dialogs) =>
@@ -125,6 +129,16 @@ namespace TALTELIO.Tests
             Assert.Equal(("30", "30", "762415 - Пограничный автодорожный пост"),
                 (box("txt25ViewTransport").Text, box("txt26InterTransport").Text, box("txt29_organ").Text));
         }, synced: true);
+
+        [Fact]
+        public void J17_MouseClickOnFilteredListRow_PutsThatRowInTheBox() => WithDeclaration((gtd, dialogs) =>
+        {
+            var box = Get<TextBox>(gtd, "txtTypedeclarant");
+            box.Focus();
+            box.Text = "эк";
+            ClickRow(Get<DataGridView>(gtd, "datagridviewTypeDocumen"), 0);
+            Assert.Equal("ЭК - 1", box.Text);
+        });
 
         [Fact]
         public void J18_TransportRow_AddedAndEdited() => WithDeclaration((gtd, dialogs) =>
@@ -216,13 +230,29 @@ namespace TALTELIO.Tests
         public void J22_CodeCopiedToEveryItem() => WithDeclaration((gtd, dialogs) =>
         {
             var pages = new[] { AddItem(gtd), AddItem(gtd) };
-            Get<Control>(gtd, "Txt34_Code_O_C").Text = "DE";
-            Click(Get<Control>(gtd, "pictureBox7"));
+            // back on page 1 each code is typed into its box, picked from its list with the keys,
+            // and copied with the picture beside the box
+            Call(gtd, "Linklblb_Click", Get<Control>(gtd, "FLowPageItem").Controls[0]);
+            var box = Get<TextBox>(gtd, "Txt36_1");
+            box.Focus();
+            box.AppendText("01");
+            Key(box, Keys.Down);
+            Key(Get<Control>(gtd, "dg36_1"), Keys.Enter);
+            Click(Get<Control>(gtd, "pictureBox8"));
+            Assert.Equal("01", box.Text);
+            Assert.All(pages, p => Assert.Equal("01", Get<Control>(p, "Txt36_1").Text));
 
-            Assert.All(pages, p => Assert.Equal("DE", Get<Control>(p, "Txt34_Code_O_C").Text));
-            Assert.Equal("ГЕРМАНИЯ", Get<Control>(gtd, "txt16Country").Text);
+            box = Get<TextBox>(gtd, "Txt34_Code_O_C");
+            box.Focus();
+            box.AppendText("Кит");
+            Assert.Equal("КИТАЙ", Get<Control>(gtd, "txt16Country").Text);
+            Key(box, Keys.Enter);
+            Click(Get<Control>(gtd, "pictureBox7"));
+            Assert.Equal("CN", box.Text);
+            Assert.All(pages, p => Assert.Equal("CN", Get<Control>(p, "Txt34_Code_O_C").Text));
             // kept as the default of items added later
-            Assert.Equal("DE", Get<Control>(AddItem(gtd), "Txt34_Code_O_C").Text);
+            var added = AddItem(gtd);
+            Assert.Equal(("01", "CN"), (Get<Control>(added, "Txt36_1").Text, Get<Control>(added, "Txt34_Code_O_C").Text));
             Assert.Contains(dialogs.Seen, s => s.Contains("Значение графы 34 продублировано"));
         }, f =>
         {
@@ -230,6 +260,18 @@ namespace TALTELIO.Tests
             if (!(f.GetType().GetField("msgbox_text", Any)?.GetValue(f) is string text && text.Contains("продублировано"))) return false;
             f.Controls.OfType<Button>().First().PerformClick();
             return false;
+        });
+
+        [Fact]
+        public void J21_ItemPageOpenedAgain_KeepsWhatWasTyped() => WithDeclaration((gtd, dialogs) =>
+        {
+            var frm = AddItem(gtd);
+            Get<Control>(frm, "txt35").Text = "2000";
+            var links = Get<Control>(gtd, "FLowPageItem").Controls;
+            Call(gtd, "Linklblb_Click", links[0]);
+            Call(gtd, "Linklblb_Click", links[1]);
+            // filled once from the item when first shown
+            Assert.Equal(("2", "2000"), (Get<Control>(frm, "txt32").Text, Get<Control>(frm, "txt35").Text));
         });
 
         [Fact]
