@@ -82,6 +82,8 @@ namespace TALTELIO
         {
             if (sender is TextBox Txt)
             {
+                // As in FormDocument1: judged once a list pick in the same click has written the text.
+                await Task.Yield();
                 bool  DgTxt =await IsActualData(Txt.Text);
                 UTILS.DtGridUnVisibl(DgShowCountry, Txt, "Страна", DgTxt);
             }
@@ -90,6 +92,7 @@ namespace TALTELIO
         {
             if (sender is TextBox Txt)
             {
+                await Task.Yield();
                 bool DgTxt = await IsActualData(Txt.Text);
                 UTILS.DtGridUnVisibl(DgShowCountry, Txt, "", DgTxt);
             }

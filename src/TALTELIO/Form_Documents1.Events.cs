@@ -360,6 +360,9 @@ namespace TALTELIO
         {
             if (sender is TextBox txt)
             {
+                // Mono raises a list's CellClick inside the click that raised this Leave: the text is
+                // judged once that pick has written it, as on .NET where the click comes later.
+                await Task.Yield();
                 // Being async void, the grid call waits until IsActualData finishes. The string
                 // passed is "Стр. регистр." for combox18_21_3 and "Страна" for every other box.
                 UTILS.DtGridUnVisibl(DgShowCountry, txt, txt.Name != "combox18_21_3" ? "Страна" : "Стр. регистр.", await IsActualData(txt.Text));
@@ -371,6 +374,7 @@ namespace TALTELIO
             if (sender is TextBox txt)
             {
                 // Same as Txt_COUNTRY_LEAVE but always passes an empty string.
+                await Task.Yield();
                 UTILS.DtGridUnVisibl(DgShowCountry, txt, "", await IsActualData(txt.Text));
             }
         }

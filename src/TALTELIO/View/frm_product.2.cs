@@ -452,6 +452,8 @@ namespace TALTELIO.View
         /// </summary>
         private async void Txt_COUNTRY_LEAVE_Null(object sender, EventArgs e)
         {
+            // As in FormDocument1: judged once a list pick in the same click has written the text.
+            await System.Threading.Tasks.Task.Yield();
             DgShowCountry.DtGridUnVisibl(Txt34_Code_O_C, "", await FRM_MAIN.IsActualData(Txt34_Code_O_C.Text));
         }
 
