@@ -138,6 +138,14 @@ namespace TALTELIO.Tests
             box.Text = "эк";
             ClickRow(Get<DataGridView>(gtd, "datagridviewTypeDocumen"), 0);
             Assert.Equal("ЭК - 1", box.Text);
+
+            // a country box judges its text after an await: the pick made in the same click counts
+            var country = Get<TextBox>(gtd, "txtCountry2");
+            country.Focus();
+            country.Text = "н";
+            ClickRow(Get<DataGridView>(gtd, "DgShowCountry"), 1);
+            Dialogs.Pump(() => false, 1000);
+            Assert.Equal("ГЕРМАНИЯ", country.Text); // row 2 of "00", "DE"
         });
 
         [Fact]
