@@ -21,10 +21,6 @@ namespace TALTELIO.Tests
         static void Call(object o, string method) =>
             o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, null);
 
-        /// <summary>A key pressed in <paramref name="c"/>.</summary>
-        static void Key(Control c, Keys key) =>
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(key) });
-
         static IEnumerable<Control> Flatten(Control.ControlCollection controls) =>
             controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Flatten(c.Controls)));
 

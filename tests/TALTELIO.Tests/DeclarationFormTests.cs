@@ -77,9 +77,6 @@ namespace TALTELIO.Tests
         /// <summary>Clicks a control through its Click event, as the mouse does.</summary>
         static void Click(Control c) => typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
 
-        /// <summary>Presses <paramref name="key"/> in a control through its KeyDown event, as the keyboard does.</summary>
-        static void Key(Control c, Keys key) => typeof(Control).GetMethod("OnKeyDown", Any).Invoke(c, new object[] { new KeyEventArgs(key) });
-
         [Fact]
         public void J16_NewDeclaration_LoadsItsListsFromTheDatabase() => WithDeclaration((gtd, dialogs) =>
         {

@@ -1,6 +1,6 @@
 /*
- * What the form tests share: reading a form's private field, and acting inside a modal dialog
- * that a click opens.
+ * What the form tests share: reading a form's private field, a key press, a list click as Mono
+ * raises it, and acting inside a modal dialog that a click opens.
  */
 using System;
 using System.Linq;
@@ -21,6 +21,9 @@ namespace TALTELIO.Tests
             while (type.GetField(field, Any) == null) type = type.BaseType;
             return (T)type.GetField(field, Any).GetValue(o);
         }
+
+        /// <summary>Presses <paramref name="key"/> in a control through its KeyDown event, as the keyboard does.</summary>
+        public static void Key(Control c, Keys key) => typeof(Control).GetMethod("OnKeyDown", Any).Invoke(c, new object[] { new KeyEventArgs(key) });
 
         /// <summary>
         /// A mouse click on row <paramref name="row"/> of a look-up list as Mono raises it: the box's
