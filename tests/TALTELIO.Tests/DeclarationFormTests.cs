@@ -128,6 +128,35 @@ namespace TALTELIO.Tests
         }, synced: true);
 
         [Fact]
+        public void J19_VehicleCode_ShowsTheVehiclePanel_ReachesItem2_ShortVinFlagged() => WithDeclaration((gtd, dialogs) =>
+        {
+            var page2 = AddItem(gtd);
+            Call(gtd, "Linklblb_Click", Get<Control>(gtd, "FLowPageItem").Controls[0]);
+            var box = new Func<string, Control>(name => Get<Control>(gtd, name));
+            var messages = new Func<List<string>>(() => dialogs.Seen.Where(s => s.StartsWith("MessageBoxForm")).ToList());
+            box("txt33").Text = "8703231981";
+            Dialogs.Pump(() => box("txt41_1").Text == "1" || messages().Any(), 10000);
+            Assert.True(box("pnlVehicle").Visible, string.Join(" | ", messages()));
+            Assert.Equal(("1", "1"), (box("txt31_1").Text, box("txt41_1").Text));
+            Assert.StartsWith("NE - ", box("txt31_2").Text);
+
+            var vin = Get<TextBox>(gtd, "Txt_item_mtc_eng_vin");
+            vin.Focus();
+            vin.Text = "XTA21099043";
+            box("txt33").Focus();
+            Dialogs.Pump(() => messages().Any(), 5000);
+            Assert.Contains("17 символов", Assert.Single(messages()));
+            vin.Text = "";
+
+            Call(gtd, "Linklblb_Click", Get<Control>(gtd, "FLowPageItem").Controls[1]);
+            Get<Control>(page2, "txt33").Text = "8703231981";
+            Dialogs.Pump(() => gtd.Items_Declaration[1].Tarification.HScode?.Commodity_code != null || messages().Count > 1, 10000);
+            Assert.Equal("87032319", gtd.Items_Declaration[1].Tarification.HScode?.Commodity_code);
+            Assert.StartsWith("NE - ", Get<Control>(page2, "txt31_2").Text);
+            Assert.Single(messages());
+        }, synced: true);
+
+        [Fact]
         public void J17_MouseClickOnFilteredListRow_PutsThatRowInTheBox() => WithDeclaration((gtd, dialogs) =>
         {
             var box = Get<TextBox>(gtd, "txtTypedeclarant");
