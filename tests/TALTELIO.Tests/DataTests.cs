@@ -132,7 +132,8 @@ namespace TALTELIO.Tests
                     + "<Valute ID=\"978\"><CharCode>EUR</CharCode><Nominal>1</Nominal><Name>Euro</Name><Value>11.5</Value></Valute></ValCurs>";
                 Assert.True(await ser.Update_NBT_CURSE(XML_Converter<MD_NBT_CURSE>.XML_DESERIALIZED(feed)));
                 Assert.True(await ser.Update_NBT_CURSE(XML_Converter<MD_NBT_CURSE>.XML_DESERIALIZED(feed.Replace("10.5", "10.7"))));
-                Assert.True(ser.UpdateOnluValute(new Valute { CharCode = "EUR", Name = "Euro", Nominal = "1", Value = "12" }));
+                Assert.True(ser.UpdateOnluValute(new Valute { ID = "978", CharCode = "EUR", Name = "Euro", Nominal = "1", Value = "12" }));
+                Assert.False(ser.UpdateOnluValute(new Valute { ID = "999", CharCode = "USD", Name = "Dollar", Nominal = "1", Value = "1" }));
             }
             using (var context = new AppDbContext())
             {

@@ -94,11 +94,13 @@ namespace TALTELIO.Tests
             ui.Until(() => grid.Rows.Count > 0);
             var row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((Valute)r.DataBoundItem).CharCode == "USD");
             Invoke(form, "dgValute_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["ColEdit"].Index, row.Index));
+            Field<TextBox>(form, "txtCharCode").Text = "USN";
             Field<TextBox>(form, "txtValue").Text = "10.7777";
             Click(form, "btnSave");
-            Assert.Equal("10.7777", form.Valute.Single(v => v.CharCode == "USD").Value);
-            Assert.Equal("10.7777", Wait(Provider().GetRequiredService<IDeclarantService<MD_NBT_CURSE>>().GET_NBT_CURS())
-                .Single().Valute.Single(v => v.CharCode == "USD").Value);
+            Assert.Equal("10.7777", form.Valute.Single(v => v.CharCode == "USN").Value);
+            // the edited row is stored by its key, its code included
+            Assert.Equal(new[] { "EUR=12.0000", "USN=10.7777" }, Wait(Provider().GetRequiredService<IDeclarantService<MD_NBT_CURSE>>().GET_NBT_CURS())
+                .Single().Valute.OrderBy(v => v.CharCode).Select(v => v.CharCode + "=" + v.Value));
             Assert.Empty(ui.Messages);
         });
 

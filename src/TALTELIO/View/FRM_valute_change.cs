@@ -2,7 +2,7 @@
  * Shows the exchange rates that the documents use and lets the user correct one. The caller may
  * hand over the rates it already holds through Valute; otherwise the first stored rate set is
  * loaded. The edit column copies a row into the boxes, and Save writes it back into the list and
- * into the database through UpdateOnluValute (matched by CharCode). The delete column only asks
+ * into the database through UpdateOnluValute (matched by the rate's ID). The delete column only asks
  * and then reloads the grid. The download button fetches today's rates from the national bank
  * (API.URL_NBT), stores them through Update_NBT_CURSE, shows the new set and closes once the
  * user confirms.

@@ -227,16 +227,16 @@ namespace TALTELIO.Services.Declarant
         }
 
         /// <summary>
-        /// Writes one edited rate (name, nominal and value) to the stored rate of its currency.
+        /// Writes one edited rate (code, name, nominal and value) to the stored rate of its key (ID);
+        /// false when no stored rate has that key.
         /// </summary>
         public bool UpdateOnluValute(Valute valute)
         {
             try
             {
-                _context.Database.ExecuteSqlRaw(
-                    "UPDATE `Valute` SET `Name` = {0}, `Nominal` = {1}, `Value` = {2} WHERE `CharCode` = {3}",
-                    valute.Name, valute.Nominal, valute.Value, valute.CharCode);
-                return true;
+                return _context.Database.ExecuteSqlRaw(
+                    "UPDATE `Valute` SET `CharCode` = {0}, `Name` = {1}, `Nominal` = {2}, `Value` = {3} WHERE `ID` = {4}",
+                    valute.CharCode, valute.Name, valute.Nominal, valute.Value, valute.ID) > 0;
             }
             catch (Exception ex)
             {
