@@ -75,16 +75,14 @@ namespace TALTELIO.View
         {
             if (IsEdit)
             {
-                int index = Valute.IndexOf(_OldItem);
-                if (index >= 0)
+                if (Valute.Contains(_OldItem))
                 {
                     // the row stays the one the shared context tracks; only its values change
-                    var valute = Valute[index];
-                    valute.CharCode = txtCharCode.Text;
-                    valute.Nominal = txtNominal.Text;
-                    valute.Name = txtName.Text;
-                    valute.Value = txtValue.Text;
-                    if (!_serNbtCurse.UpdateOnluValute(valute))
+                    _OldItem.CharCode = txtCharCode.Text;
+                    _OldItem.Nominal = txtNominal.Text;
+                    _OldItem.Name = txtName.Text;
+                    _OldItem.Value = txtValue.Text;
+                    if (!_serNbtCurse.UpdateOnluValute(_OldItem))
                         this.ShoError("Ошибка сохранения курса валюты");
                 }
             }
