@@ -69,8 +69,9 @@ namespace App
                 }
                 UiHelpers.BindDataSource(documentsGrid, attachedDocuments);
             }
-            catch
+            catch (Exception ex)
             {
+                WinFormsHelper.ShowError(this, ex.Message, StringTable.@as());
             }
         }
         private void LoadItems()
@@ -200,7 +201,7 @@ namespace App
             }
             if (e.ColumnIndex == documentsGrid.Columns[StringTable.BZ()].Index)
             {
-                AttachmentForm attachmentForm = new AttachmentForm(declaration.azu, TYPE_DOCUMENT.Document1);
+                using AttachmentForm attachmentForm = new AttachmentForm(declaration.azu, TYPE_DOCUMENT.Document1);
                 attachmentForm._ItemAtachment = selectedDocument;
                 attachmentForm.ShowDialog();
                 if (attachmentForm.saved && attachedDocuments.Any(doc => doc.ID == selectedDocument.ID))
@@ -246,7 +247,7 @@ namespace App
             {
                 DataSource = GetDocuments()
             }, documentsGrid);
-            declaration.bae.FirstOrDefault(item => item.ItemNBR_ID == document.ID).Attached_documents.Remove(document);
+            declaration.bae.FirstOrDefault(item => item.ItemNBR_ID == document.ID)?.Attached_documents?.Remove(document);
             declaration.bak.Remove(document);
         }
         private void ClosePictureBox_Click(object? sender, EventArgs e)
@@ -273,8 +274,12 @@ namespace App
                     if (int.TryParse(itemsGrid.Rows[e.RowIndex].Cells[StringTable.Cf()].Value?.ToString(), out var itemId))
                     {
                         Item? item = declaration.bae.FirstOrDefault(candidate => candidate.ItemNBR_ID == itemId);
-                        var itemDocuments = item.Attached_documents;
-                        int lastId = itemDocuments.Count > 0 ? itemDocuments.Max((Attached_documents doc) => doc.Id_forDelete) : -1;
+                        if (item != null && item.Attached_documents == null)
+                        {
+                            item.Attached_documents = new List<Attached_documents>();
+                        }
+                        var itemDocuments = item?.Attached_documents;
+                        int lastId = itemDocuments?.Count > 0 ? itemDocuments.Max((Attached_documents doc) => doc.Id_forDelete) : -1;
                         if (item != null)
                         {
                             Attached_documents copy = new Attached_documents
@@ -288,7 +293,17 @@ namespace App
                                 Attached_document_sw_item = selectedDocument.Attached_document_sw_item
                             };
                             item.Attached_documents.Add(copy);
-                            declaration.bak.Add(copy);
+                            if (itemId == 1)
+                            {
+                                declaration.bak.Add(copy);
+                                declaration.j();
+                            }
+                            else
+                            {
+                                declaration.bar[itemId].dhn.Add(copy);
+                                declaration.bar[itemId].E();
+                            }
+                            attachedDocuments.Add(copy);
                             MessageBox.Show(StringTable.GetText884(), StringTable.@as(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                              ReloadDocumentsGrid();
                         }
@@ -321,7 +336,19 @@ namespace App
                         declaration.bak.RemoveAll(doc => checkedDocuments.Any(other => other.ID == doc.ID && other.Ischecked == doc.Ischecked));
                         foreach (Item item in declaration.bae)
                         {
-                            item.Attached_documents.RemoveAll(doc => checkedDocuments.Any(other => other.ID == doc.ID && other.Ischecked == doc.Ischecked));
+                            item.Attached_documents?.RemoveAll(doc => checkedDocuments.Any(other => other.ID == doc.ID && other.Ischecked == doc.Ischecked));
+                        }
+                        foreach (var entry in declaration.bar)
+                        {
+                            var removed = entry.Value.dhn.Where(doc => checkedDocuments.Any(other => other.ID == doc.ID && other.Ischecked == doc.Ischecked)).ToList();
+                            foreach (var doc in removed)
+                            {
+                                entry.Value.dhn.Remove(doc);
+                            }
+                            if (removed.Any())
+                            {
+                                entry.Value.E();
+                            }
                         }
                         ReloadDocumentsGrid();
 
