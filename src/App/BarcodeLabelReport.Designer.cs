@@ -121,7 +121,7 @@ namespace App
             // 
             // headerPictureBox
             // 
-            this.headerPictureBox.ImageUrl = "..\\..\\..\\..\\Downloads\\postoffice_header.png";
+            this.headerPictureBox.ImageUrl = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "postoffice_header.png");
             this.headerPictureBox.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.headerPictureBox.Name = "headerPictureBox";
             this.headerPictureBox.SizeF = new System.Drawing.SizeF(850F, 43.75F);
