@@ -63,6 +63,11 @@ namespace App
                 }
                 else
                 {
+                    if (NodeStore.A is null)
+                    {
+                        allIndexes = await connectLocalDB.LoadNodesWithoutFilter(progressBar1, label1);
+                        new NodeStore(allIndexes);
+                    }
                     List<Node_TNVED1> filteredNodes;
                     filteredNodes = FilterNodes(NodeStore.A.Where(FilterByCodeRu).ToList(), selectedCode);
                     FillTree(filteredNodes, treeView1, true);
@@ -160,7 +165,7 @@ namespace App
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(textBox1.Text))
+            if (!string.IsNullOrEmpty(textBox1.Text) && NodeStore.A != null)
             {
                 List<Node_TNVED1> filteredNodes = FilterNodes(NodeStore.A.Where(FilterByCodeEn).ToList(), textBox1.Text);
                 FillTree(filteredNodes, treeView1, true);
@@ -169,6 +174,7 @@ namespace App
 
         private void Button3_Click(object sender, EventArgs e)
         {
+            if (NodeStore.A is null) { return; }
             FillTree(NodeStore.A, treeView1, false);
         }
 
@@ -585,7 +591,7 @@ namespace App
         private System.Windows.Forms.Panel panel5;
 
         // —————————— Фильтрация поиска ——————————
-        private bool FilterByCodeRu(Node_TNVED1 node) => node.Code.StartsWith(selectedCode.Substring(0, 2));
+        private bool FilterByCodeRu(Node_TNVED1 node) => node.Code.StartsWith(selectedCode.Length >= 2 ? selectedCode.Substring(0, 2) : selectedCode);
         private bool FilterByCodeEn(Node_TNVED1 node) => node.Code.StartsWith(textBox1.Text.Length >= 2 ? textBox1.Text.Substring(0, 2) : textBox1.Text);
         // —————————— Фильтрация поиска ——————————
     }
