@@ -1,7 +1,7 @@
 /*
  * Event handlers of the customs declaration form, sharing its state: the goods list and
  * ItemCounter, the link labels tagged with items, the currency list and exchange rate, and the
- * Enter-key focus map. Every handler is async void and, except LoadRuleCommands, catches its own
+ * Enter-key focus map. Every handler is async void and catches its own
  * exceptions and shows them in a message box. InitializeForm must run first, because it seeds the
  * first goods item and wires the Enter handlers. The add and remove paths keep ItemCounter and the
  * goods button caption in step, and the code lookup decides which extra panel is shown.
@@ -139,11 +139,18 @@ namespace App
 
 		private async void LoadRuleCommands(object sender, EventArgs args)
 		{
-			using MasterDataForm val = ServiceProvider.GetRequiredService<MasterDataForm>();
-			val.ShowDialog();
-			// Reloaded after the master data dialog closes, so rule changes made there take effect
-			// at once.
-			RuleCommandItems = await RuleCommands.A(StringTable.aEB());
+			try
+			{
+				using MasterDataForm val = ServiceProvider.GetRequiredService<MasterDataForm>();
+				val.ShowDialog();
+				// Reloaded after the master data dialog closes, so rule changes made there take effect
+				// at once.
+				RuleCommandItems = await RuleCommands.A(StringTable.aEB());
+			}
+			catch (Exception ex)
+			{
+				WinFormsHelper.ShowError(this, ex.Message, StringTable.@as());
+			}
 		}
 
 		private async void AddItems(object sender, EventArgs args)
