@@ -540,20 +540,21 @@ namespace App
 					RefreshAllCalculations();
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				WinFormsHelper.ShowError(this, ex.Message, StringTable.@as());
 			}
 		}
 
 		public void RecalculateValuation()
 		{
-			// A missing currency gives 0 for both rate and nominal. The double division then
-			// yields NaN rather than throwing, for example 500 / 0 * 0.
+			// A missing currency gives 0 for both rate and nominal, and the national amount is
+			// then 0.
 			double num = (SelectedCurrency?.Value == null) ? 0.0 : UiHelpers.ToDoubleOrZero(SelectedCurrency.Value);
 			double num2 = (SelectedCurrency?.Nominal == null) ? 0.0 : UiHelpers.ToDoubleOrZero(SelectedCurrency.Nominal);
 			// National amount = foreign amount / Nominal * Value; for example, 500 with Nominal
 			// 100 and Value 85 gives 425.
-			string text = string.Format(StringTable.au(), UiHelpers.ToDoubleOrZero(TextBox42.Text) / num2 * num);
+			string text = string.Format(StringTable.au(), (num2 == 0.0) ? 0.0 : (UiHelpers.ToDoubleOrZero(TextBox42.Text) / num2 * num));
 			// Only the item with ItemID 1 is updated; its invoice is replaced with a new one built
 			// from TextBox42.
 			CurrentValuationItem.ItemID = 1;
@@ -604,8 +605,8 @@ namespace App
 			{
 				ActiveControl = Panel05;
 				Panel05.Focus();
-				// First() throws when there is no item 1, and the catch below then ends the
-				// handler silently. A null Valuation_item is replaced by an empty one.
+				// First() throws when there is no item 1, and the catch below then reports the
+				// error. A null Valuation_item is replaced by an empty one.
 				Valuation_item valuation_item = Items.Where((Item r) => r.ItemID == 1).First().Valuation_item ?? new Valuation_item();
 				Item_Invoice invoice = new Item_Invoice
 				{
@@ -621,8 +622,9 @@ namespace App
 					RefreshAllCalculations();
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				WinFormsHelper.ShowError(this, ex.Message, StringTable.@as());
 			}
 		}
 
@@ -681,8 +683,9 @@ namespace App
 				RecalculateValuation();
 				RefreshAllCalculations();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				WinFormsHelper.ShowError(this, ex.Message, StringTable.@as());
 			}
 		}
 
