@@ -230,7 +230,9 @@ namespace App
         {
             // The title is read from the grid's current row, not from the text box, so it shows
             // whichever MD_AtachDoc the grid has selected.
-            var document = GridGoods16.CurrentRow.DataBoundItem as MD_AtachDoc;
+            var document = GridGoods16.CurrentRow?.DataBoundItem as MD_AtachDoc;
+            if (document == null)
+                return;
             TextBox70.Text = document.ATTITLE;
             UiHelpers.RefreshTextBoxStyle(TextBox70);
         }
