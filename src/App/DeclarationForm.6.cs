@@ -256,7 +256,8 @@ namespace App
                 // division. For example, 500 at rate 2 over gross 50 gives 250 / 50 = 5.
                 double amount = UiHelpers.ToDoubleOrZero(TextBox42.Text) / UiHelpers.ToDoubleOrZero(ExchangeRate);
                 double grossWeight = UiHelpers.ToDoubleOrZero(TextBox54.Text);
-                TextBox94.Text = string.Format(StringTable.UnitPriceFormat(), amount / grossWeight);
+                double unitPrice = amount / grossWeight;
+                TextBox94.Text = !double.IsNaN(unitPrice) && !double.IsInfinity(unitPrice) ? string.Format(StringTable.UnitPriceFormat(), unitPrice) : StringTable.BlankText();
                 UpdateTotals();
             }
             catch { }
@@ -272,7 +273,8 @@ namespace App
             {
                 double amount = UiHelpers.ToDoubleOrZero(TextBox42.Text) / UiHelpers.ToDoubleOrZero(ExchangeRate);
                 double quantity = UiHelpers.ToDoubleOrZero(TextBox41.Text);
-                TextBox95.Text = string.Format(StringTable.PriceWithCurrencyFormat(), amount / quantity, currencyCode);
+                double unitPrice = amount / quantity;
+                TextBox95.Text = !double.IsNaN(unitPrice) && !double.IsInfinity(unitPrice) ? string.Format(StringTable.PriceWithCurrencyFormat(), unitPrice, currencyCode) : StringTable.BlankText();
                 return;
             }
             TextBox95.Text = StringTable.BlankText();
