@@ -198,7 +198,7 @@ namespace App
 								UiHelpers.SetTooltip(form.GunaButton01, form.currencyCode);
 								// Only the first quantity of the unit is shown.
 								form.TextBox41.Text = ((supplementary_unit.Suppplementary_unit_quantity1 != null && supplementary_unit.Suppplementary_unit_quantity1.Count > 0) ? supplementary_unit.Suppplementary_unit_quantity1[0] : StringTable.@as());
-								if (supplementary_unit2 != null && supplementary_unit2.Suppplementary_unit_code1 != StringTable.@as() && supplementary_unit2.Suppplementary_unit_quantity1.Count > 0)
+								if (supplementary_unit2 != null && supplementary_unit2.Suppplementary_unit_code1 != StringTable.@as() && supplementary_unit2.Suppplementary_unit_quantity1 != null && supplementary_unit2.Suppplementary_unit_quantity1.Count > 0)
 								{
 									GunaButton button = form.GunaButton02;
 									// The chained assignment sets Label48, TextBox74 and the
@@ -310,7 +310,7 @@ namespace App
 								// quantity, formatted with currencyCode by StringTable.Bw(). For
 								// example, 500 with a quantity of 20 gives 25.
 								double quantity = UiHelpers.ToDoubleOrZero(form.TextBox41.Text);
-								form.TextBox95.Text = string.Format(StringTable.Bw(), double.Parse(form.TextBox66.Text) / quantity, form.currencyCode);
+								form.TextBox95.Text = quantity != 0 ? string.Format(StringTable.Bw(), double.Parse(form.TextBox66.Text) / quantity, form.currencyCode) : StringTable.@as();
 							}
 							else
 							{
@@ -441,8 +441,9 @@ namespace App
 						}
 						awaiter.GetResult();
 					}
-					catch
+					catch (Exception ex2)
 					{
+						WinFormsHelper.ShowError(form, ex2.Message, StringTable.@as());
 					}
 				}
 				catch (Exception ex)
@@ -526,6 +527,7 @@ namespace App
 					}
 					catch
 					{
+						throw;
 					}
 				}
 				catch (Exception ex)
@@ -568,7 +570,12 @@ namespace App
 					{
 						// Old labels are removed before layout is suspended. All new labels are
 						// then added while layout is suspended.
+						List<Control> oldControls = form.FlowPanelFooter.Controls.Cast<Control>().ToList();
 						form.FlowPanelFooter.Controls.Clear();
+						foreach (Control oldControl in oldControls)
+						{
+							oldControl.Dispose();
+						}
 						form.FlowPanelFooter.SuspendLayout();
 						awaiter = Task.Run(new Func<List<LinkLabel>>(form.GetLinkLabels)).GetAwaiter();
 						if (!awaiter.IsCompleted)
