@@ -191,9 +191,8 @@ namespace App
 					Write_off_unit = new Write_off_unit()
 				};
 				// The Item_mtc block is attached only when the first four characters of TextBox56
-				// are in ThirdCodeSet; an empty box skips it, while text of one to three
-				// characters makes Substring throw, which ends in the catch block.
-				if (!string.IsNullOrEmpty(TextBox56.Text) && UiHelpers.ThirdCodeSet.Contains(TextBox56.Text.Substring(0, 4)))
+				// are in ThirdCodeSet; text shorter than four characters skips it.
+				if (!string.IsNullOrEmpty(TextBox56.Text) && TextBox56.Text.Length >= 4 && UiHelpers.ThirdCodeSet.Contains(TextBox56.Text.Substring(0, 4)))
 				{
 					// itemMtc is a field, so when the code does not match it keeps whatever it
 					// held before, but this item's Item_mtc is left unset.
