@@ -148,7 +148,7 @@ namespace App
 
                 var list_items_from_display = selected_items_rows.Select(z => z.DataBoundItem as Item_For_Display).ToList();
 
-                if ((selected_items_rows.Count > 0) && (attachmentsGrid.SelectedRows.Count > 0))
+                if ((selected_items_rows.Count > 0) && (selected_attched_rows.Count > 0))
                 {
                     foreach (Item_For_Display in_displ in list_items_from_display)
                     {
@@ -315,7 +315,7 @@ namespace App
 
             var itemrm = Shipment.Items.FirstOrDefault(x => x.ItemNBR_ID == needToDelete.ID);
 
-            itemrm.Attached_documents.Remove(needToDelete);
+            itemrm?.Attached_documents?.Remove(needToDelete);
 
             Shipment.AttachedDocuments.Remove(needToDelete);
         }
@@ -349,9 +349,9 @@ namespace App
                     {
                         var item_tranzit_list = Shipment.Items.FirstOrDefault(x => x.ItemNBR_ID == Id_itm);
 
-                        var liste_attfachc = item_tranzit_list.Attached_documents;
+                        var liste_attfachc = item_tranzit_list?.Attached_documents;
 
-                        var need_to_add_index = liste_attfachc.Count > 0 ? liste_attfachc.Max(x => x.Id_forDelete) : -1;
+                        var need_to_add_index = liste_attfachc?.Count > 0 ? liste_attfachc.Max(x => x.Id_forDelete) : -1;
 
                         if (item_tranzit_list != null)
                         {
@@ -366,9 +366,14 @@ namespace App
 
                             };
 
+                            if (item_tranzit_list.Attached_documents == null)
+                            {
+                                item_tranzit_list.Attached_documents = new List<Attached_documents_tranzit>();
+                            }
+
                             item_tranzit_list.Attached_documents.Add(ndoc);
 
-                            Shipment.AttachedDocuments.Add(ndoc);
+                            AllAttachments.Add(ndoc);
 
                             MessageBox.Show("Document joint à l'article", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
@@ -409,7 +414,7 @@ namespace App
 
                         foreach (Item_tranzit item in Shipment.Items)
                         {
-                            item.Attached_documents.RemoveAll(x => selected_attached_rows.Any(y => y.ID == x.ID && y.Ischecked == x.Ischecked));
+                            item.Attached_documents?.RemoveAll(x => selected_attached_rows.Any(y => y.ID == x.ID && y.Ischecked == x.Ischecked));
                         }
 
                         AffichePJtranzit();
