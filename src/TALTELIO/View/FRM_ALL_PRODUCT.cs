@@ -36,6 +36,8 @@ namespace TALTELIO.View {
 
         public async Task RefreshItemsAsync() {
             try {
+                foreach (Control old in itemPanel.Controls.Cast<Control>().ToList())
+                    old.Dispose();
                 itemPanel.Controls.Clear();
                 itemPanel.SuspendLayout();
                 items.Clear();
@@ -52,7 +54,10 @@ namespace TALTELIO.View {
                 dialogHost.Close();
                 itemPanel.ResumeLayout();
                 await Task.CompletedTask;
-            } catch {
+            } catch (Exception x) {
+                dialogHost.Close();
+                itemPanel.ResumeLayout();
+                Loc_Extentions.ShoError(this, x.Message);
             }
         }
 
