@@ -38,6 +38,9 @@ namespace App
                 }
                 else if (countrySearchBox.Name == OriginSearchBox.Name)
                 {
+                    UpdateCurrencyFromBox(countrySearchBox);
+                    OriginCodeBox.Text = country.COU_COD;
+                    OriginNameBox.Text = country.COU_NAME;
                     SetStatusText(OriginCodeBox.Text, OriginNameBox.Text);
                 }
                 else if (countrySearchBox.Name == DestinationSearchBox.Name)
@@ -113,10 +116,12 @@ namespace App
                     else if (countrySearchBox.Name == OriginNameBox.Name)
                     {
                         OriginCodeBox.Text = country.COU_COD;
+                        SetStatusText(OriginCodeBox.Text, OriginNameBox.Text);
                     }
                     else if (countrySearchBox.Name == OriginCodeBox.Name)
                     {
                         OriginNameBox.Text = country.COU_NAME;
+                        SetStatusText(OriginCodeBox.Text, OriginNameBox.Text);
                     }
                     else if (countrySearchBox.Name == OriginNameBox.Name)
                     {
