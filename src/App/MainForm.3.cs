@@ -273,7 +273,8 @@ namespace App
 
         private void ShowSelectedAttachmentTitle()
         {
-            var Selected_MD_field52_0 = tariffGrid.CurrentRow.DataBoundItem as MD_AtachDoc;
+            var Selected_MD_field52_0 = tariffGrid.CurrentRow?.DataBoundItem as MD_AtachDoc;
+            if (Selected_MD_field52_0 == null) return;
 
             tariffRateBox.Text = Selected_MD_field52_0.ATTITLE;
             UiHelpers.RefreshTextBoxStyle(tariffRateBox);
@@ -432,7 +433,7 @@ namespace App
         {
             try
             {
-                lotRemarkBox.Text = string.Format(StringTable.Bu(), UiHelpers.ToDoubleOrZero(referenceBox.Text) / UiHelpers.ToDoubleOrZero(SelectedCurrency.Nominal)
+                lotRemarkBox.Text = string.Format(StringTable.Bu(), UiHelpers.ToDoubleOrZero(referenceBox.Text) / UiHelpers.ToDoubleOrZero(SelectedCurrency?.Nominal)
                     * (SelectedCurrency?.Value != null ? UiHelpers.ToDoubleOrZero(SelectedCurrency.Value) : (double?)null));
                 cargoUnitBox.Text = string.Format(StringTable.Bu(), UiHelpers.ToDoubleOrZero(lotRemarkBox.Text) / UiHelpers.ToDoubleOrZero(invoiceTotal));
 
