@@ -43,10 +43,10 @@ namespace App
             OnDeclarationClick(ao, ap);
         }
 
-        private void CopyTextAfterDelay(object ao, EventArgs ap)
+        private async void CopyTextAfterDelay(object ao, EventArgs ap)
         {
             copyTextBox.Text = consigneeBox.Text;
-            System.Threading.Tasks.Task.Delay(5000);
+            await System.Threading.Tasks.Task.Delay(5000);
             global::Utilities.UiHelpers.RefreshTextBoxStyle(copyTextBox);
         }
 
@@ -139,7 +139,7 @@ namespace App
         {
             try
             {
-                OpenFileDialog openFileDialog = new OpenFileDialog
+                using (OpenFileDialog openFileDialog = new OpenFileDialog
                 {
                     InitialDirectory = global::Utilities.UiHelpers.GetAppSetting(global::Resources.StringTable.bK()),
                     Title = global::Resources.StringTable.bk(),
@@ -147,7 +147,7 @@ namespace App
                     DefaultExt = global::Resources.StringTable.bl(),
                     CheckFileExists = true,
                     CheckPathExists = true
-                };
+                })
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     using (StreamReader streamReader = new StreamReader(openFileDialog.FileName))
