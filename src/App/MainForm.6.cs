@@ -143,6 +143,7 @@ namespace App
 						Message_errors = message,
 						TxtBoxes = box
 					});
+					return;
 				}
                 if ((string.IsNullOrEmpty(box.Text) || string.IsNullOrWhiteSpace(box.Text) || box.Text == StringTable.CachedText740() || UiHelpers.FirstPlaceholderSubset.Contains(box.Text)) | checkLength)
                 {
@@ -247,7 +248,7 @@ namespace App
                 ItemNBR_ID = this.ItemCounter
             });
             this.UpdatePageLabels();
-            this.LoadItemAsync(this.ItemCounter);
+            await this.LoadItemAsync(this.ItemCounter);
             ItemEditForm value = new ItemEditForm(this.Items.FirstOrDefault(this.IsItemNumberCurrent), string.Format(StringTable.au(), new object[] { this.ItemCounter }), this)
             {
                 Tag = this.ItemCounter,
