@@ -25,11 +25,14 @@ namespace App
 				{
 					item.Text = string.Format(StringTable.ItemLinkFormat(), number++);
 				}
-				Control previous = checkBoxFlowPanel.Controls[currentIndex - 1];
+				Control previous = currentIndex > 0 ? checkBoxFlowPanel.Controls[currentIndex - 1] : (checkBoxFlowPanel.Controls.Count > 0 ? checkBoxFlowPanel.Controls[0] : null);
 
 				await Task.Delay(300);
 
-				OnLinkClickWithGc(previous, new EventArgs());
+				if (previous != null)
+				{
+					OnLinkClickWithGc(previous, new EventArgs());
+				}
 
 				checkBoxFlowPanel.ResumeLayout(true);
 
@@ -81,11 +84,11 @@ namespace App
 				Items = currentDeclaration.Items;
 				AttachedDocuments = currentDeclaration.Items.SelectMany((Item_tranzit itm) => itm.Attached_documents).ToList();
 				transports = currentDeclaration.TRANSPORT;
-				ValuationItem = firstItem.Valuation_item;
-				declarationTextBox.Text = firstItem.Tarification.HScode.Commodity_code;
+				ValuationItem = firstItem?.Valuation_item;
+				declarationTextBox.Text = firstItem?.Tarification?.HScode?.Commodity_code;
 				referenceBox.Text = firstItem?.Item_invoice?.Item_invoice_amt;
-				lookupTextBox.Text = firstItem.Goods_description.Commercial_Description.TrimStart(new char[] { '-', ' ', '\r', '\n' });
-				SelectedTnvedNode.Name = firstItem.Goods_description?.Description_of_goods ?? StringTable.EmptyText();
+				lookupTextBox.Text = firstItem?.Goods_description?.Commercial_Description?.TrimStart(new char[] { '-', ' ', '\r', '\n' });
+				SelectedTnvedNode.Name = firstItem?.Goods_description?.Description_of_goods ?? StringTable.EmptyText();
 				summaryLabel.Text = SelectedTnvedNode?.Name ?? StringTable.EmptyText();
 				General_information_tranzit generalInformation = currentDeclaration.General_information;
 				if (generalInformation?.Country?.Export != null)
@@ -145,7 +148,7 @@ namespace App
 				transportCodeBox.Text = packages?.Marks1_of_packages ?? StringTable.EmptyText();
 				cargoSearchBox.Text = packages?.Number_of_packages ?? StringTable.EmptyText();
 				filterTextBox.Text = ((!string.IsNullOrEmpty(packages?.Kind_of_packages_code)) ? (packages?.Kind_of_packages_code + StringTable.GetText923() + packages?.Kind_of_packages_name) : StringTable.EmptyText());
-				lookupTextBox.Text = firstItem?.Goods_description?.Commercial_Description ?? StringTable.EmptyText();
+				lookupTextBox.Text = firstItem?.Goods_description?.Commercial_Description?.TrimStart(new char[] { '-', ' ', '\r', '\n' }) ?? StringTable.EmptyText();
 				imeiFromBox.Text = ValuationItem?.Weight_itm?.Gross_weight_itm;
 				imeiToBox.Text = ValuationItem?.Weight_itm?.Net_weight_itm;
 				sealNumberBox.Text = firstItem?.Previous_doc?.Summary_declaration ?? StringTable.EmptyText();
@@ -188,8 +191,9 @@ namespace App
 				await StartLoadTaskAsync();
 				SyncValuationItem();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 			finally
 			{
