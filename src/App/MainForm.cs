@@ -461,8 +461,9 @@ namespace App
                 }
                 SaveDeclaration(false);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
