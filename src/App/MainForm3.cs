@@ -91,8 +91,10 @@ namespace App
             try
             {
                 pnMain1.Controls.Clear();
+                pnMain1.Click -= e_Click;
                 pnMain1.Click += e_Click;
                 gt.Dock = DockStyle.Fill;
+                gt.Click -= e_Click;
                 gt.Click += e_Click;
                 pnMain1.Controls.Add(gt);
             }
