@@ -213,9 +213,9 @@ namespace App
         }
 
         /// <summary>
-        /// Uses the same activeGridIndex routing as the cell click. Here every key event reaches
-        /// SelectFromKeyTextBox and is followed by HandleFieldKeyDown, not just Return, whereas the
-        /// grid37 Enter handlers check for Return first.
+        /// Uses the same activeGridIndex routing as the cell click. Every key event reaches
+        /// SelectFromKeyTextBox, but HandleFieldKeyDown is called only for Return, as in the
+        /// grid37 Enter handlers.
         /// </summary>
         private void OnGrid36KeyEnter(object sender, KeyEventArgs e)
         {
@@ -239,7 +239,10 @@ namespace App
                     textBox = VatPreferenceBox;
                     break;
             }
-            HandleFieldKeyDown(textBox, new KeyEventArgs(Keys.Return));
+            if (e.KeyCode == Keys.Return)
+            {
+                HandleFieldKeyDown(textBox, new KeyEventArgs(Keys.Return));
+            }
         }
 
         /// <summary>
@@ -286,8 +289,8 @@ namespace App
                             // The box ends up showing the code rather than the typed name.
                             // lastEditedText is not updated here.
                             CountryOfOriginBox.Text = country.COU_COD;
+                            ApplyCountry(country);
                         }
-                        ApplyCountry(country);
                     }
                 }
                 // When the box's Tag holds text, the column spec is built from it, for example Tag
@@ -375,7 +378,7 @@ namespace App
                 }
 
                 // Проверяем, если только одна запись, устанавливаем значение поля
-                var uniqueCodes = declaration.Items.Select(x => x.Goods_description.Country_of_origin_code)
+                var uniqueCodes = declaration.Items.Select(x => x.Goods_description?.Country_of_origin_code)
                                                .Distinct()
                                                .ToList();
 
