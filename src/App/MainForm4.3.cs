@@ -35,7 +35,7 @@ namespace App
 			double nominal = (ExchangeRate?.Nominal == null) ? 0.0 : UiHelpers.ToDoubleOrZero(ExchangeRate.Nominal);
 			// The amount is divided by the nominal and multiplied by the rate. For example, an
 			// amount of 1000 with nominal 100 and rate 25 gives 1000 / 100 * 25 = 250.
-			string nationalAmount = string.Format(StringTable.au(), UiHelpers.ToDoubleOrZero(amountBox.Text) / nominal * rate);
+			string nationalAmount = string.Format(StringTable.au(), (nominal == 0.0) ? 0.0 : UiHelpers.ToDoubleOrZero(amountBox.Text) / nominal * rate);
 			// `ItemID` is fixed to 1 here. `BuildTarification` later overwrites it with
 			// `entryMode`.
 			ValuationItem.ItemID = 1;
@@ -191,9 +191,12 @@ namespace App
 
 		private void ShowSelectedAttachmentTitle()
 		{
-			// Requires `packageGrid` to have a current row bound to an `MD_AtachDoc`, because both
-			// the row and the cast result are used without a null check.
-			MD_AtachDoc mD_AtachDoc = packageGrid.CurrentRow.DataBoundItem as MD_AtachDoc;
+			// Does nothing unless `packageGrid` has a current row bound to an `MD_AtachDoc`.
+			MD_AtachDoc mD_AtachDoc = packageGrid.CurrentRow?.DataBoundItem as MD_AtachDoc;
+			if (mD_AtachDoc == null)
+			{
+				return;
+			}
 			dutyTotalBox.Text = mD_AtachDoc.ATTITLE;
 			UiHelpers.RefreshTextBoxStyle(dutyTotalBox);
 		}
@@ -393,14 +396,14 @@ namespace App
 			UiHelpers.FocusIfEqualsTextBox(packageEntryBox, StringTable.CachedText589());
 			UiHelpers.FocusIfEqualsTextBox(packageCountBox, StringTable.GetText924());
 			UiHelpers.FocusIfEqualsTextBox(packageBox, StringTable.GetText925());
-			// `Attached_documents` receives the whole shared `AttachedDocuments` list, including
-			// other lines' documents. `Taxation` receives whatever `CalculateTaxes` last stored in
+			// `Attached_documents` receives only this line's documents from the shared
+			// `AttachedDocuments` list. `Taxation` receives whatever `CalculateTaxes` last stored in
 			// `taxationRecord`.
 			Item item = new Item
 			{
 				ItemNBR_ID = entryMode,
 				Amount_deducted_from_licence = StringTable.@as(),
-				Attached_documents = AttachedDocuments,
+				Attached_documents = AttachedDocuments.Where(document => document.ID == entryMode).ToList(),
 				Item_imei = imeiList,
 				Free_text_1 = new Free_text_1(),
 				Free_text_2 = new Free_text_2(),
@@ -481,16 +484,18 @@ namespace App
 				// last `RefreshValidationErrors` call.
 				BuildTarification();
 				WinFormsHelper.ShowInformation(this, StringTable.GetText926(), StringTable.@as());
-				// If errors remain, an OK closes the form, and `UpdateErrorCount` still runs after
-				// `Close` and opens the error picker. With no errors, the form closes only when
-				// `IsLocked` is set.
+				// If errors remain, an OK closes the form; otherwise `UpdateErrorCount` opens the
+				// error picker. With no errors, the form closes only when `IsLocked` is set.
 				if (itemRows.Count > 0)
 				{
 					if (WinFormsHelper.ShowError(this, StringTable.GetText927(), StringTable.@as()) == DialogResult.OK)
 					{
 						Close();
 					}
-					UpdateErrorCount(sender, e);
+					else
+					{
+						UpdateErrorCount(sender, e);
+					}
 				}
 				else if (IsLocked)
 				{
@@ -720,7 +725,7 @@ namespace App
 			AddValidationError(StringTable.CachedText726(), netWeightBox);
 			// The vehicle mark is required only when the first four characters of the commodity
 			// code are in `ThirdCodeSet`.
-			if (!string.IsNullOrEmpty(commodityCodeBox.Text) || !string.IsNullOrWhiteSpace(commodityCodeBox.Text))
+			if ((!string.IsNullOrEmpty(commodityCodeBox.Text) || !string.IsNullOrWhiteSpace(commodityCodeBox.Text)) && commodityCodeBox.Text.Length >= 4)
 			{
 				if (UiHelpers.ThirdCodeSet.Contains(commodityCodeBox.Text.Substring(0, 4)))
 				{
