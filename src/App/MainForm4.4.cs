@@ -108,7 +108,7 @@ namespace App
         {
             // Uses quantityBox rather than baseQuantityBox as the divisor and appends unitName.
             // The extraBoxL result is cleared whenever no unit name is set.
-            if (!string.IsNullOrEmpty(unitName))
+            if (!string.IsNullOrEmpty(unitName) && UiHelpers.ToDoubleOrZero(quantityBox.Text) != 0)
             {
                 double totalVolumeCBM = UiHelpers.ToDoubleOrZero(perUnitResultBox.Text);
                 double purchaseQty = UiHelpers.ToDoubleOrZero(quantityBox.Text);
