@@ -231,7 +231,7 @@ namespace App
 
 		/// <summary>
 		/// Replaced in the constructor by the item's own valuation, or by a new one with an empty
-		/// Item_Invoice, so CalculateInvoiceTotal can read Item_Invoice without a null check.
+		/// Item_Invoice; the item's own valuation may still have no Item_Invoice.
 		/// </summary>
 		public Valuation_item ValuationItem = new Valuation_item();
 
@@ -279,7 +279,7 @@ namespace App
 				serviceProvider = owner.ServiceProvider;
 				// Falls back to a fresh valuation holding an empty invoice, so later reads of
 				// ValuationItem.Item_Invoice find an object.
-				ValuationItem = CurrentItem.Valuation_item ?? new Valuation_item { Item_Invoice = new Item_Invoice() };
+				ValuationItem = CurrentItem?.Valuation_item ?? new Valuation_item { Item_Invoice = new Item_Invoice() };
 
 				// Each key must appear only once: a repeated key makes the collection initializer
 				// throw ArgumentException, the catch shows it, and no KeyDown handlers are
@@ -542,7 +542,7 @@ namespace App
 				var insurance = ValuationItem?.Item_insurance;
 				var other = ValuationItem?.Item_other_cost;
 				var deduction = ValuationItem?.Item_deduction;
-				double iprice = UiHelpers.ToDoubleOrZero(insItem.Amount_foreign_currency)
+				double iprice = UiHelpers.ToDoubleOrZero(insItem?.Amount_foreign_currency)
 					* (ExchangeRate == null ? 0d : UiHelpers.ToDoubleOrZero(ExchangeRate.Value));
 
 				// Amounts appear in a fixed order: external freight, internal freight, insurance,
