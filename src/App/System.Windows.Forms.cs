@@ -590,7 +590,7 @@ namespace App {
         /// </summary>
         private double FindTariffRate(string ba, int bb) {
             var bc = 0.0;
-            for (var bd = 0; bd <= 8; bd += 2) {
+            for (var bd = 8; bd >= 0; bd -= 2) {
                 // Within each prefix length, the first tariff entry whose code starts with that
                 // prefix is taken. A code shorter than the prefix being tried makes Substring
                 // throw.
