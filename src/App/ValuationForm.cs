@@ -369,7 +369,7 @@ namespace App
                 zzzStr = zzzStr.Replace(StringTable.GetText832(), StringTable.EmptyText());
                 additionalCostsTotal = new Calculator(zzzStr).Result;
 
-                totalCifBox.Text = string.Format(StringTable.CurrencyFormat(), additionalCostsTotal + UiHelpers.ToDoubleOrZero(invoice.Amount_national_currency));
+                totalCifBox.Text = string.Format(StringTable.CurrencyFormat(), additionalCostsTotal + UiHelpers.ToDoubleOrZero(invoice?.Amount_national_currency));
                 totalCostBox.Text = string.Format(StringTable.CurrencyFormat(), additionalCostsTotal);
 
                 mainForm.bjh.Text = totalCifBox.Text;
@@ -388,6 +388,11 @@ namespace App
             }
         }
 
+        private decimal NominalFor(string code)
+        {
+            return code != null && currencyNominals.TryGetValue(code, out var nominal) ? nominal : currentNominal;
+        }
+
         private TResult BuildItemValue<TResult, TSource>(TSource source, string ab, Abstrac_forDocument1_ItemInvoice ac, Weight_itm ad, double ae) where TResult : Abstrac_forDocument1_ItemInvoice, new() where TSource : Abstrac_forDocument1_ItemInvoice
         {
             TResult vd = new TResult();
@@ -402,7 +407,7 @@ namespace App
                 case Type_valuation.Apportionment_per_value:
                     var eaa = new Calculator(string.Format(StringTable.GetText1010(), (ab ?? StringTable.DefaultAmount()), invoice.Amount_foreign_currency.Replace(StringTable.GetText832(), StringTable.EmptyText()), UiHelpers.ToDoubleOrZero(ac.Amount_foreign_currency))).StrRes;
                     eaa = eaa.Replace(StringTable.GetText832(), StringTable.EmptyText());
-                    var avb = new Calculator(string.Format(StringTable.GetText1011(), eaa, currentNominal, UiHelpers.ToDoubleOrZero(ac.Currency_rate))).StrRes;
+                    var avb = new Calculator(string.Format(StringTable.GetText1011(), eaa, NominalFor(ac.Currency_code), UiHelpers.ToDoubleOrZero(ac.Currency_rate))).StrRes;
 
                     foreignAmount = eaa;
                     nationalAmount = avb;
@@ -417,7 +422,7 @@ namespace App
                         string ral = gross ?? throw new Exception(StringTable.DefaultAmount());
                         var ba = new Calculator(string.Format(StringTable.GetText1012(), ral, ae, UiHelpers.ToDoubleOrZero(ac.Amount_foreign_currency))).StrRes;
                         ba = ba.Replace(StringTable.GetText832(), StringTable.EmptyText());
-                        var bd = new Calculator(string.Format(StringTable.GetText1011(), ba, currentNominal, UiHelpers.ToDoubleOrZero(ac.Currency_rate))).StrRes;
+                        var bd = new Calculator(string.Format(StringTable.GetText1011(), ba, NominalFor(ac.Currency_code), UiHelpers.ToDoubleOrZero(ac.Currency_rate))).StrRes;
 
                         foreignAmount = ba;
                         nationalAmount = bd;
@@ -615,7 +620,7 @@ namespace App
 
                     Total = new Total
                     {
-                        Total_invoice = string.Format(StringTable.CurrencyFormat(), invoice.Amount_national_currency),
+                        Total_invoice = string.Format(StringTable.CurrencyFormat(), UiHelpers.ToDoubleOrZero(invoice.Amount_national_currency)),
                         Total_weight = string.Format(StringTable.CurrencyFormat(), bb)
                     }
                 };
@@ -630,6 +635,7 @@ namespace App
                 {
                     foreach (var item in mainForm.bae)
                     {
+                        if (item?.Valuation_item == null) continue;
                         var weightm = item?.Valuation_item?.Weight_itm ?? new Weight_itm();
                         var gKgFC = item?.Valuation_item?.Item_Invoice?.Amount_foreign_currency ?? StringTable.DefaultAmount();
 
@@ -644,9 +650,9 @@ namespace App
                             mainForm.bai = item.Valuation_item;
                         }
                     }
-
-                    mainForm.bah = ba;
                 }
+
+                mainForm.bah = ba;
 
                 foreach (var item in mainForm.bar.Values)
                 {
