@@ -606,6 +606,9 @@ namespace App
                         Currency_rate = itemDeduction.Currency_rate
                     };
 
+                    itemInvoice.Valuation_item.Total_cost_itm = valuationItem.Total_cost_itm;
+                    itemInvoice.Valuation_item.Total_CIF_itm = valuationItem.Total_CIF_itm;
+
                     if (itemInvoice.ItemNBR_ID == 1)
                     {
                         principale.valuationItem = itemInvoice.Valuation_item; // Обновляем
