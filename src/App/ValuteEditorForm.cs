@@ -142,8 +142,9 @@ namespace App
                     }
                 }
             }
-            catch
+            catch (Exception Ex)
             {
+                WinFormsHelper.ShowError(this, Ex.Message, StringTable.@as());
             }
         }
 
@@ -196,7 +197,8 @@ namespace App
                 {
                     if (WinFormsHelper.ShowWarning(this, StringTable.BL(), StringTable.@as()) == DialogResult.OK)
                     {
-                        LoadData();
+                        Valutes.Remove(item);
+                        RefreshGrid();
                     }
                 }
             }
