@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using TALTELIO.Extentions;
@@ -87,7 +88,7 @@ public class Modal_44 : Form
         this._ItemAtachment.Attached_document_code = this.TXTCOD.Text;
         this._ItemAtachment.Attached_document_name = this.TXTTITLE.Text;
         this._ItemAtachment.Attached_document_reference = this.TXTREFNO.Text;
-        this._ItemAtachment.Attached_document_date = String.Format("{0}", this.txtDOCDATE.EditValue);
+        this._ItemAtachment.Attached_document_date = String.Format(CultureInfo.InvariantCulture, "{0:yyyy/MM/dd}", this.txtDOCDATE.EditValue);
         this._ItemAtachment.Attached_document_sw_item = this.noteNO.Text;
         this.ISUpdated = true;
         this.Close();
