@@ -138,8 +138,9 @@ namespace Migrations
                 T entityModel = await _dbContext.Set<T>().FirstOrDefaultAsync();
                 return entityModel;
             }
-            catch
+            catch (Exception ex)
             {
+                Console.WriteLine(ex.Message);
                 return null;
             }
         }
@@ -160,6 +161,7 @@ namespace Migrations
             }
             catch (Exception ex)
             {
+                Console.WriteLine(ex.Message);
                 return false;
             }
         }
