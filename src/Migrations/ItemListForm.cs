@@ -162,6 +162,10 @@ namespace Migrations
                 else if (e.ColumnIndex == itemsGrid.Columns[Resources.StringTable.Bk()].Index && Utilities.WinFormsHelper.ShowWarning(this, Resources.StringTable.BL(), Resources.StringTable.@as()) == DialogResult.OK)
                 {
                     Items.Remove(item_imei);
+                    if (IsEditing && item_imei == _OldItem)
+                    {
+                        ResetInputs();
+                    }
                     BindItems();
                 }
             }
