@@ -22,31 +22,47 @@ namespace Migrations
     {
         private async void mD5FileLINEBindingSource_CurrentChanged(object sender, EventArgs e)
         {
-            var dt = Utilities.WinFormsHelper.ImportSpreadsheet(Resources.StringTable.ImportFileFilter());
-            if (dt == null) return;
-            var _list2 = Utilities.WinFormsHelper.ConvertTableToList<MD_AtachDoc>(dt);
-            if (await attachDocs.ImportAsync(_list2))
+            try
             {
-                Utilities.WinFormsHelper.ShowInformation(this, Resources.StringTable.ImportDoneMessage(), Resources.StringTable.MessageCaption());
+                var dt = Utilities.WinFormsHelper.ImportSpreadsheet(Resources.StringTable.ImportFileFilter());
+                if (dt == null) return;
+                var _list2 = Utilities.WinFormsHelper.ConvertTableToList<MD_AtachDoc>(dt);
+                if (await attachDocs.ImportAsync(_list2))
+                {
+                    Utilities.WinFormsHelper.ShowInformation(this, Resources.StringTable.ImportDoneMessage(), Resources.StringTable.MessageCaption());
+                }
+                else
+                {
+                    Utilities.WinFormsHelper.ShowError(this, Resources.StringTable.ImportFailedMessage(), Resources.StringTable.MessageCaption());
+                }
             }
-            else
+            catch (Exception ex)
             {
-                Utilities.WinFormsHelper.ShowError(this, Resources.StringTable.ImportFailedMessage(), Resources.StringTable.MessageCaption());
+                Utilities.WinFormsHelper.ShowError(this, ex.Message, Resources.StringTable.MessageCaption());
             }
         }
 
         private async void LoadAttachDocsGrid()
         {
-            dataCache.ShowProgress(this);
+            try
+            {
+                dataCache.ShowProgress(this);
 
-            System.Threading.Thread.Sleep(100);
+                System.Threading.Thread.Sleep(100);
 
-            var _d = SectionGrid115;
-            var data = await attachDocs.GetAllAsync(Resources.StringTable.AttachDocsKey());
-            _d.DataSource = data;
-            _d = null;
-
-            dataCache.HideProgress();
+                var _d = SectionGrid115;
+                var data = await attachDocs.GetAllAsync(Resources.StringTable.AttachDocsKey());
+                _d.DataSource = data;
+                _d = null;
+            }
+            catch (Exception ex)
+            {
+                Utilities.WinFormsHelper.ShowError(this, ex.Message, Resources.StringTable.MessageCaption());
+            }
+            finally
+            {
+                dataCache.HideProgress();
+            }
         }
         private async void mD5FileBindingSource_CurrentChanged(object sender, EventArgs e)
         {
@@ -68,7 +84,7 @@ namespace Migrations
             }
             catch (Exception ex)
             {
-
+                Utilities.WinFormsHelper.ShowError(this, ex.Message, Resources.StringTable.MessageCaption());
             }
         }
 
@@ -82,25 +98,37 @@ namespace Migrations
                 var data = await tnvdTariffs.GetAllAsync(Resources.StringTable.TnvdTariffKey());
                 _d.DataSource = data;
                 _d = null;
-                dataCache.HideProgress();
             }
             catch (Exception ex)
             {
                 Utilities.WinFormsHelper.ShowError(this, ex.Message, Resources.StringTable.MessageCaption());
             }
+            finally
+            {
+                dataCache.HideProgress();
+            }
         }
         private async void tP1_Click()
         {
-            dataCache.ShowProgress(this);
+            try
+            {
+                dataCache.ShowProgress(this);
 
-            System.Threading.Thread.Sleep(100);
+                System.Threading.Thread.Sleep(100);
 
-            var _d = SectionGrid008;
-            var _data = (await officeSegmentsA.GetAllAsync(Resources.StringTable.OfficeSegmentKey()));
-            _d.DataSource = _data;
-            _d = null;
-
-            dataCache.HideProgress();
+                var _d = SectionGrid008;
+                var _data = (await officeSegmentsA.GetAllAsync(Resources.StringTable.OfficeSegmentKey()));
+                _d.DataSource = _data;
+                _d = null;
+            }
+            catch (Exception ex)
+            {
+                Utilities.WinFormsHelper.ShowError(this, ex.Message, Resources.StringTable.MessageCaption());
+            }
+            finally
+            {
+                dataCache.HideProgress();
+            }
         }
 
         private async void tabPaneControls1_Click()
@@ -119,6 +147,7 @@ namespace Migrations
             }
             catch (Exception ex)
             {
+                dataCache.HideProgress();
                 Utilities.WinFormsHelper.ShowError(this, ex.Message, Resources.StringTable.MessageCaption());
             }
         }
@@ -145,16 +174,23 @@ namespace Migrations
         }
         private async void mD5FileLINEBindingSource_CurrentChanged_1(object sender, EventArgs e)
         {
-            var dt = Utilities.WinFormsHelper.ImportSpreadsheet(Resources.StringTable.ImportFileFilter());
-            if (dt == null) return;
-            var _list2 = Utilities.WinFormsHelper.ConvertTableToList<MDGraf49>(dt);
-            if (await graf49.ImportAsync(_list2))
+            try
             {
-                Utilities.WinFormsHelper.ShowInformation(this, Resources.StringTable.ImportDoneMessage(), Resources.StringTable.MessageCaption());
+                var dt = Utilities.WinFormsHelper.ImportSpreadsheet(Resources.StringTable.ImportFileFilter());
+                if (dt == null) return;
+                var _list2 = Utilities.WinFormsHelper.ConvertTableToList<MDGraf49>(dt);
+                if (await graf49.ImportAsync(_list2))
+                {
+                    Utilities.WinFormsHelper.ShowInformation(this, Resources.StringTable.ImportDoneMessage(), Resources.StringTable.MessageCaption());
+                }
+                else
+                {
+                    Utilities.WinFormsHelper.ShowError(this, Resources.StringTable.ImportFailedMessage(), Resources.StringTable.MessageCaption());
+                }
             }
-            else
+            catch (Exception ex)
             {
-                Utilities.WinFormsHelper.ShowError(this, Resources.StringTable.ImportFailedMessage(), Resources.StringTable.MessageCaption());
+                Utilities.WinFormsHelper.ShowError(this, ex.Message, Resources.StringTable.MessageCaption());
             }
         }
 
@@ -178,6 +214,7 @@ namespace Migrations
             }
             catch (Exception ex)
             {
+                dataCache.HideProgress();
                 Utilities.WinFormsHelper.ShowError(this, ex.Message, Resources.StringTable.MessageCaption());
             }
         }
@@ -223,6 +260,7 @@ namespace Migrations
             }
             catch (Exception ex)
             {
+                dataCache.HideProgress();
                 Utilities.WinFormsHelper.ShowError(this, ex.Message, Resources.StringTable.MessageCaption());
             }
         }
