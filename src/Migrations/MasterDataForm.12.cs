@@ -27,6 +27,7 @@ namespace Migrations
             }
             catch (Exception ex)
             {
+                dataCache.HideLoader();
                 WinFormsHelper.ShowError(this, ex.Message, StringTable.MessageCaption());
             }
         }
@@ -72,6 +73,7 @@ namespace Migrations
             }
             catch (Exception ex)
             {
+                dataCache.HideLoader();
                 WinFormsHelper.ShowError(this, ex.Message, StringTable.MessageCaption());
             }
         }
@@ -117,6 +119,7 @@ namespace Migrations
             }
             catch (Exception ex)
             {
+                dataCache.HideLoader();
                 WinFormsHelper.ShowError(this, ex.Message, StringTable.MessageCaption());
             }
         }
@@ -162,6 +165,7 @@ namespace Migrations
             }
             catch (Exception ex)
             {
+                dataCache.HideLoader();
                 WinFormsHelper.ShowError(this, ex.Message, StringTable.MessageCaption());
             }
         }
@@ -208,6 +212,7 @@ namespace Migrations
             }
             catch (Exception ex)
             {
+                dataCache.HideLoader();
                 WinFormsHelper.ShowError(this, ex.Message, StringTable.MessageCaption());
             }
         }
@@ -241,13 +246,21 @@ namespace Migrations
         /// </summary>
         private async void btnCountryPreview_Click(object sender, EventArgs e)
         {
-            dataCache.ShowLoader(this);
-            Thread.Sleep(100);
-            var dataGrid = SectionGrid012;
-            var countryTable = await countryData.GetAll(StringTable.CountryKey());
-            dataGrid.DataSource = countryTable;
-            dataGrid = null;
-            dataCache.HideLoader();
+            try
+            {
+                dataCache.ShowLoader(this);
+                Thread.Sleep(100);
+                var dataGrid = SectionGrid012;
+                var countryTable = await countryData.GetAll(StringTable.CountryKey());
+                dataGrid.DataSource = countryTable;
+                dataGrid = null;
+                dataCache.HideLoader();
+            }
+            catch (Exception ex)
+            {
+                dataCache.HideLoader();
+                WinFormsHelper.ShowError(this, ex.Message, StringTable.MessageCaption());
+            }
         }
         #endregion
 
@@ -291,6 +304,7 @@ namespace Migrations
             }
             catch (Exception ex)
             {
+                dataCache.HideLoader();
                 WinFormsHelper.ShowError(this, ex.Message, StringTable.MessageCaption());
             }
         }
