@@ -9,11 +9,21 @@ namespace Migrations
         private async void LoadCarMarkGrid()
         {
             dataCache.A(this);
+            try
+            {
             System.Threading.Thread.Sleep(100);
             DataGridView dataGridView = SectionGrid016;
             IEnumerable<TALTELIO.Models.MD_Car_MARK> dataSource = await carMarks.A(Resources.StringTable.CZ());
             dataGridView.DataSource = dataSource;
+            }
+            catch (Exception ex)
+            {
+                Utilities.WinFormsHelper.ShowError(this, ex.Message, Resources.StringTable.@as());
+            }
+            finally
+            {
             dataCache.a();
+            }
         }
 
         private async void ImportCurrencyCodes()
