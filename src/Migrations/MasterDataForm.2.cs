@@ -12,12 +12,20 @@ namespace Migrations
         /// </summary>
         private async void BindMethodTransportGridAsync()
         {
-            dataCache.A(this);
-            Thread.Sleep(100);
-            var grid = SectionGrid040;
-            var rows = await transportMethods.A(StringTable.Be());
-            grid.DataSource = rows;
-            dataCache.a();
+            try
+            {
+                dataCache.A(this);
+                Thread.Sleep(100);
+                var grid = SectionGrid040;
+                var rows = await transportMethods.A(StringTable.Be());
+                grid.DataSource = rows;
+                dataCache.a();
+            }
+            catch (Exception ex)
+            {
+                dataCache.a();
+                global::Utilities.WinFormsHelper.ShowError(this, ex.Message, StringTable.@as());
+            }
         }
 
         /// <summary>
