@@ -14,11 +14,21 @@ namespace Migrations
         private async void BindGraf36_3GridAsync()
         {
             dataCache.A(this);
+            try
+            {
             Thread.Sleep(100);
             var grid = SectionGrid100;
             var rows = await graf363.A(StringTable.CachedText408());
             grid.DataSource = rows;
+            }
+            catch (Exception ex)
+            {
+                global::Utilities.WinFormsHelper.ShowError(this, ex.Message, StringTable.@as());
+            }
+            finally
+            {
             dataCache.a();
+            }
         }
 
         /// <summary>
@@ -26,6 +36,8 @@ namespace Migrations
         /// </summary>
         private async void ImportGraf36_3Async()
         {
+            try
+            {
             var table = global::Utilities.WinFormsHelper.ImportSpreadsheet(StringTable.aEL());
             string message;
 
@@ -44,6 +56,11 @@ namespace Migrations
                     message = StringTable.xR();
                     global::Utilities.WinFormsHelper.ShowError(this, message, StringTable.@as());
                 }
+            }
+            }
+            catch (Exception)
+            {
+                global::Utilities.WinFormsHelper.ShowError(this, StringTable.xR(), StringTable.@as());
             }
         }
     }
