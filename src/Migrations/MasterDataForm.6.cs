@@ -15,6 +15,8 @@ namespace Migrations
         {
             // Tampilkan form loader
             dataCache.A(this); // Menampilkan preloader
+            try
+            {
             Thread.Sleep(100);
 
             // Mengakses DataGridView di UI Thread
@@ -25,9 +27,16 @@ namespace Migrations
 
             // Set DataSource tanpa invoke (Kita berada di UI thread, tidak perlu invoke)
             grid.DataSource = rows;
-
+            }
+            catch (Exception ex)
+            {
+                global::Utilities.WinFormsHelper.ShowError(this, ex.Message, StringTable.@as());
+            }
+            finally
+            {
             // Sembunyikan loader setelah data dimuat
             dataCache.a();
+            }
         }
 
 
@@ -36,6 +45,8 @@ namespace Migrations
         /// </summary>
         private async void ImportGraf36_4Async()
         {
+            try
+            {
             var table = global::Utilities.WinFormsHelper.ImportSpreadsheet(StringTable.aEL());
             string message;
 
@@ -54,6 +65,11 @@ namespace Migrations
                     message = StringTable.xR();
                     global::Utilities.WinFormsHelper.ShowError(this, message, StringTable.@as());
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                global::Utilities.WinFormsHelper.ShowError(this, ex.Message, StringTable.@as());
             }
 
         }
