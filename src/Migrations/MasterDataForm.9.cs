@@ -20,56 +20,106 @@ namespace Migrations
         private async void NatureTransactionGridLoader()
         {
             this.dataCache.ShowWaitForm((Form) this);
-            Thread.Sleep(100);
-            DataGridView temp = this.SectionGrid050;
-            IEnumerable<MD_NATURE_TRANSACTION> source = await this.transactionNatures.LoadAsync(StringTable.NatureTransactionQuery());
-            temp.DataSource = source;
-            temp = (DataGridView) null;
-            this.dataCache.CloseWaitForm();
+            try
+            {
+                Thread.Sleep(100);
+                DataGridView temp = this.SectionGrid050;
+                IEnumerable<MD_NATURE_TRANSACTION> source = await this.transactionNatures.LoadAsync(StringTable.NatureTransactionQuery());
+                temp.DataSource = source;
+                temp = (DataGridView) null;
+            }
+            catch (Exception ex)
+            {
+                WinFormsHelper.ShowError((object) this, ex.Message, StringTable.MessageCaption());
+            }
+            finally
+            {
+                this.dataCache.CloseWaitForm();
+            }
         }
 
         private async void PackageCodeGridLoader()
         {
             this.dataCache.ShowWaitForm((Form) this);
-            Thread.Sleep(100);
-            DataGridView temp = this.SectionGrid055;
-            IEnumerable<MD_PACKAGE_CODE> source = await this.packageCodes.LoadAsync(StringTable.CachedText595());
-            temp.DataSource = source;
-            temp = (DataGridView) null;
-            this.dataCache.CloseWaitForm();
+            try
+            {
+                Thread.Sleep(100);
+                DataGridView temp = this.SectionGrid055;
+                IEnumerable<MD_PACKAGE_CODE> source = await this.packageCodes.LoadAsync(StringTable.CachedText595());
+                temp.DataSource = source;
+                temp = (DataGridView) null;
+            }
+            catch (Exception ex)
+            {
+                WinFormsHelper.ShowError((object) this, ex.Message, StringTable.MessageCaption());
+            }
+            finally
+            {
+                this.dataCache.CloseWaitForm();
+            }
         }
 
         private async void TaxCodeGridLoader()
         {
             this.dataCache.ShowWaitForm((Form) this);
-            Thread.Sleep(100);
-            DataGridView temp = this.SectionGrid065;
-            IEnumerable<MD_TAX_CODE> source = await this.taxCodes.LoadAsync(StringTable.TaxCodeQuery());
-            temp.DataSource = source;
-            temp = (DataGridView) null;
-            this.dataCache.CloseWaitForm();
+            try
+            {
+                Thread.Sleep(100);
+                DataGridView temp = this.SectionGrid065;
+                IEnumerable<MD_TAX_CODE> source = await this.taxCodes.LoadAsync(StringTable.TaxCodeQuery());
+                temp.DataSource = source;
+                temp = (DataGridView) null;
+            }
+            catch (Exception ex)
+            {
+                WinFormsHelper.ShowError((object) this, ex.Message, StringTable.MessageCaption());
+            }
+            finally
+            {
+                this.dataCache.CloseWaitForm();
+            }
         }
 
         private async void ValuationMethodGridLoader()
         {
             this.dataCache.ShowWaitForm((Form) this);
-            Thread.Sleep(100);
-            DataGridView temp = this.SectionGrid060;
-            IEnumerable<MD_VALUATION_METHOD> source = await this.valuationMethods.LoadAsync(StringTable.CachedText414());
-            temp.DataSource = source;
-            temp = (DataGridView) null;
-            this.dataCache.CloseWaitForm();
+            try
+            {
+                Thread.Sleep(100);
+                DataGridView temp = this.SectionGrid060;
+                IEnumerable<MD_VALUATION_METHOD> source = await this.valuationMethods.LoadAsync(StringTable.CachedText414());
+                temp.DataSource = source;
+                temp = (DataGridView) null;
+            }
+            catch (Exception ex)
+            {
+                WinFormsHelper.ShowError((object) this, ex.Message, StringTable.MessageCaption());
+            }
+            finally
+            {
+                this.dataCache.CloseWaitForm();
+            }
         }
 
         private async void BindSupUnitMeasurementGridAsync()
         {
             this.dataCache.ShowWaitForm((Form) this);
-            Thread.Sleep(100);
-            DataGridView temp = this.SectionGrid045;
-            IEnumerable<MD_SUP_UNIT_MEASUREMENT> source = await this.supUnitMeasurements.LoadAsync(StringTable.SupUnitMeasurementQuery());
-            temp.DataSource = source;
-            temp = (DataGridView) null;
-            this.dataCache.CloseWaitForm();
+            try
+            {
+                Thread.Sleep(100);
+                DataGridView temp = this.SectionGrid045;
+                IEnumerable<MD_SUP_UNIT_MEASUREMENT> source = await this.supUnitMeasurements.LoadAsync(StringTable.SupUnitMeasurementQuery());
+                temp.DataSource = source;
+                temp = (DataGridView) null;
+            }
+            catch (Exception ex)
+            {
+                WinFormsHelper.ShowError((object) this, ex.Message, StringTable.MessageCaption());
+            }
+            finally
+            {
+                this.dataCache.CloseWaitForm();
+            }
         }
 
         private async void ExchangeRateImporter()
@@ -89,8 +139,9 @@ namespace Migrations
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                WinFormsHelper.ShowError((object) this, ex.Message, StringTable.MessageCaption());
             }
         }
 
