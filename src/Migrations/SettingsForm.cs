@@ -1092,7 +1092,7 @@ namespace Migrations
             this.txtNameDatabase.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(17)))), ((int)(((byte)(18)))));
             this.txtNameDatabase.Location = new System.Drawing.Point(73, 304);
             this.txtNameDatabase.Name = Resources.StringTable.xF();
-            this.txtNameDatabase.PasswordChar = '*';
+            this.txtNameDatabase.PasswordChar = '\0';
             this.txtNameDatabase.Radius = 2;
             this.txtNameDatabase.SelectedText = Resources.StringTable.@as();
             this.txtNameDatabase.Size = new System.Drawing.Size(247, 32);
@@ -1127,7 +1127,7 @@ namespace Migrations
             this.txtPasswordNew.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(17)))), ((int)(((byte)(18)))));
             this.txtPasswordNew.Location = new System.Drawing.Point(73, 240);
             this.txtPasswordNew.Name = Resources.StringTable.xf();
-            this.txtPasswordNew.PasswordChar = '\0';
+            this.txtPasswordNew.PasswordChar = '*';
             this.txtPasswordNew.Radius = 2;
             this.txtPasswordNew.SelectedText = Resources.StringTable.@as();
             this.txtPasswordNew.Size = new System.Drawing.Size(247, 32);
