@@ -73,10 +73,10 @@ namespace Migrations
                 if (ItemAmt > 0)
                 {
                     double TaxAmtSum = Math.Round((TaxAmount20 + TaxAmount61 + TaxAmount30) / ItemAmt * 100) / 100;
-                    double CalcTax20 = Math.Round((double)TaxAmount20 / TaxAmtSum * 100) / 100; // Закрепляю к уплате с учетом округления
+                    double CalcTax20 = TaxAmtSum != 0 ? Math.Round((double)TaxAmount20 / TaxAmtSum * 100) / 100 : 0; // Закрепляю к уплате с учетом округления
                     double dueTax = (double)TaxAmount20 - CalcTax20;
 
-                    double CalcTax2 = Math.Round((double)TaxAmount61 / TaxAmtSum * 100) / 100; // Закрепляю к уплате с учетом округления
+                    double CalcTax2 = TaxAmtSum != 0 ? Math.Round((double)TaxAmount61 / TaxAmtSum * 100) / 100 : 0; // Закрепляю к уплате с учетом округления
                     double dueTax2 = (double)TaxAmount61 - CalcTax2;
 
                     double hbsTaxAmtSum = ItemAmt - (CalcTax20 + CalcTax2);
