@@ -56,6 +56,7 @@ namespace Migrations
                 double amount = quantity * rate;
 
                 new TariffEntry(code, method, quantity, rate, amount);
+                Report(code, method, quantity, rate, amount);
             }
         }
     }
