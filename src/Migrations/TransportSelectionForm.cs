@@ -100,7 +100,7 @@ namespace Migrations
         private void txtMethod_TextChanged(object sender, EventArgs e)
         {
             string searchText = txtMethod.Text.ToLower();
-            IEnumerable<MD_METHOD_TRANSPORT> results = transportMethods.Where(l => (l.MOT_COD ?? string.Empty).Contains(searchText) || l.MOT_DSC.ToLower().Contains(searchText)).ToList<MD_METHOD_TRANSPORT>();
+            IEnumerable<MD_METHOD_TRANSPORT> results = transportMethods.Where(l => (l.MOT_COD ?? string.Empty).ToLower().Contains(searchText) || l.MOT_DSC.ToLower().Contains(searchText)).ToList<MD_METHOD_TRANSPORT>();
             if (results.Count<MD_METHOD_TRANSPORT>() > 0)
             {
                 gridMethods.DataSource = results;
@@ -156,6 +156,10 @@ namespace Migrations
                 {
                     gridCountries.DataSource = results;
                     UiHelpers.AttachGridBelowTextBox(gridCountries, txtCountry, 100, 140);
+                }
+                else
+                {
+                    UiHelpers.HideGridForTextBoxAlt(txtCountry, gridCountries);
                 }
             }
             else
