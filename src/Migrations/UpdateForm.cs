@@ -67,10 +67,12 @@ namespace Migrations
                 catch (Exception ex)
                 {
                     Console.WriteLine(StringTable.xa() + ex.Message);
+                    throw;
                 }
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -106,17 +108,19 @@ namespace Migrations
                 }), Encoding.UTF8, StringTable.aeG());
 
                 // Send the request
-                HttpResponseMessage respons = await new HttpClient
+                using (HttpClient updateClient = new HttpClient
                 {
                     DefaultRequestHeaders = {
                         Authorization = new AuthenticationHeaderValue(StringTable.aEQ(), ApiEndpoints.getAuth)
                     }
-                }.PostAsync(UiHelpers.GetAppSetting(UiHelpers.SpaceText) + ApiEndpoints.ProfileDetailUrl, content);
-
-                if (!respons.IsSuccessStatusCode)
+                })
+                using (HttpResponseMessage respons = await updateClient.PostAsync(UiHelpers.GetAppSetting(UiHelpers.SpaceText) + ApiEndpoints.ProfileDetailUrl, content))
                 {
-                    string responseContent = await respons.Content.ReadAsStringAsync();
-                    WinFormsHelper.ShowError(this, StringTable.aeg() + responseContent, StringTable.@as());
+                    if (!respons.IsSuccessStatusCode)
+                    {
+                        string responseContent = await respons.Content.ReadAsStringAsync();
+                        WinFormsHelper.ShowError(this, StringTable.aeg() + responseContent, StringTable.@as());
+                    }
                 }
 
                 RunUpdater(destinationPath);
@@ -147,7 +151,7 @@ namespace Migrations
                         bytesRead += read;
 
                         // Calculate progress percentage
-                        int progress = (int)((float)bytesRead / totalBytes * 100);
+                        int progress = nullable.HasValue ? (int)((float)bytesRead / totalBytes * 100) : 0;
 
                         // Update the status text on the UI thread
                         StatusLabel.Invoke((MethodInvoker)delegate {
