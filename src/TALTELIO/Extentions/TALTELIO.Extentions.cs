@@ -50,7 +50,7 @@ namespace TALTELIO.Extentions
         {
             set
             {
-                LoginApi = BaseUrl + LoginApi;
+                LoginApi = value;
             }
             get
             {
@@ -62,7 +62,7 @@ namespace TALTELIO.Extentions
         {
             set
             {
-                RegUrl = BaseUrl + RegUrl;
+                RegUrl = value;
             }
 
             get
