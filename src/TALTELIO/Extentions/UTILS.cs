@@ -115,7 +115,7 @@ namespace TALTELIO.Extentions
             {
                 // XmlSerializer reports failures as an InvalidOperationException that wraps the
                 // underlying cause, so the inner message is the more specific one.
-                MessageBox.Show(ex.InnerException!.Message);
+                MessageBox.Show((ex.InnerException ?? ex).Message);
                 return "";
             }
         }
@@ -324,7 +324,8 @@ namespace TALTELIO.Extentions
         }
 
         /// <summary>
-        /// Returns a childless copy of the first item in source whose Code equals search exactly.
+        /// Returns a childless copy of the first node in source or among its descendants whose
+        /// Code equals search exactly; a node's children are searched before the node itself.
         /// When nothing matches, a new empty Node_TNVED1 comes back, never null, so callers need to
         /// test its Code rather than test for null.
         /// </summary>
@@ -334,7 +335,9 @@ namespace TALTELIO.Extentions
 
             foreach (var item in source)
             {
-                FilterItemsEquals(item.Children, search);
+                var found = FilterItemsEquals(item.Children, search);
+                if (found.Code == search)
+                    return found;
 
                 if (item.Code.Equals(search))
                 {
@@ -844,21 +847,25 @@ namespace TALTELIO.Extentions
             // culture and shown as day, month and year. In .NET, "/" in a custom format is
             // replaced by the culture's date separator, so the displayed separator follows the
             // machine's settings.
-            dataGridView.CellFormatting += (s, e) =>
-            {
-                if (dataGridView.Columns[e.ColumnIndex].Name == "Attached_document_date")
-                {
-                    if (e.Value is string value && DateTime.TryParse(value, out var date))
-                    {
-                        e.Value = date.ToString("dd/MM/yyyy");
-                        e.FormattingApplied = true;
-                    }
-                }
-            };
+            dataGridView.CellFormatting -= AttachedDateCellFormatting;
+            dataGridView.CellFormatting += AttachedDateCellFormatting;
             // Clearing the selection removes the automatic first-row highlight that appears after
             // binding.
             dataGridView.ClearSelection();
             dataGridView.TabStop = false;
+        }
+
+        private static void AttachedDateCellFormatting(object? sender, DataGridViewCellFormattingEventArgs e)
+        {
+            var grid = (DataGridView)sender!;
+            if (grid.Columns[e.ColumnIndex].Name == "Attached_document_date")
+            {
+                if (e.Value is string value && DateTime.TryParse(value, out var date))
+                {
+                    e.Value = date.ToString("dd/MM/yyyy");
+                    e.FormattingApplied = true;
+                }
+            }
         }
 
         /// <summary>
@@ -1328,13 +1335,13 @@ namespace TALTELIO.Extentions
         }
 
         /// <summary>
-        /// The pattern is built from take as the minimum and limit as the maximum digit count: take
-        /// 1 and limit 3 give ^[0-9]{1,3}$, which accepts "12" and rejects "1234". The error
-        /// message is never shown here, because MSBOX gets false.
+        /// The pattern is built from the smaller of take and limit as the minimum and the larger as
+        /// the maximum digit count: take 1 and limit 3 give ^[0-9]{1,3}$, which accepts "12" and
+        /// rejects "1234". The error message is never shown here, because MSBOX gets false.
         /// </summary>
         public static bool REGEX_Number(this GunaTextBox txt, string msg, int take = 9, int limit = 2)
         {
-            if (Regex.IsMatch(txt.Text, $"^[0-9]{{{take},{limit}}}$"))
+            if (Regex.IsMatch(txt.Text, $"^[0-9]{{{Math.Min(take, limit)},{Math.Max(take, limit)}}}$"))
                 return true;
             return MSBOX(txt, msg, false);
         }
@@ -1566,17 +1573,8 @@ namespace TALTELIO.Extentions
         {
             dg.AutoGenerateColumns = false;
             dg.DataSource = bind;
-            dg.CellFormatting += (s, e) =>
-            {
-                if (dg.Columns[e.ColumnIndex].Name == "Attached_document_date")
-                {
-                    if (e.Value is string value && DateTime.TryParse(value, out var date))
-                    {
-                        e.Value = date.ToString("dd/MM/yyyy");
-                        e.FormattingApplied = true;
-                    }
-                }
-            };
+            dg.CellFormatting -= AttachedDateCellFormatting;
+            dg.CellFormatting += AttachedDateCellFormatting;
             dg.Refresh();
             dg.ClearSelection();
         }
