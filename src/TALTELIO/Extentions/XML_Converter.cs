@@ -46,7 +46,7 @@ namespace TALTELIO.Extentions
             catch (Exception e)
             {
                 // Error handling: return empty string
-                Console.WriteLine(e.InnerException);
+                Console.WriteLine(e);
                 // Every serialization failure becomes an empty string, so callers must treat an
                 // empty result as failure.
                 return string.Empty;
