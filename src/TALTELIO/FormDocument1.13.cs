@@ -277,7 +277,7 @@ namespace TALTELIO
         private void ShowValidataion()
         {
             ValidTextBox(@"- Графа 1 является обязательной. Укажите общую процедуру (таможенный режим)", txtTypedeclarant);
-            ValidTextBox(@"- Графа «А» является обязательной. Укажите таможенный орган оформления.", txthomeKvOfficce2);
+            ValidTextBox(@"- Графа «А» является обязательной. Укажите таможенный орган оформления.", txtTamoghnayanaznachenia);
             // Sender and recipient requirements swap with the procedure. ИМ needs the sender name
             // and country in box 2 and the recipient INN in box 8, while ЭК needs the sender INN
             // in box 2 and the recipient name and country in box 8; other codes need neither set.
