@@ -236,7 +236,7 @@ namespace TALTELIO
                 // characters appear in UTILS.StatCodeVehicle. For a txt33 value of "87032310", the
                 // prefix "8703" is what gets looked up. Otherwise Item_mtc is left unset on the
                 // new Item.
-                if (!string.IsNullOrEmpty(txt33.Text) && UTILS.StatCodeVehicle.Contains(txt33.Text.Substring(0, 4)))
+                if (!string.IsNullOrEmpty(txt33.Text) && txt33.Text.Length >= 4 && UTILS.StatCodeVehicle.Contains(txt33.Text.Substring(0, 4)))
                 {
                     // item_Mtc is a form field, not a local. It keeps the last vehicle data built
                     // here after the call ends, even if a later call takes the non-vehicle branch.
