@@ -247,12 +247,12 @@ namespace TALTELIO
                 {
                     Txt37_0.DgUnvisibleUnvalid(Dg37_1);
                 }
-                // Code "02" fills boxes 36_2, 36_3 and 36_4 with "07". Setting their Text runs any
-                // TextChanged handler on them, so the shared grid dg36_1 is hidden afterwards
-                // rather than left open.
+                // Code "02" sets box 36_1 to "01" and fills boxes 36_2, 36_3 and 36_4 with "07".
+                // Setting their Text runs any TextChanged handler on them, so the shared grid
+                // dg36_1 is hidden afterwards rather than left open.
                 if (Txt37_0.Text == "02")
                 {
-                    Txt36_2.Text = "01";
+                    Txt36_1.Text = "01";
                     Txt36_2.Text = Txt36_3.Text = Txt36_4.Text = "07";
                 }
                 dg36_1.DtGridUnVisibl();
