@@ -39,7 +39,7 @@ namespace TALTELIO
                 double txtVAlute = Extentions.UTILS.To_Double((txt23Curs.Text));
 
                 // An empty code stops here, before the Substring calls below. A code shorter than
-                // 10 characters throws in the initializer; the empty catch swallows it and the
+                // 10 characters throws in the initializer; the catch records it as an error and the
                 // finally block still runs. For "1234567890" the calls give Heading "1234", HsCod
                 // "123456", HSCode8 "12345678" and ComCod the whole string.
                 if (string.IsNullOrEmpty(hsData) || string.IsNullOrWhiteSpace(txt33.Text))
@@ -167,8 +167,14 @@ namespace TALTELIO
                 ruleEngine.ExecuteAll(taxContext);
                 return;
             }
-            catch
+            catch (Exception ex)
             {
+                Tax_Line.Clear();
+                List_Errors.Add(new Md_List_Errors
+                {
+                    Message_errors = "- " + ex.Message,
+                    TxtBoxes = null
+                });
             }
             finally
             {
