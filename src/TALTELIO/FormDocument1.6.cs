@@ -311,7 +311,7 @@ namespace TALTELIO
                 var kg_weight = UTILS.To_Double(txt35.Text);
                 // The per-kilogram summary is refreshed after the text is set, and any conversion
                 // error leaves both unchanged.
-                Txt_suma45_35.Text = $"{price / kg_weight:N2}/кг"; RefreshSUmmKG();
+                Txt_suma45_35.Text = kg_weight > 0 ? $"{price / kg_weight:N2}/кг" : ""; RefreshSUmmKG();
             }
             catch { }
 
@@ -341,7 +341,9 @@ namespace TALTELIO
                 var price = UTILS.To_Double(txt42.Text) / UTILS.To_Double(GetUSDVALUTE);
                 //Количество
                 var kg_weight = UTILS.To_Double(txt41_1.Text);
-                Txt_suma_45_41.Text = $"{price / kg_weight:N2}/{NameUnitHcod1}";
+                // A zero quantity or a missing dollar rate leaves the box blank.
+                var unit_price = price / kg_weight;
+                Txt_suma_45_41.Text = double.IsNaN(unit_price) || double.IsInfinity(unit_price) ? "" : $"{unit_price:N2}/{NameUnitHcod1}";
             }
             else { Txt_suma_45_41.Text = ""; }
 
@@ -464,9 +466,9 @@ namespace TALTELIO
             try
             {
                 var search = txt30mestona.Text.ToLower();
-                // The search text is lowercased but SHD_COD is not, so the code match is
-                // case-sensitive, and Display must equal the search text exactly.
-                var valve = Data_locationGood.Where(x => x.SHD_COD.Contains(search) || x.SHD_NAM.ToLower().Contains(search) || x.Display.Equals(search)).ToList();
+                // The search text and the compared fields are lowercased, so matching is
+                // case-insensitive, and Display must equal the search text exactly.
+                var valve = Data_locationGood.Where(x => x.SHD_COD.ToLower().Contains(search) || x.SHD_NAM.ToLower().Contains(search) || x.Display.ToLower().Equals(search)).ToList();
                 if (valve.Any())
                 {
                     UTILS.FillData(Dg_localGoods, valve);
