@@ -89,7 +89,7 @@ namespace TALTELIO
                 // An empty box matches every country, since Contains of an empty string is always
                 // true; null COU_ID and COU_COD are treated as empty.
                 List<MdCoutry_data> fillistregimes = (from x in this.DataCountry
-                    where (x.COU_ID ?? "").Contains(search) || (x.COU_COD ?? "").ToLower().Contains(search) || x.COU_NAME.ToLower().Contains(search)
+                    where (x.COU_ID ?? "").ToLower().Contains(search) || (x.COU_COD ?? "").ToLower().Contains(search) || x.COU_NAME.ToLower().Contains(search)
                     select x).ToList();
                 if (fillistregimes.Any<MdCoutry_data>())
                 {
