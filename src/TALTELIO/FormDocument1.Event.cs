@@ -513,7 +513,7 @@ namespace TALTELIO
                 double rate = NbtStaticValute?.Value.To_Double() ?? 0;
                 double nominal = NbtStaticValute?.Nominal.To_Double() ?? 0.0;
                // Calculate sums
-                txtSvedenia12.Text = $"{(Items_Declaration.Sum(x => x.Tarification.Item_price.To_Double()) / nominal * rate):N2}";
+                txtSvedenia12.Text = $"{(nominal == 0 ? 0 : Items_Declaration.Sum(x => x.Tarification.Item_price.To_Double()) / nominal * rate):N2}";
                 txt22TotalAmount.Text = $"{Items_Declaration.Sum(x => x.Tarification.Item_price.To_Double()):N2}";
             }
             catch { }
@@ -534,8 +534,8 @@ namespace TALTELIO
         {
             // Dispatches on the runtime type of the argument and changes the item whose ItemNBR_ID
             // is 1. A Tarification or Valuation_item replaces the field outright. An HScode is set
-            // only when a tariff already exists, and a Goods_description only when one is already
-            // present. Other types are ignored, and exceptions are discarded.
+            // only when a tariff already exists, and a Goods_description whenever the item exists.
+            // Other types are ignored, and exceptions are discarded.
             try
             {
                 Item _item = Items_Declaration.FirstOrDefault(x => x.ItemNBR_ID == 1);
@@ -552,7 +552,7 @@ namespace TALTELIO
                 }
                 if (item is Goods_description goods_description)
                 {
-                    if (_item?.Goods_description != null) _item.Goods_description = goods_description;
+                    if (_item != null) _item.Goods_description = goods_description;
                     return;
                 }
                 if (item is Valuation_item valuation_item)
