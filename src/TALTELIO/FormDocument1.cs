@@ -630,6 +630,7 @@ namespace TALTELIO
             }
             catch (Exception ex)
             {
+                waitForm.Close();
                 MessageBox.Show(ex.Message);
             }
         }
