@@ -96,7 +96,7 @@ namespace TALTELIO
         /// <summary>
         /// Loads every lookup list from its service, then binds each list to its dropdown grid. The
         /// wait form stays up for the whole sequence. An exception at any step skips the rest of
-        /// the step, including closing the wait form, and shows its message.
+        /// the step, closes the wait form, and shows its message.
         /// </summary>
         private async Task RefRESHDATA()
         {
@@ -153,6 +153,7 @@ namespace TALTELIO
             }
             catch (System.Exception ex)
             {
+                waitForm.Close();
                 MessageBox.Show(ex.Message);
             }
         }
@@ -188,7 +189,7 @@ namespace TALTELIO
         /// <summary>
         /// Each open sub-form first writes its own data through SaveItems, so shared lists such as
         /// the items are current before the declaration is serialized. Any exception here is
-        /// swallowed with no message.
+        /// shown in a message box.
         /// </summary>
         private void Btnsave_Click(object sender, EventArgs e)
         {
@@ -203,8 +204,9 @@ namespace TALTELIO
                 // NEW_BRADETRO_DATA.
                 NEW_BRADETRO_DATA();
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         private void btnExportXml_Click(object sender, EventArgs e)
@@ -581,15 +583,14 @@ namespace TALTELIO
             {
                 if (sender is TextBox txt)
                 {
-                    // The search is lowercased, but CUO_COD is compared as stored, so "ab" finds a
-                    // code containing "ab" and not one containing "AB". Office names are
-                    // lowercased before the check, and Display must equal the lowercased text
-                    // exactly.
+                    // The search, codes, office names and Display are all lowercased before the
+                    // checks, so matching ignores case; Display must equal the text apart from
+                    // case.
                     var search = txt.Text.ToLower();
                     var dataCODE = DataDCode_D1_A.Where(x =>
-                                x.CUO_COD.Contains(search) ||
+                                x.CUO_COD.ToLower().Contains(search) ||
                                 x.CUO_NAM.ToLower().Contains(search) ||
-                                x.Display.Equals(search)).ToList();
+                                x.Display.ToLower().Equals(search)).ToList();
                     if (dataCODE.Any())
                     {
                         gunaDt1_A.FillData(dataCODE);
@@ -764,10 +765,12 @@ namespace TALTELIO
                     else if (_Txt.Name == Txtbox17.Name)
                     {
                         txtbox17a.Text = items.COU_COD;
+                        ACTTypeDeclarant(txtbox17a.Text, Txtbox17.Text);
                     }
                     else if (_Txt.Name == txtbox17a.Name)
                     {
                         Txtbox17.Text = items.COU_NAME;
+                        ACTTypeDeclarant(txtbox17a.Text, Txtbox17.Text);
                     }
                     else if (_Txt.Name == Txtbox17.Name)
                     {
