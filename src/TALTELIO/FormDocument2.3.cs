@@ -464,9 +464,10 @@ namespace TALTELIO
         {
             if (sender is TextBox Txt) 
             {
-                // The flag passed for the package grid comes from IsActualData, which searches the
-                // country list.
-                bool DgTxt = await IsActualData(Txt.Text);
+                // The flag passed for the package grid is an exact match against some
+                // PKG_Display.
+                var text = Txt.Text;
+                bool DgTxt = await Task.Run(() => Data_PKG.Any(x => x.PKG_Display == text));
                 UTILS.DtGridUnVisibl(Dg31_2, Txt, "", DgTxt);
             }
             // Both patterns test the same sender; placeholder text is restored only when the box
