@@ -424,7 +424,7 @@ namespace TALTELIO
                     // passed to Update_Items.
                     HScode_tranzit hScode = new HScode_tranzit { Commodity_code = txt33.Text };
                     Update_Items(hScode);
-                    Goods_description goods = new Goods_description { Description_of_goods = txt31_3.Text, Country_of_origin_code = "" };
+                    Goods_description_tranzit goods = new Goods_description_tranzit { Description_of_goods = txt31_3.Text };
                     Update_Items(goods);
                 }
                 catch (Exception ex)
@@ -513,9 +513,10 @@ namespace TALTELIO
 
         private void Data44_3_text()
         {
-            // Reads Dg_44's current row, so this relies on the grid having a current row bound to
-            // an MD_AtachDoc.
-            MD_AtachDoc document = Dg_44.CurrentRow.DataBoundItem as MD_AtachDoc;
+            // Reads Dg_44's current row; with no current row bound to an MD_AtachDoc, the name
+            // box is left as it is.
+            MD_AtachDoc document = Dg_44.CurrentRow?.DataBoundItem as MD_AtachDoc;
+            if (document == null) return;
             txt44_3.Text = document.ATTITLE;
             UTILS.ResetHintTxt(txt44_3);
         }
@@ -581,13 +582,14 @@ namespace TALTELIO
                     return;
                 }
                 ItemNBR++;
-                // The new item takes the raised counter as its ItemNBR_ID, and the same number
-                // keys its form in _formMap and its page link.
-                Items_Declaration.Add(new Item_tranzit { ItemNBR_ID = ItemNBR });
+                // The new item takes one more than the highest existing ItemNBR_ID, and the same
+                // number keys its form in _formMap and its page link.
+                int newId = Items_Declaration.Select(x => x.ItemNBR_ID).DefaultIfEmpty(0).Max() + 1;
+                Items_Declaration.Add(new Item_tranzit { ItemNBR_ID = newId });
                 // The panel holds one item form at a time, so it is emptied before the new form is
                 // embedded as a borderless, docked child.
                 PnlforSecondItem.Controls.Clear();
-                frmdoc2_product productForm = new frmdoc2_product(Items_Declaration.FirstOrDefault(x => x.ItemNBR_ID == ItemNBR), $"{ItemNBR}", this)
+                frmdoc2_product productForm = new frmdoc2_product(Items_Declaration.FirstOrDefault(x => x.ItemNBR_ID == newId), $"{newId}", this)
                 {
                     TopLevel = false,
                     FormBorderStyle = FormBorderStyle.None,
@@ -600,7 +602,7 @@ namespace TALTELIO
                 productForm.btnsee.Visible = false;
                 productForm.btn_saveitem.Visible = false;
                 PnlforSecondItem.Controls.Add(productForm);
-                _formMap.Add(ItemNBR, productForm);
+                _formMap.Add(newId, productForm);
                 // The item panel takes the place of the first page on screen.
                 PnlforSecondItem.Dock = DockStyle.Fill;
                 PnlforSecondItem.Visible = true;
@@ -610,7 +612,7 @@ namespace TALTELIO
                 UPDATE_GSINVOIS();
                 // The page link is created after the form is registered, so a click on the link
                 // can find the form in _formMap.
-                await AsyncRefreshpageItemAsync(ItemNBR);
+                await AsyncRefreshpageItemAsync(newId);
                 Update_Weight();
             }
             catch (Exception ex)
@@ -653,8 +655,10 @@ namespace TALTELIO
                 FLowPageItem.ResumeLayout(true);
                 await Task.CompletedTask;
             }
-            catch
+            catch (Exception ex)
             {
+                FLowPageItem.ResumeLayout(true);
+                Loc.ShoError(this, ex.Message);
             }
         }
 
@@ -676,8 +680,9 @@ namespace TALTELIO
                 LINK_data.Add(link);
                 FLowPageItem.Controls.Add(link);
             }
-            catch
+            catch (Exception ex)
             {
+                Loc.ShoError(this, ex.Message);
             }
         }
 
@@ -687,8 +692,9 @@ namespace TALTELIO
             {
                 OpenLinkLbl(sender);
             }
-            catch
+            catch (Exception ex)
             {
+                Loc.ShoError(this, ex.Message);
             }
             finally
             {
@@ -718,7 +724,7 @@ namespace TALTELIO
                 DELETEItems.Visible = true;
                 PnlforSecondItem.Controls.Clear();
                 // _formMap is indexed directly, so a tag with no registered form throws, and
-                // Linklblb_Click swallows the error. Item_data is set to the item being shown.
+                // Linklblb_Click shows the error. Item_data is set to the item being shown.
                 int taglink = UTILS.TOInt(link.Tag);
                 Item_data = Items_Declaration.FirstOrDefault(x => x.ItemNBR_ID == taglink);
                 frmdoc2_product productForm = _formMap[taglink];
