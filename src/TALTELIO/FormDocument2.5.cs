@@ -549,10 +549,10 @@ namespace TALTELIO
         /// <summary>
         /// Field 50 INN follows field 8 INN on every change.
         /// </summary>
-        private void txt8INN_TextChanged(object? sender, EventArgs e)
+        private async void txt8INN_TextChanged(object? sender, EventArgs e)
         {
             this.txt50_INN.Text = this.txt8INN.Text;
-            Task.Delay(5000);
+            await Task.Delay(5000);
             UTILS.ResetHintTxt(this.txt50_INN);
         }
 
