@@ -195,11 +195,11 @@ namespace TALTELIO
         {
             try
             {
-                // This entry is added whatever the box holds. If the box is also empty, the same
-                // message is added a second time below.
+                // This entry is added whatever the box holds, and no second entry is added below.
                 if (customforlist)
                 {
                     List_Errors.Add(new Md_List_Errors { Message_errors = message, TxtBoxes = txt });
+                    return;
                 }
                 // The box counts as empty when it is blank or whitespace, equals "*", or holds a
                 // text listed in UTILS.PlaceholdersForerror. With isINN set, the block is entered
@@ -251,11 +251,12 @@ namespace TALTELIO
         /// <summary>
         /// Fills the form from IReadImports. Handlers are detached first so the assignments do not
         /// trigger dependent recalculation, and are attached again after every value is in place.
-        /// Any exception ends filling silently, but the finally block still restyles the trader and
-        /// principal boxes.
+        /// Any exception ends filling, is shown to the user and leaves the handlers attached, and
+        /// the finally block still restyles the trader and principal boxes.
         /// </summary>
         private async void InsertImportXML()
         {
+            bool handlersAttached = false;
             try
             {
                 DetachTextChangedEvents();
@@ -267,8 +268,8 @@ namespace TALTELIO
                 Txt53_0.Text = !string.IsNullOrEmpty(identification.Office_segment?.Destination_segment?.Customs_office_of_destination_code) ? (identification.Office_segment?.Destination_segment.Customs_office_of_destination_code + " - " + identification.Office_segment?.Destination_segment.Customs_office_of_destination_name) : "";
                 txtTypedeclarant.Text = identification?.Type?.Type_of_transit_document;
                 // The item with ItemNBR_ID 1 fills the main form. If the file has no such item,
-                // the dereferences below throw, and filling stops in the catch before the handlers
-                // are attached again.
+                // the dereferences below throw, and filling stops in the catch, which attaches the
+                // handlers again.
                 Item_tranzit item_tranzit = IReadImports.Items.FirstOrDefault(x => x.ItemNBR_ID == 1);
                 Items_Declaration = IReadImports.Items;
                 // Flattens the documents of every item into one list. The graph 44 grid shows only
@@ -348,7 +349,7 @@ namespace TALTELIO
                 txt31_0.Text = packages?.Marks1_of_packages ?? "";
                 txt31_1.Text = packages?.Number_of_packages ?? "";
                 txt31_2.Text = string.IsNullOrEmpty(packages?.Kind_of_packages_code) ? "" : (packages?.Kind_of_packages_code + " - " + packages?.Kind_of_packages_name);
-                txt31_3.Text = item_tranzit?.Goods_description?.Commercial_Description ?? "";
+                txt31_3.Text = item_tranzit?.Goods_description?.Commercial_Description?.TrimStart('-', ' ', '\r', '\n') ?? "";
                 txt35.Text = _FirsValItem?.Weight_itm?.Gross_weight_itm;
                 txt38.Text = _FirsValItem?.Weight_itm?.Net_weight_itm;
                 txt40_0.Text = item_tranzit?.Previous_doc?.Summary_declaration ?? "";
@@ -391,6 +392,7 @@ namespace TALTELIO
                 // Handlers are attached again only after every box is filled. The invoice,
                 // grid-visibility, page-link and weight updates then run on the completed values.
                 AtachTextChangedEvents();
+                handlersAttached = true;
                 UPDATE_GSINVOIS();
                 UnvisibleDataGrdiviews();
                 // The form's remaining work waits here while the links are built. Update_Weight
@@ -399,8 +401,13 @@ namespace TALTELIO
                 Update_Weight();
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
+                if (!handlersAttached)
+                {
+                    AtachTextChangedEvents();
+                }
+                MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -426,6 +433,11 @@ namespace TALTELIO
         /// </summary>
         private async Task LoadPageItemsAsyncList()
         {
+            foreach (Control oldLink in FLowPageItem.Controls.Cast<Control>().ToList())
+            {
+                oldLink.Click -= Linklblb_Click;
+                oldLink.Dispose();
+            }
             FLowPageItem.Controls.Clear();
             // Layout stays suspended while links are added, so the panel lays out once at
             // ResumeLayout instead of once per link.
