@@ -84,6 +84,7 @@ namespace TALTELIO
                             // Currency and rate follow whatever text the grid pick left in _Txt.
                             Update22_23Txt(_Txt);
                         }
+                        Txt36_2Change();
                     }
                 }
                 else if (NameTxt8.Contains(_Txt))
@@ -92,7 +93,7 @@ namespace TALTELIO
                 }
 
                 // Runs after every branch. Picks in fields 11, 15a or 34 refresh 36.2. The "ИМ"
-                // fan-out does not trigger it here, because _Txt is then txtCountry2.
+                // fan-out refreshes it inside its own branch, because _Txt is then txtCountry2.
                 if (_Txt == txt_11_TradingC || _Txt == Txt15aCcode || _Txt == Txt34_Code_O_C)
                 {
                     Txt36_2Change();
@@ -101,19 +102,19 @@ namespace TALTELIO
         }
 
         /// <summary>
-        /// Maps country text to a currency code: exactly "РОССИЯ" gives RUB, a name in
-        /// UTILS.EUROZONCITY gives EUR, and anything else gives USD. The code is then looked up in
+        /// Maps country text to a currency code: "РОССИЯ" in any case gives RUB, a name in
+        /// UTILS.EUROZONCITY in any case gives EUR, and anything else gives USD. The code is then looked up in
         /// Nbt_valute. When it is found, its CharCode and Value go to fields 22 and 23; when it is
         /// absent, both fields keep their previous text. The currency grid is hidden at the end.
         /// </summary>
         private void Update22_23Txt(TextBox txt)
         {
             string Currencicode = null;
-            if (txt.Text == "РОССИЯ")
+            if (string.Equals(txt.Text, "РОССИЯ", StringComparison.OrdinalIgnoreCase))
             {
                 Currencicode = "RUB";
             }
-            else if (UTILS.EUROZONCITY.Contains(txt.Text))
+            else if (UTILS.EUROZONCITY.Contains(txt.Text, StringComparer.OrdinalIgnoreCase))
             {
                 Currencicode = "EUR";
             }
@@ -239,7 +240,7 @@ namespace TALTELIO
                             {
                                 Update22_23Txt(_Txt);
                             }
-
+                            Txt36_2Change();
                         }
                         Shared_KeyDown(_Txt, new System.Windows.Forms.KeyEventArgs(Keys.Enter));
                     }
@@ -448,8 +449,8 @@ namespace TALTELIO
                             if (txt.Name == txtCountry2.Name || txt.Name == txtCountry8.Name)
                             {
                                 // Receives the typed text, not the matched name, so partial text
-                                // fails the exact "РОССИЯ" and EUROZONCITY checks and gives USD
-                                // until the full name is typed.
+                                // fails the "РОССИЯ" and EUROZONCITY checks and gives USD until
+                                // the full name is typed.
                                 Update22_23Txt(txt);
                             }
                         }

@@ -2036,7 +2036,7 @@ namespace TALTELIO.Extentions
 };
 
         /// <summary>
-        /// Entries are upper-case and are compared the same exact way as EUROZONCITY.
+        /// Entries are upper-case and are compared exactly.
         /// </summary>
         public static System.Collections.Generic.HashSet<string> USDCTY = new System.Collections.Generic.HashSet<string>
 {
