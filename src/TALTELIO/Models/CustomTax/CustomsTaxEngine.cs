@@ -67,10 +67,6 @@ namespace TALTELIO.Models.CustomTax
         public string Heading;
         public string HsCod;
         public string HSCode8;
-        /// <summary>
-        /// These must be non-null when RuleCHKPRF tests preference 01, because the array overload
-        /// of ContainsByComma splits its source without a null check.
-        /// </summary>
         public string CtyOrigCod;
         public string CtyExp;
         public string TradingCty;
@@ -159,11 +155,12 @@ namespace TALTELIO.Models.CustomTax
             return list.Split(',').Any(l => sourceParts.Contains(l));
         }
         /// <summary>
-        /// Trims each source token but compares the values as given. The source must not be null,
-        /// because it is split without a check.
+        /// Trims each source token but compares the values as given; a null or empty source gives
+        /// false.
         /// </summary>
         private bool ContainsByComma(string source, string[] values)
         {
+            if (string.IsNullOrEmpty(source)) return false;
             var sourceParts = source.Split(',').Select(s => s.Trim());
             return values.Any(v => sourceParts.Contains(v));
         }
@@ -824,6 +821,7 @@ namespace TALTELIO.Models.CustomTax
                     Num03 = TaxRate?.Invoke("30") ?? 0;
                     if (Num01 > 0 && Num02 > 0)
                     {
+                        Num06 = 0; Num07 = 0;
                         if (ContainsByComma(PreferCodVat, "18,19"))
                         {
                             Num06 = Num02 / 2; Num07 = Num03 / 2;
@@ -875,6 +873,7 @@ namespace TALTELIO.Models.CustomTax
             {
                 Str01 = "1";
                 Num01 = NetMass * 1000;
+                Num03 = 0;
                 if (ContainsByComma(HsCod, "711311,711411")) Num03 = 0.34;
                 if (ContainsByComma(HsCod, "711319,711419")) Num03 = 2;
                 TaxRateVal = CurRate?.Invoke("USD") ?? 0;
@@ -1094,9 +1093,9 @@ namespace TALTELIO.Models.CustomTax
                 }
                 if (ItmNber == 1)
                 {                   
-                    // This test reads Length directly, so PreferCodFee must be non-null here, and
-                    // the rule does not return after the message.
-                    if (PreferCodFee.Length < 2)
+                    // A null, empty or one-character fee preference shows a message, and the rule
+                    // does not return after it.
+                    if (string.IsNullOrEmpty(PreferCodFee) || PreferCodFee.Length < 2)
                     {
                         DisplayErrStop.Invoke("Графа 36, Код преференции для таможенного сбора обязателен");
                     }
