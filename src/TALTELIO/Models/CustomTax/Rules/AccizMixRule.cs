@@ -81,6 +81,7 @@ namespace TALTELIO.Models.CustomTax.Rules
                 double accsum = valacc * accrate;
 
                 TaxData taxData = new TaxData(str02, str01p, valacc, accrate, accsum);
+                UpdTax(str02, str01p, valacc, accrate, accsum);
             }
         }
     }
