@@ -37,6 +37,7 @@ namespace TALTELIO.Models.CustomTax.Rules
                 double duty_sum = Math.Round(duty_value * (rate25 / 100.0) * 100.0) / 100.0;
 
                 TaxData taxData = new TaxData("25", str01p, duty_value, rate25, duty_sum);
+                UpdTax("25", str01p, duty_value, rate25, duty_sum);
             }
         }
     }
