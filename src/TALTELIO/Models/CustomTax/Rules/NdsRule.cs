@@ -117,6 +117,7 @@ namespace TALTELIO.Models.CustomTax.Rules
 
                 // Формируем запись налога
                 TaxData taxData = new TaxData("30", str01p, taxBasis, rate30, taxSum);
+                UpdTax("30", str01p, taxBasis, rate30, taxSum);
             }
         }
     }
