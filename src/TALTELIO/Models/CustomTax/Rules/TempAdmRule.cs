@@ -64,6 +64,10 @@ namespace TALTELIO.Models.CustomTax.Rules
                     // decimals. For example, 200+100+300 over 300 gives 2.00, so pam20=100,
                     // dif20=100, pam61=50, dif61=50, difItem=150 and pam30=150.
                     double percent = Math.Round((TAmount20 + TAmount61 + tmSum) / PrvItemAmt * 100) / 100.0;
+                    if (percent == 0)
+                    {
+                        return;
+                    }
                     double pam20 = Math.Round(TAmount20 / percent * 100.0) / 100.0;
                     double dif20 = TAmount20 - pam20;
                     double pam61 = Math.Round(TAmount61 / percent * 100.0) / 100.0;
