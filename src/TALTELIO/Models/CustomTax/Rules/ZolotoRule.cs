@@ -50,6 +50,7 @@ namespace TALTELIO.Models.CustomTax.Rules
                 double LTax = LVat * netmas;
 
                 new TaxData(taxCode, str01, netmas, LVat, LTax);
+                UpdTax(taxCode, str01, netmas, LVat, LTax);
             }
         }
 
