@@ -154,8 +154,9 @@ namespace TALTELIO.Models.TAX_MODEL
 
                 using (var ms = new MemoryStream())
                 {
-                    // If compilation fails, the diagnostics go to the console and Apply returns
-                    // without running any step, so no callback is invoked for this rule.
+                    // If compilation fails, the diagnostics go to the console, the errors are shown
+                    // through ShoError, and Apply returns without running any step, so no callback
+                    // is invoked for this rule.
                     EmitResult result = compilation.Emit(ms);
 
                     if (!result.Success)
@@ -165,6 +166,7 @@ namespace TALTELIO.Models.TAX_MODEL
                         {
                             Console.WriteLine(diagnostic.ToString());
                         }
+                        TALTELIO.Extentions.Loc_Extentions.ShoError(this, "Compilation failed: " + string.Join(Environment.NewLine, result.Diagnostics.Where(d => d.Severity == DiagnosticSeverity.Error)), "");
                         return;
                     }
 
