@@ -29,6 +29,7 @@ namespace TALTELIO.Models
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                throw;
             }
         }
 
