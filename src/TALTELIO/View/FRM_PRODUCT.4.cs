@@ -227,9 +227,10 @@ namespace TALTELIO.View
                     if (Loc_Extentions.ShoError(this, "У вас есть ощибка,  Хотите закрыть ее и обновить потом ?") == DialogResult.OK)
                     {
                         Close();
+                        return;
                     }
-                    // PictureBox6_Click runs after the prompt whatever the dialog result, so the
-                    // error list is also shown when the user chose to close.
+                    // PictureBox6_Click runs only when the user chose not to close, so the
+                    // error list is shown on the open form.
                     PictureBox6_Click(sender, e);
                 }
                 else if (IsSave)
@@ -419,7 +420,8 @@ namespace TALTELIO.View
                             var rowToMove = Tax_Line.FirstOrDefault(x => x.Duty_tax_code == code);
                             // Changes the first matching row in place, so the row keeps its
                             // position and its MP value, and the fourth argument is written as the
-                            // rate. A code with no row leaves rowToMove null and throws here.
+                            // rate. A code with no row leaves rowToMove null and nothing changes.
+                            if (rowToMove == null) return;
                             rowToMove.Duty_tax_code = code;
                             rowToMove.Duty_tax_Base = string.Format("{0:0.00}", basis);
                             rowToMove.Duty_tax_rate = string.Format("{0:0.00}", dummy);
