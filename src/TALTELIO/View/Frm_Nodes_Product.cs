@@ -86,9 +86,15 @@ namespace TALTELIO.View
                 }
                 else
                 {
+                    _ListOF_NODES = Cash_data.FromCachTnVED;
+                    if (_ListOF_NODES == null)
+                    {
+                        _ListOF_NODES = await _IserTnved.LoadFullTreeAsync(progressBar1, label3);
+                        new Cash_data(_ListOF_NODES);
+                    }
                     // Coarse filter on the first two characters before the finer UTILS.FilterItems
                     // pass, e.g. "8471300000" keeps only nodes whose code starts with "84".
-                    var allFoundedCodesNode = Cash_data.FromCachTnVED.Where(x => x.Code.StartsWith(_SearchCode.Substring(0, 2))).ToList();
+                    var allFoundedCodesNode = _ListOF_NODES.Where(x => x.Code.StartsWith(_SearchCode.Substring(0, 2))).ToList();
                     var filteredNodes = UTILS.FilterItems(allFoundedCodesNode, _SearchCode);
                     PopulateTreeView(filteredNodes, treeView2, true);
                 }
