@@ -577,13 +577,17 @@ namespace TALTELIO.View.REG
                 await DownloadFileAsync(fileUrl, zipPath);
                 this.ShoInfo("Приложение успешно обновлено! Перезапускаем... ", "");
                 var d = new StringContent(JsonConvert.SerializeObject(new MD_USERS_Send_Integration() { MacAddress = RegisterManager.GetMacAddress(),VersionAPP=Application.ProductVersion,ISUpdateAPP=true }), System.Text.Encoding.UTF8, "application/json");
-                var req = new HttpClient();
-                req.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", BaseAddres.getAuth);
-                 var resultres = await req.PostAsync(UTILS.ValueItem(UTILS.SiteAPI) + BaseAddres.MD_InsertUsersAffterIntegration, d);
-                if (!resultres.IsSuccessStatusCode)
+                using (var req = new HttpClient())
                 {
-                    var jsonDataApires = await resultres.Content.ReadAsStringAsync();
-                    this.ShoError("Ошибка добавление пользователей после интеграции !  Собщение от сервера " + jsonDataApires, "");
+                    req.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", BaseAddres.getAuth);
+                    using (var resultres = await req.PostAsync(UTILS.ValueItem(UTILS.SiteAPI) + BaseAddres.MD_InsertUsersAffterIntegration, d))
+                    {
+                        if (!resultres.IsSuccessStatusCode)
+                        {
+                            var jsonDataApires = await resultres.Content.ReadAsStringAsync();
+                            this.ShoError("Ошибка добавление пользователей после интеграции !  Собщение от сервера " + jsonDataApires, "");
+                        }
+                    }
                 }
                 StartUpdater(zipPath);
                 this.Close();
@@ -597,7 +601,8 @@ namespace TALTELIO.View.REG
             using (var client = new HttpClient())
             using (var response = await client.GetAsync(url, HttpCompletionOption.ResponseHeadersRead))
             {
-                var totalBytes = response.Content.Headers.ContentLength ?? 1L;
+                response.EnsureSuccessStatusCode();
+                var totalBytes = response.Content.Headers.ContentLength ?? 0L;
                 using (var stream = await response.Content.ReadAsStreamAsync())
                 using (var fileStream = new FileStream(destination, FileMode.Create, FileAccess.Write, FileShare.None))
                 {
@@ -608,7 +613,7 @@ namespace TALTELIO.View.REG
                     {
                         await fileStream.WriteAsync(buffer, 0, bytesRead);
                         totalRead += bytesRead;
-                        int percent = (int)((totalRead / (float)totalBytes) * 100);
+                        int percent = totalBytes > 0 ? (int)((totalRead / (float)totalBytes) * 100) : 0;
 
                         LblProcess.Invoke(new MethodInvoker(() =>
                         {
@@ -635,7 +640,12 @@ namespace TALTELIO.View.REG
                                             Expand-Archive -Path '{psZipPath}' -DestinationPath '{psAppPath}' -Force
                                         }} else {{
                                             Add-Type -AssemblyName System.IO.Compression.FileSystem
-                                            [System.IO.Compression.ZipFile]::ExtractToDirectory('{psZipPath}', '{psAppPath}')
+                                            $zip = [System.IO.Compression.ZipFile]::OpenRead('{psZipPath}')
+                                            foreach ($entry in $zip.Entries) {{
+                                                $target = Join-Path '{psAppPath}' $entry.FullName
+                                                if ($entry.Name -eq '') {{ New-Item -ItemType Directory -Force -Path $target | Out-Null }} else {{ New-Item -ItemType Directory -Force -Path (Split-Path $target) | Out-Null; [System.IO.Compression.ZipFileExtensions]::ExtractToFile($entry, $target, $true) }}
+                                            }}
+                                            $zip.Dispose()
                                         }}
                                         Remove-Item '{psZipPath}' -Force ;
                                         Start-Process '{psAppPath}bradeTro.exe'
@@ -652,10 +662,10 @@ namespace TALTELIO.View.REG
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine("Error: " + ex.Message);
+                    throw;
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { throw; }
         }
     }
 }
