@@ -206,9 +206,8 @@ namespace TALTELIO.View
         }
 
         /// <summary>
-        /// Refreshes the declaration-type grid. Like the other early refresh handlers it has no try
-        /// block, so if GetList throws, the handler exits before waitForm.Close and the wait form
-        /// stays open.
+        /// Refreshes the declaration-type grid. If GetList throws, the wait form is closed and the
+        /// error message is shown.
         /// </summary>
         private async void button2_Click(object sender, EventArgs e)
         {
@@ -219,7 +218,16 @@ namespace TALTELIO.View
 
             // The column name is a string literal that the compiler does not check against
             // MDType_BRADETRO, unlike the nameof forms used further down.
-            dgtypeDec.DataSource = await _TypeDService.GetList("CP1_COD");
+            try
+            {
+                dgtypeDec.DataSource = await _TypeDService.GetList("CP1_COD");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             // Reached only after the awaited list has been bound to the grid.
             waitForm.Close();
@@ -260,7 +268,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dgOfficeSegment.DataSource = await _OFSegment.GetList("CUO_COD");
+            try
+            {
+                dgOfficeSegment.DataSource = await _OFSegment.GetList("CUO_COD");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -297,7 +314,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dgCountry.DataSource = await _SerCountry.GetList("COU_ID");
+            try
+            {
+                dgCountry.DataSource = await _SerCountry.GetList("COU_ID");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -334,7 +360,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            DgCarMark.DataSource = await _SerMdCarMARK.GetList("MK1_COD");
+            try
+            {
+                DgCarMark.DataSource = await _SerMdCarMARK.GetList("MK1_COD");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -372,7 +407,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dg_valut.DataSource = await _SerMdCurrency_CODE.GetList("CUR_CODE");
+            try
+            {
+                dg_valut.DataSource = await _SerMdCurrency_CODE.GetList("CUR_CODE");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -409,7 +453,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dgDelivery.DataSource = await _SerMDelivery_term.GetList("TOD_COD");
+            try
+            {
+                dgDelivery.DataSource = await _SerMDelivery_term.GetList("TOD_COD");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -446,7 +499,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dgMethodPayment.DataSource = await _SermdMEthodPay.GetList("MOP_COD");
+            try
+            {
+                dgMethodPayment.DataSource = await _SermdMEthodPay.GetList("MOP_COD");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -483,7 +545,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dgTypeTransport.DataSource = await _SerMdTransport.GetList("MOT_COD");
+            try
+            {
+                dgTypeTransport.DataSource = await _SerMdTransport.GetList("MOT_COD");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -521,7 +592,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dgTaxCode.DataSource = await _SerMdtaxCode.GetList("TAX_COD");
+            try
+            {
+                dgTaxCode.DataSource = await _SerMdtaxCode.GetList("TAX_COD");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -559,7 +639,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
             
-            dgnatureTransactions.DataSource = await _SerMD_NATURE_TRANSACTION.GetList("TR1_COD");
+            try
+            {
+                dgnatureTransactions.DataSource = await _SerMD_NATURE_TRANSACTION.GetList("TR1_COD");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -596,7 +685,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dgMeasurement.DataSource = await _SerMD_SUP_UNIT_MEASUREMENT.GetList("UOM_COD");
+            try
+            {
+                dgMeasurement.DataSource = await _SerMD_SUP_UNIT_MEASUREMENT.GetList("UOM_COD");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -633,7 +731,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dgpackageCode.DataSource = await _SerMD_PACKAGE_CODE.GetList("PKG_COD");
+            try
+            {
+                dgpackageCode.DataSource = await _SerMD_PACKAGE_CODE.GetList("PKG_COD");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -670,7 +777,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dgValuationMethod.DataSource = await _SerMD_VALUATION_METHOD.GetList("VAM_COD");
+            try
+            {
+                dgValuationMethod.DataSource = await _SerMD_VALUATION_METHOD.GetList("VAM_COD");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -683,8 +799,8 @@ namespace TALTELIO.View
         {
             try
             {
-                // The whole download sits in a try whose catch is empty, so network, parsing and
-                // database errors end the handler with no message.
+                // The whole download sits in a try whose catch shows the message of any network,
+                // parsing or database error.
                 using (var http = new HttpClient())
                 {
                     // The date parameter comes from local DateTime.Now in yyyy-MM-dd form:
@@ -706,8 +822,9 @@ namespace TALTELIO.View
                     }
                 }
             }
-            catch
+            catch (Exception XMLERROR)
             {
+                this.ShoError(XMLERROR.Message);
             }
         }
 
@@ -719,7 +836,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            DgNBTCurse.DataSource = await _SerNbtCurse.GetList("Name");
+            try
+            {
+                DgNBTCurse.DataSource = await _SerNbtCurse.GetList("Name");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -751,7 +877,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dg27.DataSource = await _SerG27.GetList("G27_COD");
+            try
+            {
+                dg27.DataSource = await _SerG27.GetList("G27_COD");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -781,7 +916,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dg37.DataSource = await _SerG37.GetList("Code");
+            try
+            {
+                dg37.DataSource = await _SerG37.GetList("Code");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -811,7 +955,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            dg37_0.DataSource = await _SerG37_1.GetList("Code");
+            try
+            {
+                dg37_0.DataSource = await _SerG37_1.GetList("Code");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -840,7 +993,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            Dg_361.DataSource = await _SerG361.GetList("Code");
+            try
+            {
+                Dg_361.DataSource = await _SerG361.GetList("Code");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -869,7 +1031,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            DG_362.DataSource = await _SerG362.GetList("Code");
+            try
+            {
+                DG_362.DataSource = await _SerG362.GetList("Code");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -899,7 +1070,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            Dg_363.DataSource = await _SerG363.GetList("Code");
+            try
+            {
+                Dg_363.DataSource = await _SerG363.GetList("Code");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -928,7 +1108,16 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            Dg_364.DataSource = await _SerG364.GetList("Code");
+            try
+            {
+                Dg_364.DataSource = await _SerG364.GetList("Code");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
@@ -957,14 +1146,22 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            DgAtachDocument.DataSource = await _serg44_Atach.GetList("ATCODE");
+            try
+            {
+                DgAtachDocument.DataSource = await _serg44_Atach.GetList("ATCODE");
+            }
+            catch (Exception XMLERROR)
+            {
+                waitForm.Close();
+                this.ShoError(XMLERROR.Message);
+                return;
+            }
 
             waitForm.Close();
         }
 
         /// <summary>
-        /// Tariff import. Its catch is empty, so any exception ends the handler without a message,
-        /// unlike the other try-based imports.
+        /// Tariff import. Its catch shows the exception message, like the other try-based imports.
         /// </summary>
         private async void button47_Click(object sender, EventArgs e)
         {
@@ -981,14 +1178,15 @@ namespace TALTELIO.View
                         this.ShoError("Error");
                 }
             }
-            catch
+            catch (Exception XMLERROR)
             {
+                this.ShoError(XMLERROR.Message);
             }
         }
 
         /// <summary>
-        /// Tariff refresh. The try covers showing the wait form too, but an exception from GetList
-        /// skips waitForm.Close.
+        /// Tariff refresh. The try covers showing the wait form too, and the catch closes it before
+        /// showing the error.
         /// </summary>
         private async void button48_Click(object sender, EventArgs e)
         {
@@ -1003,6 +1201,7 @@ namespace TALTELIO.View
             }
             catch (Exception XMLERROR)
             {
+                waitForm.Close();
                 this.ShoError(XMLERROR.Message);
             }
         }
@@ -1044,6 +1243,7 @@ namespace TALTELIO.View
             }
             catch (Exception XMLERROR)
             {
+                waitForm.Close();
                 this.ShoError(XMLERROR.Message);
             }
         }
@@ -1145,6 +1345,7 @@ namespace TALTELIO.View
             }
             catch (Exception XMLERROR)
             {
+                waitForm.Close();
                 this.ShoError(XMLERROR.Message);
             }
         }
@@ -1189,6 +1390,7 @@ namespace TALTELIO.View
             }
             catch (Exception XMLERROR)
             {
+                waitForm.Close();
                 this.ShoError(XMLERROR.Message);
             }
         }
@@ -1232,6 +1434,7 @@ namespace TALTELIO.View
             }
             catch (Exception XMLERROR)
             {
+                waitForm.Close();
                 this.ShoError(XMLERROR.Message);
             }
         }
@@ -1275,6 +1478,7 @@ namespace TALTELIO.View
             }
             catch (Exception XMLERROR)
             {
+                waitForm.Close();
                 this.ShoError(XMLERROR.Message);
             }
         }
@@ -1320,6 +1524,7 @@ namespace TALTELIO.View
             }
             catch (Exception XMLERROR)
             {
+                waitForm.Close();
                 this.ShoError(XMLERROR.Message);
             }
         }
@@ -1365,6 +1570,7 @@ namespace TALTELIO.View
             }
             catch (Exception XMLERROR)
             {
+                waitForm.Close();
                 this.ShoError(XMLERROR.Message);
             }
         }
@@ -1410,6 +1616,7 @@ namespace TALTELIO.View
             }
             catch (Exception XMLERROR)
             {
+                waitForm.Close();
                 this.ShoError(XMLERROR.Message);
             }
         }
