@@ -364,7 +364,7 @@ namespace TALTELIO.View
 
         }
         /// <summary>
-        /// Keys in dg36_1 go to DgviewKeyDown for the box chosen by graf_code, and then a synthetic
+        /// Keys in dg36_1 go to DgviewKeyDown for the box chosen by graf_code, and on Return a synthetic
         /// Return for that box is passed to Shared_KeyDown.
         /// </summary>
         private void Dg36_0_KeyDown(object sender, KeyEventArgs e)
@@ -392,7 +392,10 @@ namespace TALTELIO.View
                 default:
                     break;
             }
-            Shared_KeyDown(txt, new KeyEventArgs(Keys.Return));
+            if (e.KeyCode == Keys.Return)
+            {
+                Shared_KeyDown(txt, new KeyEventArgs(Keys.Return));
+            }
         }
         /// <summary>
         /// Stores the country box's text in _OLD_TEXT on entry so Return can tell whether it was
@@ -409,8 +412,8 @@ namespace TALTELIO.View
 
         /// <summary>
         /// On Return an unchanged text is accepted as is. Otherwise the first country whose lowered
-        /// code equals the text, or whose name contains it, replaces the text with its code, and
-        /// Update_16Txt is called with the match (or null). Exceptions are swallowed.
+        /// code equals the lowered text, or whose lowered name contains it, replaces the text with its code, and
+        /// Update_16Txt is called with the match. Exceptions are swallowed.
         /// </summary>
         private void Txt34_Code_O_C_KeyDown(object sender, KeyEventArgs e)
         {
@@ -426,14 +429,14 @@ namespace TALTELIO.View
                     else
                     {
                         var items = DataCountry.FirstOrDefault(x =>
-                                    x.COU_COD.ToLower().Equals(Txt34_Code_O_C.Text) || x.COU_NAME.Contains(Txt34_Code_O_C.Text));
+                                    x.COU_COD.ToLower().Equals(Txt34_Code_O_C.Text.ToLower()) || x.COU_NAME.ToLower().Contains(Txt34_Code_O_C.Text.ToLower()));
                         if (items != null)
                         {
                             isvalid = false;
                             Txt34_Code_O_C.Text = items.COU_COD;
-                        }
 
-                        Update_16Txt(items);
+                            Update_16Txt(items);
+                        }
 
                     }
                 }
@@ -522,7 +525,7 @@ namespace TALTELIO.View
                 {
                     num35.Goods_description.Country_of_origin_code = items.COU_COD;
                 }
-                else
+                else if (num35 != null)
                 {
                     num35.Goods_description = new Goods_description { Country_of_origin_code = items.COU_COD };
                 }
