@@ -506,7 +506,7 @@ namespace TALTELIO.View
         private void combox44_2_KeyDown(object sender, KeyEventArgs e)
         {
             UTILS.AutoEnterDropList(e, combox44_2, Dg_44, "ATCODE", false);
-            // The document name is copied after every key, so Dg_44 must have a current row bound
+            // The document name is copied after every key, when Dg_44 has a current row bound
             // to an MD_AtachDoc.
             Data44_3_text();
         }
@@ -566,7 +566,8 @@ namespace TALTELIO.View
         private void Data44_3_text()
         {
             // The name comes from the grid's current row, not from the typed code.
-            var Selected_Name = Dg_44.CurrentRow.DataBoundItem as MD_AtachDoc;
+            var Selected_Name = Dg_44.CurrentRow?.DataBoundItem as MD_AtachDoc;
+            if (Selected_Name == null) return;
             txt44_3.Text = Selected_Name.ATTITLE;
             UTILS.ResetHintTxt(txt44_3);
         }
