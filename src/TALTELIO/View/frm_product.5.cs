@@ -51,7 +51,7 @@ namespace TALTELIO.View
                 }
                 else
                 {
-                    Txt_suma_45_41.Text = "";
+                    Txt_suma45_35.Text = "";
                 }
 
                 // An emptied field skips the weight check, so clearing a box never raises the
