@@ -22,7 +22,7 @@ namespace TALTELIO.View
             double re = 0;
             // Drops two characters per pass: a 10-character code is tried at lengths 10, 8, 6, 4
             // and 2 for the given column, and the first rate above zero wins.
-            for (int i = 0; i <= 8; i += 2)
+            for (int i = 0; i <= 8 && i <= comCod.Length; i += 2)
             {
                 var e0 = FRM_MAIN._items_tarrif.FirstOrDefault(x => x.HSC_COD.Equals(comCod.Substring(0, comCod.Length - i)) && x.COL_NUM == $"{code}")?.TAR_TXX.To_Double();
                 re = e0 ?? 0;
