@@ -556,10 +556,10 @@ namespace TALTELIO.View
                 // quantity below turns into "".
                 var list_suplement =
                     tarification.Supplementary_unit1 ?? new List<Supplementary_unit1>();
-                // With a single supplementary unit, first and last are the same entry, so the
-                // second-unit fields repeat the first unit.
+                // With a single supplementary unit, last is null, so the second-unit fields
+                // stay empty.
                 Supplementary_unit1 first = list_suplement?.FirstOrDefault();
-                Supplementary_unit1 last = list_suplement?.LastOrDefault();
+                Supplementary_unit1 last = list_suplement?.Skip(1).LastOrDefault();
 
                 _GetCode_Product = new Node_TNVED1()
                 {
