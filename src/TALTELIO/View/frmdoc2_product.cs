@@ -34,6 +34,7 @@ namespace TALTELIO.View {
         private FormDocument2 FRM_MAIN;
         private List<Md_List_Errors> List_Errors = new List<Md_List_Errors>();
         private int graf_code = 1;
+        private bool _loadingCode;
 
         /// <summary>
         /// Last commodity node looked up or picked, used as a cache by txt33_TextChanged. It is
@@ -174,13 +175,19 @@ namespace TALTELIO.View {
             txt38.Text = Item_data?.Valuation_item?.Weight_itm?.Net_weight_itm;
             txt42.Text = Item_data?.Item_invoice?.Item_invoice_amt ?? "";
             txt40_0.Text = Item_data?.Previous_doc?.Summary_declaration;
-            // The commodity code and description are cached here rather than shown in txt33. The
-            // first edit of txt33 that matches this code can then reuse the cached name without a
-            // lookup.
+            // The commodity code and description are cached here, and the code is also shown in
+            // txt33 without running its change handler. A later edit of txt33 that matches this
+            // code can then reuse the cached name without a lookup.
             _GetCode_Product = new Node_TNVED1() {
                 Code = hs?.Commodity_code ?? "",
                 Name = productData?.Description_of_goods ?? ""
             };
+            _loadingCode = true;
+            txt33.Text = hs?.Commodity_code ?? "";
+            _loadingCode = false;
+            txt31_3.Text = productData?.Commercial_Description ?? txt31_3.Text;
+            Txt31_container_0.Text = productData?.Container_1 ?? Txt31_container_0.Text;
+            Txt31_container_1.Text = productData?.Container_2 ?? Txt31_container_1.Text;
             txt31_0.Text = Item_data?.Packages?.Marks1_of_packages ?? UTILS.DefaultTextBox(txt31_0.Text);
             UTILS.ResetHintTxt(txt31_0);
 
@@ -350,6 +357,7 @@ namespace TALTELIO.View {
         /// into the main form's item on every such change.
         /// </summary>
         private async void txt33_TextChanged(object sender, EventArgs e) {
+            if (_loadingCode) return;
             int lenthText = txt33.Text.Length;
 
             // Only lengths 6 to 10 trigger anything. Typing "87032" (5 characters) does nothing;
@@ -359,13 +367,18 @@ namespace TALTELIO.View {
                     // If the cache holds no code, or the text differs from it, GetByCode is
                     // awaited; a text equal to the cached code reuses its name. If a lookup
                     // returns null, the next change finds no cached code and queries again.
+                    string requested = txt33.Text;
                     if (_GetCode_Product?.Code == "") {
-                        _GetCode_Product = await FRM_MAIN._IserTnved.GetByCode(txt33.Text);
+                        var node = await FRM_MAIN._IserTnved.GetByCode(requested);
+                        if (requested != txt33.Text) return;
+                        _GetCode_Product = node;
                         GetCodesTNVD(_GetCode_Product);
                     } else if (txt33.Text == _GetCode_Product?.Code) {
                         GetCodesTNVD(_GetCode_Product);
                     } else {
-                        _GetCode_Product = await FRM_MAIN._IserTnved.GetByCode(txt33.Text);
+                        var node = await FRM_MAIN._IserTnved.GetByCode(requested);
+                        if (requested != txt33.Text) return;
+                        _GetCode_Product = node;
                         GetCodesTNVD(_GetCode_Product);
                     }
 
@@ -456,15 +469,17 @@ namespace TALTELIO.View {
                 }
 
                 try {
-                    // With no rate loaded, both the rate and the nominal fall back to 0.
+                    // With no rate loaded, both the rate and the nominal fall back to 0, and the
+                    // price is shown as 0.
                     double dollar = NbtStaticValute?.Value.To_Double() ?? 0;
                     double nominal = NbtStaticValute?.Nominal.To_Double() ?? 0;
                     // For example, an amount of 100 with Nominal 1 and Value 10.9 gives 100 / 1 *
                     // 10.9 = 1090, shown in Txt42B as local currency. A USD rate of 10.9 then
                     // gives 100.00 in Txt45.
-                    double productCost = txt42.Text.To_Double() / nominal * dollar;
+                    double productCost = nominal == 0 ? 0 : txt42.Text.To_Double() / nominal * dollar;
 
-                    Txt45.Text = string.Format("{0:N2}", productCost / FRM_MAIN.GetUSDVALUTE.To_Double());
+                    double usd = FRM_MAIN.GetUSDVALUTE.To_Double();
+                    Txt45.Text = string.Format("{0:N2}", usd == 0 ? 0 : productCost / usd);
 
                     Txt42B.Text = string.Format("{0:N2}", productCost);
 
@@ -673,17 +688,17 @@ namespace TALTELIO.View {
             UTILS.Validation(txt31_1, "Кол. упаковка");
             UTILS.Validation(txt31_2, "Вид упаковка");
 
-            // Builds a fresh item rather than patching the old one. Any field not set here, such
-            // as Description_of_goods, is stored as empty. Consignee, exporter and dangerous-goods
-            // parts are stored as new empty objects.
+            // Builds a fresh item rather than patching the old one. Any field not set here is
+            // stored as empty. Consignee, exporter, dangerous-goods parts and Description_of_goods
+            // are carried over from the stored item.
             var val = new Item_tranzit {
                 ItemNBR_ID = Itemnumber,
                 Consignment_number = "1",
                 Is_new_consignment = "",
-                Consignee = new Consignee(),
-                Exporter = new Exporter(),
-                Dangerous_goods_code = new Dangerous_goods_code(),
-                Dangerous_goods_name = new Dangerous_goods_name(),
+                Consignee = Item_data?.Consignee ?? new Consignee(),
+                Exporter = Item_data?.Exporter ?? new Exporter(),
+                Dangerous_goods_code = Item_data?.Dangerous_goods_code ?? new Dangerous_goods_code(),
+                Dangerous_goods_name = Item_data?.Dangerous_goods_name ?? new Dangerous_goods_name(),
                 Attached_documents = Items_attached_documents,
                 Packages = new Packages_tranzit {
                     Number_of_packages = txt31_1.Text.ResetTextBox(),
@@ -700,7 +715,7 @@ namespace TALTELIO.View {
                     Commercial_Description = txt31_3.Text ?? "",
                     Container_1 = Txt31_container_0.Text,
                     Container_2 = Txt31_container_1.Text,
-                    Description_of_goods = ""
+                    Description_of_goods = Item_data?.Goods_description?.Description_of_goods ?? ""
                 },
                 Previous_doc = new Previous_doc_tranzit {
                     Summary_declaration = txt40_0.Text,
@@ -726,8 +741,9 @@ namespace TALTELIO.View {
                 if (List_Errors.Count > 0) {
                     if (this.ShoError("У вас есть ощибка,  Хотите закрыть ее и обновить потом ?") == DialogResult.OK) {
                         Close();
+                    } else {
+                        PictureBox6_Click(sender, e);
                     }
-                    PictureBox6_Click(sender, e);
                 } else {
                     Close();
                 }
@@ -821,9 +837,11 @@ namespace TALTELIO.View {
 
             ValidTextBox("- Укажите цену товара в графе 42.", txt42);
 
-            ValidTextBox("- Заполнение графы 44 обязательно. Укажите сведения о документах.", combox44_2);
-            ValidTextBox("- Заполнение графы 44 обязательно Поле «Код». Укажите сведения о документах.", txt44_3);
-            ValidTextBox("- Заполнение графы 44 обязательно Поле «Название документа». Укажите сведения о документах.", txt44_4);
+            if (!Items_attached_documents.Any()) {
+                ValidTextBox("- Заполнение графы 44 обязательно. Укажите сведения о документах.", combox44_2);
+                ValidTextBox("- Заполнение графы 44 обязательно Поле «Код». Укажите сведения о документах.", txt44_3);
+                ValidTextBox("- Заполнение графы 44 обязательно Поле «Название документа». Укажите сведения о документах.", txt44_4);
+            }
         }
 
         /// <summary>
@@ -913,9 +931,9 @@ namespace TALTELIO.View {
                 if (text.Name == txt35.Name && UTILS.DublForMassBruto.Contains(txt31_2.Text.GetBeforD())) {
                     txt38.Text = text.Text;
                 }
-                // Net weight above gross weight is wiped. For example, gross "100" with net "120"
-                // clears net and shows the message, while equal values are kept.
-                if (txt35.Text.To_Double() < txt38.Text.To_Double()) {
+                // Net weight typed above gross weight is wiped. For example, gross "100" with net
+                // "120" clears net and shows the message, while equal values are kept.
+                if (text.Name == txt38.Name && txt35.Text.To_Double() < txt38.Text.To_Double()) {
                     txt38.Text = "";
                     this.ShoError("Вес брутто должен быть больше или равен массе нетто.");
                 }
