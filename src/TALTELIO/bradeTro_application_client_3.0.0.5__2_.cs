@@ -22,9 +22,9 @@ namespace TALTELIO
     {
         /// <summary>
         /// Fills every field from IReadImports while text-change handlers are detached, then
-        /// reattaches them and rebuilds pages, grids and totals; any exception is reported through
-        /// Loc_Extentions.ShoError, and the finally block always restyles the party and package
-        /// boxes.
+        /// rebuilds pages, grids and totals; any exception is reported through
+        /// Loc_Extentions.ShoError, and the finally block always reattaches the handlers and
+        /// restyles the party and package boxes.
         /// </summary>
         private async void InsertImportXML()
         {
@@ -162,7 +162,7 @@ namespace TALTELIO
                 if (tarification.Supplementary_unit1 != null && tarification.Supplementary_unit1.Count > 0)
                 {
                     var item = tarification.Supplementary_unit1[0];
-                    var item1 = tarification.Supplementary_unit1[1];
+                    var item1 = tarification.Supplementary_unit1.Count > 1 ? tarification.Supplementary_unit1[1] : null;
                     txt41_0.Text = item.Suppplementary_unit_code1 ?? "";
                     NameUnitHcod1 = item.Suppplementary_unit_name1;
                     Utils.AddTooltip(txt41_0, NameUnitHcod1);
@@ -173,7 +173,7 @@ namespace TALTELIO
                     // The second unit counts as present only when its code is not empty text and
                     // it carries at least one quantity; otherwise its boxes are cleared and
                     // hidden.
-                    if (item1.Suppplementary_unit_code1 != "" && item1.Suppplementary_unit_quantity1.Count > 0)
+                    if (item1 != null && item1.Suppplementary_unit_code1 != "" && item1.Suppplementary_unit_quantity1.Count > 0)
                     {
                         txt41_a_1.Visible = txt41_a_0.Visible = label2.Visible = true;
                         txt41_a_0.Text = item1.Suppplementary_unit_code1 ?? "";
@@ -261,15 +261,14 @@ namespace TALTELIO
                     // Txt46, quantity 4 and unit name "kg" give "250.00/kg", formatted with the
                     // current culture.
                     var calc = Utils.To_Double(txt41_1.Text);
-                    Txt_suma_45_41.Text = $"{double.Parse(Txt46.Text) / calc:N2}/{NameUnitHcod1}";
+                    Txt_suma_45_41.Text = calc != 0 ? $"{Utils.To_Double(Txt46.Text) / calc:N2}/{NameUnitHcod1}" : "";
                 }
                 else
                 {
                     Txt_suma_45_41.Text = "";
                 }
-                // Handlers are reattached only after all fields are set, and the page, grid and
-                // total refreshes run last so that they see the loaded values.
-                AtachTextChangedEvents();
+                // The page, grid and total refreshes run after all fields are set so that they see
+                // the loaded values; handlers are reattached in the finally block.
                 Refresh_NBR_Item();
                 // Awaiting inside the try means an exception from building the page links is still
                 // caught and reported here.
@@ -284,6 +283,7 @@ namespace TALTELIO
             }
             finally
             {
+                AtachTextChangedEvents();
                 Utils.ResetStyleTxtByHint([txt2INN, txtNameAndFIO2,txtCountry2,txtCityorRegion2,txthomeKvOfficce2,txt8INN, txtNameAndFIO8,txtCountry8, txtCityorRegion8,txthomeKvOfficce8,txt9INN, txtNameAndFIO9,txtCountry9, txtCityorRegion9,txthomeKvOfficce9, txt20RuleDelivery_2,txt31_0, txt31_1, txt31_2]);
             }
         }
