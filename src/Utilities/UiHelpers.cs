@@ -11,6 +11,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -661,7 +662,7 @@ namespace Utilities
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.InnerException.Message);
+                MessageBox.Show((ex.InnerException ?? ex).Message);
                 return StringTable.@as();
             }
         }
@@ -818,7 +819,11 @@ namespace Utilities
 
             foreach (Node_TNVED1 node in nodes)
             {
-                FindNodeByCode(node.Children, code);
+                Node_TNVED1 found = FindNodeByCode(node.Children, code);
+                if (found.Code != null)
+                {
+                    return found;
+                }
 
                 if (node.Code.Equals(code))
                 {
@@ -1311,7 +1316,7 @@ namespace Utilities
                 return source == null ? null : source
                     .OrderBy(line =>
                     {
-                        var index = DutyTaxOrder.IndexOf(int.Parse(line.Duty_tax_code));
+                        var index = int.TryParse(line.Duty_tax_code, out int code) ? DutyTaxOrder.IndexOf(code) : -1;
                         return index == -1 ? int.MaxValue : index;
                     })
                     .ToList();
@@ -1329,21 +1334,25 @@ namespace Utilities
             grid.DataSource = null;
             grid.DataSource = items;
 
-            grid.CellFormatting += (object sender, DataGridViewCellFormattingEventArgs e) =>
-            {
-                if (grid.Columns[e.ColumnIndex].Name == StringTable.Do())
-                {
-                    if (e.Value is string value && DateTime.TryParse(value, out DateTime dt))
-                    {
-                        e.Value = dt.ToString(StringTable.DG());
-                        e.FormattingApplied = true;
-                    }
-                }
-            };
+            grid.CellFormatting -= FormatDateCell;
+            grid.CellFormatting += FormatDateCell;
 
             grid.ClearSelection();
 
             grid.TabStop = false;
+        }
+
+        private static void FormatDateCell(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridView grid = (DataGridView)sender;
+            if (grid.Columns[e.ColumnIndex].Name == StringTable.Do())
+            {
+                if (e.Value is string value && DateTime.TryParse(value, out DateTime dt))
+                {
+                    e.Value = dt.ToString(StringTable.DG());
+                    e.FormattingApplied = true;
+                }
+            }
         }
 
         public static void HandleDownKey(this DataGridView grid, KeyEventArgs e)
@@ -1731,7 +1740,14 @@ namespace Utilities
         {
             if (string.IsNullOrEmpty(string.Format(StringTable.au(), value))) return 0;
 
-            return Convert.ToInt32(value);
+            try
+            {
+                return Convert.ToInt32(value);
+            }
+            catch
+            {
+                return 0;
+            }
         }
 
         public static string LeftPart(this string text, int length)
@@ -1982,17 +1998,8 @@ namespace Utilities
 
             grid.DataSource = source;
 
-            grid.CellFormatting += (object sender, DataGridViewCellFormattingEventArgs e) =>
-            {
-                if (grid.Columns[e.ColumnIndex].Name == StringTable.Do())
-                {
-                    if (e.Value is string value && DateTime.TryParse(value, out DateTime dt))
-                    {
-                        e.Value = dt.ToString(StringTable.DG());
-                        e.FormattingApplied = true;
-                    }
-                }
-            };
+            grid.CellFormatting -= FormatDateCell;
+            grid.CellFormatting += FormatDateCell;
             grid.Refresh();
 
             grid.ClearSelection();
@@ -2189,9 +2196,12 @@ namespace Utilities
             return string.IsNullOrEmpty(text) != false ? StringTable.aO() : string.Format(StringTable.Bu(), ((object)text).ToDoubleOrZero());
         }
 
+        private static readonly ConditionalWeakTable<Control, ToolTip> ControlToolTips =
+            new ConditionalWeakTable<Control, ToolTip>();
+
         public static Control SetTooltip(this Control control, string text)
         {
-            ToolTip val =
+            ToolTip val = ControlToolTips.GetValue(control, c =>
                 new ToolTip
                 {
                     InitialDelay = 500,
@@ -2199,7 +2209,7 @@ namespace Utilities
                     ReshowDelay = 500,
                     IsBalloon = true,
                     ShowAlways = true
-                };
+                });
             val.SetToolTip(control, text);
             return control;
         }
@@ -2212,7 +2222,14 @@ namespace Utilities
         public static void SaveAppSetting(string key, string value)
         {
             Configuration val = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            val.AppSettings.Settings[key].Value = value;
+            if (val.AppSettings.Settings[key] == null)
+            {
+                val.AppSettings.Settings.Add(key, value);
+            }
+            else
+            {
+                val.AppSettings.Settings[key].Value = value;
+            }
             val.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection(StringTable.aBT());
         }
