@@ -36,7 +36,7 @@ namespace Utilities
 			catch (System.Exception ex)
 			{
 				System.Console.WriteLine(ex.InnerException);
-				return global::Resources.StringTable.@as();
+				throw new System.InvalidOperationException(global::Resources.StringTable.@as(), ex);
 			}
 		}
 
