@@ -45,6 +45,19 @@ namespace TALTELIO.Tests
             Assert.Equal(new[] { "1000", "4000" }, grid.Rows.Cast<DataGridViewRow>().Select(r => ((MDType_BRADETRO)r.DataBoundItem).CP1_COD));
         });
 
+        // J45: with the database absent the refresh reports the error and closes its wait form
+        [Fact]
+        public void ReferenceTable_Refresh_DatabaseAbsent_IsReported() => OnUi(ui =>
+        {
+            Env.Db("taltelio_refdata_absent", false);
+            var form = Env.Services().GetRequiredService<Test_FORM>();
+            form.Show();
+            Click(form, "button2");
+            ui.Until(() => ui.Messages.Count == 1);
+            Assert.Contains("taltelio_refdata_absent", ui.Messages[0]);
+            ui.Until(() => !Application.OpenForms.OfType<ISLOADING>().Any());
+        });
+
         // J46
         [Fact]
         public void RatesDownload_StoresTheFeedsSetForToday() => OnUi(ui =>
@@ -79,6 +92,16 @@ namespace TALTELIO.Tests
                 Assert.Contains("NotFound", ui.Messages[0]);
             }
             Assert.Equal("10.5000", Wait(rates.GET_NBT_CURS()).Single().Valute.Single(v => v.CharCode == "USD").Value);
+        });
+
+        // J46: the feed cannot be reached; the download says so
+        [Fact]
+        public void RatesDownload_FeedUnreachable_IsReported() => OnUi(ui =>
+        {
+            var form = Provider().GetRequiredService<Test_FORM>();
+            form.Show();
+            Click(form, "button27");
+            ui.Until(() => ui.Messages.Count == 1);
         });
 
         // J47
