@@ -197,11 +197,11 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 // Shows the exception's message, so a read, mapping or database failure is
                 // reported instead of escaping the async void handler.
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -222,10 +222,10 @@ namespace TALTELIO.View
             {
                 dgtypeDec.DataSource = await _TypeDService.GetList("CP1_COD");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -253,9 +253,9 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -272,10 +272,10 @@ namespace TALTELIO.View
             {
                 dgOfficeSegment.DataSource = await _OFSegment.GetList("CUO_COD");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -300,9 +300,9 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -318,10 +318,10 @@ namespace TALTELIO.View
             {
                 dgCountry.DataSource = await _SerCountry.GetList("COU_ID");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -346,9 +346,9 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -364,10 +364,10 @@ namespace TALTELIO.View
             {
                 DgCarMark.DataSource = await _SerMdCarMARK.GetList("MK1_COD");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -392,9 +392,9 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -411,10 +411,10 @@ namespace TALTELIO.View
             {
                 dg_valut.DataSource = await _SerMdCurrency_CODE.GetList("CUR_CODE");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -439,9 +439,9 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -457,10 +457,10 @@ namespace TALTELIO.View
             {
                 dgDelivery.DataSource = await _SerMDelivery_term.GetList("TOD_COD");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -485,9 +485,9 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -503,10 +503,10 @@ namespace TALTELIO.View
             {
                 dgMethodPayment.DataSource = await _SermdMEthodPay.GetList("MOP_COD");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -531,9 +531,9 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -549,10 +549,10 @@ namespace TALTELIO.View
             {
                 dgTypeTransport.DataSource = await _SerMdTransport.GetList("MOT_COD");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -578,9 +578,9 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -596,10 +596,10 @@ namespace TALTELIO.View
             {
                 dgTaxCode.DataSource = await _SerMdtaxCode.GetList("TAX_COD");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -625,9 +625,9 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -643,10 +643,10 @@ namespace TALTELIO.View
             {
                 dgnatureTransactions.DataSource = await _SerMD_NATURE_TRANSACTION.GetList("TR1_COD");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -671,9 +671,9 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -689,10 +689,10 @@ namespace TALTELIO.View
             {
                 dgMeasurement.DataSource = await _SerMD_SUP_UNIT_MEASUREMENT.GetList("UOM_COD");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -717,9 +717,9 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -735,10 +735,10 @@ namespace TALTELIO.View
             {
                 dgpackageCode.DataSource = await _SerMD_PACKAGE_CODE.GetList("PKG_COD");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -763,9 +763,9 @@ namespace TALTELIO.View
                         this.ShoError("error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -781,10 +781,10 @@ namespace TALTELIO.View
             {
                 dgValuationMethod.DataSource = await _SerMD_VALUATION_METHOD.GetList("VAM_COD");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -822,9 +822,9 @@ namespace TALTELIO.View
                     }
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -840,10 +840,10 @@ namespace TALTELIO.View
             {
                 DgNBTCurse.DataSource = await _SerNbtCurse.GetList("Name");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -881,10 +881,10 @@ namespace TALTELIO.View
             {
                 dg27.DataSource = await _SerG27.GetList("G27_COD");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -920,10 +920,10 @@ namespace TALTELIO.View
             {
                 dg37.DataSource = await _SerG37.GetList("Code");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -959,10 +959,10 @@ namespace TALTELIO.View
             {
                 dg37_0.DataSource = await _SerG37_1.GetList("Code");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -997,10 +997,10 @@ namespace TALTELIO.View
             {
                 Dg_361.DataSource = await _SerG361.GetList("Code");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -1035,10 +1035,10 @@ namespace TALTELIO.View
             {
                 DG_362.DataSource = await _SerG362.GetList("Code");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -1074,10 +1074,10 @@ namespace TALTELIO.View
             {
                 Dg_363.DataSource = await _SerG363.GetList("Code");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -1112,10 +1112,10 @@ namespace TALTELIO.View
             {
                 Dg_364.DataSource = await _SerG364.GetList("Code");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -1150,10 +1150,10 @@ namespace TALTELIO.View
             {
                 DgAtachDocument.DataSource = await _serg44_Atach.GetList("ATCODE");
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
                 return;
             }
 
@@ -1178,9 +1178,9 @@ namespace TALTELIO.View
                         this.ShoError("Error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1199,10 +1199,10 @@ namespace TALTELIO.View
                 dgTnvdTARRIF.DataSource = await _serTnv_tarif.GetList("COL_NUM");
                 waitForm.Close();
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1241,10 +1241,10 @@ namespace TALTELIO.View
 
                 waitForm.Close();
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1304,11 +1304,11 @@ namespace TALTELIO.View
                 // reach the catch below, and the script's return value is discarded.
                 await CSharpScript.EvaluateAsync(_dataRules.Rule_Content, options, globals);
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 // Shows only the exception message, so for a compile failure the user sees the
                 // diagnostics text and nothing else.
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1343,10 +1343,10 @@ namespace TALTELIO.View
 
                 waitForm.Close();
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1369,9 +1369,9 @@ namespace TALTELIO.View
                         this.ShoError("Error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1388,10 +1388,10 @@ namespace TALTELIO.View
                 dg_g24_box2.DataSource = await _serNatureTransaction2.GetList("TR2_COD");
                 waitForm.Close();
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1413,9 +1413,9 @@ namespace TALTELIO.View
                         this.ShoError("Error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1432,10 +1432,10 @@ namespace TALTELIO.View
                 Dg_locg30.DataSource = await _serLocalofgoods.GetList("SHD_COD");
                 waitForm.Close();
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1457,9 +1457,9 @@ namespace TALTELIO.View
                         this.ShoError("Error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1476,10 +1476,10 @@ namespace TALTELIO.View
                 dg_typevehicle.DataSource = await _sertypmotor.GetList("MCOD");
                 waitForm.Close();
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1501,9 +1501,9 @@ namespace TALTELIO.View
                         this.ShoError("Error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1522,10 +1522,10 @@ namespace TALTELIO.View
                 DG_field52.DataSource = await _serField52.GetList(nameof(MD_field52_2.Name));
                 waitForm.Close();
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1548,9 +1548,9 @@ namespace TALTELIO.View
                         this.ShoError("Error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1568,10 +1568,10 @@ namespace TALTELIO.View
                 DG29.DataSource = await _OFSegment29.GetList(nameof(MDOfficeSegment_29.CUO_COD));
                 waitForm.Close();
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1594,9 +1594,9 @@ namespace TALTELIO.View
                         this.ShoError("Error");
                 }
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
 
@@ -1614,10 +1614,10 @@ namespace TALTELIO.View
                 dataGridView2.DataSource = await _MDOfficeSegment_Tranzit.GetList("CUO_COD");
                 waitForm.Close();
             }
-            catch (Exception XMLERROR)
+            catch (Exception ex)
             {
                 waitForm.Close();
-                this.ShoError(XMLERROR.Message);
+                this.ShoError(ex.Message);
             }
         }
     }
