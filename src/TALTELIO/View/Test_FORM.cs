@@ -190,8 +190,7 @@ namespace TALTELIO.View
                     List<MDType_BRADETRO> list = Loc_Extentions.ConvertDataTableToList<MDType_BRADETRO>(dt);
                     // The service reports success as a bool. Only false leads to the short "error"
                     // message, while an exception goes to the catch with its own text.
-                    var i = await _TypeDService.TruncateAndPos(list);
-                    if (i)
+                    if (await _TypeDService.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -246,8 +245,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MDOfficeSegment_A> list = Loc_Extentions.ConvertDataTableToList<MDOfficeSegment_A>(dt);
-                    var i = await _OFSegment.TruncateAndPos(list);
-                    if (i)
+                    if (await _OFSegment.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -293,8 +291,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MdCoutry_data> list = Loc_Extentions.ConvertDataTableToList<MdCoutry_data>(dt);
-                    var i = await _SerCountry.TruncateAndPos(list);
-                    if (i)
+                    if (await _SerCountry.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -339,8 +336,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_Car_MARK> list = Loc_Extentions.ConvertDataTableToList<MD_Car_MARK>(dt);
-                    var i = await _SerMdCarMARK.TruncateAndPos(list);
-                    if (i)
+                    if (await _SerMdCarMARK.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -385,8 +381,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_CURRENCY_CODE> list = Loc_Extentions.ConvertDataTableToList<MD_CURRENCY_CODE>(dt);
-                    var i = await _SerMdCurrency_CODE.TruncateAndPos(list);
-                    if (i)
+                    if (await _SerMdCurrency_CODE.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -432,8 +427,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_DELIVERY_TERMS> list = Loc_Extentions.ConvertDataTableToList<MD_DELIVERY_TERMS>(dt);
-                    var i = await _SerMDelivery_term.TruncateAndPos(list);
-                    if (i)
+                    if (await _SerMDelivery_term.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -478,8 +472,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_METHOD_PAYMENT> list = Loc_Extentions.ConvertDataTableToList<MD_METHOD_PAYMENT>(dt);
-                    var i = await _SermdMEthodPay.TruncateAndPos(list);
-                    if (i)
+                    if (await _SermdMEthodPay.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -524,8 +517,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_METHOD_TRANSPORT> list = Loc_Extentions.ConvertDataTableToList<MD_METHOD_TRANSPORT>(dt);
-                    var i = await _SerMdTransport.TruncateAndPos(list);
-                    if (i)
+                    if (await _SerMdTransport.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -571,8 +563,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_TAX_CODE> list = Loc_Extentions.ConvertDataTableToList<MD_TAX_CODE>(dt);
-                    var i = await _SerMdtaxCode.TruncateAndPos(list);
-                    if (i)
+                    if (await _SerMdtaxCode.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -618,8 +609,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_NATURE_TRANSACTION> list = Loc_Extentions.ConvertDataTableToList<MD_NATURE_TRANSACTION>(dt);
-                    var i = await _SerMD_NATURE_TRANSACTION.TruncateAndPos(list);
-                    if (i)
+                    if (await _SerMD_NATURE_TRANSACTION.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -664,8 +654,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_SUP_UNIT_MEASUREMENT> list = Loc_Extentions.ConvertDataTableToList<MD_SUP_UNIT_MEASUREMENT>(dt);
-                    var i = await _SerMD_SUP_UNIT_MEASUREMENT.TruncateAndPos(list);
-                    if (i)
+                    if (await _SerMD_SUP_UNIT_MEASUREMENT.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -710,8 +699,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_PACKAGE_CODE> list = Loc_Extentions.ConvertDataTableToList<MD_PACKAGE_CODE>(dt);
-                    var i = await _SerMD_PACKAGE_CODE.TruncateAndPos(list);
-                    if (i)
+                    if (await _SerMD_PACKAGE_CODE.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -756,8 +744,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_VALUATION_METHOD> list = Loc_Extentions.ConvertDataTableToList<MD_VALUATION_METHOD>(dt);
-                    var i = await _SerMD_VALUATION_METHOD.TruncateAndPos(list);
-                    if (i)
+                    if (await _SerMD_VALUATION_METHOD.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("error");
@@ -1171,8 +1158,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_TNVD_Tarif> list = Loc_Extentions.ConvertDataTableToList<MD_TNVD_Tarif>(dt);
-                    var i = await _serTnv_tarif.TruncateAndPos(list);
-                    if (i)
+                    if (await _serTnv_tarif.TruncateAndPos(list))
                         this.ShoInfo("ok");
                     else
                         this.ShoError("Error");
@@ -1362,8 +1348,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_NATURE_TRANSACTION_2> list = Loc_Extentions.ConvertDataTableToList<MD_NATURE_TRANSACTION_2>(dt);
-                    var i = await _serNatureTransaction2.TruncateAndPos(list);
-                    if (i)
+                    if (await _serNatureTransaction2.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("Error");
@@ -1406,8 +1391,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_Location_goods> list = Loc_Extentions.ConvertDataTableToList<MD_Location_goods>(dt);
-                    var i = await _serLocalofgoods.TruncateAndPos(list);
-                    if (i)
+                    if (await _serLocalofgoods.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("Error");
@@ -1450,8 +1434,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<Md_Type_Motor> list = Loc_Extentions.ConvertDataTableToList<Md_Type_Motor>(dt);
-                    var i = await _sertypmotor.TruncateAndPos(list);
-                    if (i)
+                    if (await _sertypmotor.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("Error");
@@ -1494,8 +1477,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MD_field52_2> list = Loc_Extentions.ConvertDataTableToList<MD_field52_2>(dt);
-                    var i = await _serField52.TruncateAndPos(list);
-                    if (i)
+                    if (await _serField52.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("Error");
@@ -1541,8 +1523,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MDOfficeSegment_29> list = Loc_Extentions.ConvertDataTableToList<MDOfficeSegment_29>(dt);
-                    var i = await _OFSegment29.TruncateAndPos(list);
-                    if (i)
+                    if (await _OFSegment29.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("Error");
@@ -1587,8 +1568,7 @@ namespace TALTELIO.View
                 if (dt != null)
                 {
                     List<MDOfficeSegment_A_Tranzit> list = Loc_Extentions.ConvertDataTableToList<MDOfficeSegment_A_Tranzit>(dt);
-                    var i = await _MDOfficeSegment_Tranzit.TruncateAndPos(list);
-                    if (i)
+                    if (await _MDOfficeSegment_Tranzit.TruncateAndPos(list))
                         this.ShoInfo("OK");
                     else
                         this.ShoError("Error");
