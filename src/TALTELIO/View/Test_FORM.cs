@@ -792,17 +792,17 @@ namespace TALTELIO.View
                 {
                     // The date parameter comes from local DateTime.Now in yyyy-MM-dd form:
                     // four-digit year, then two-digit month and day joined by hyphens.
-                    var r = await http.GetAsync(API.URL_NBT + $"{DateTime.Now:yyyy-MM-dd}&export=xmlout");
+                    var response = await http.GetAsync(API.URL_NBT + $"{DateTime.Now:yyyy-MM-dd}&export=xmlout");
                     // A response without a success status skips the update, and no message is
                     // shown in that case.
-                    if (r.IsSuccessStatusCode)
+                    if (response.IsSuccessStatusCode)
                     {
                         // The response body is read as a string and deserialized into MD_NBT_CURSE
                         // by XML_Converter before anything is stored.
-                        var xmldesecrl = XML_Converter<MD_NBT_CURSE>.XML_DESERIALIZED(await r.Content.ReadAsStringAsync());
+                        var rates = XML_Converter<MD_NBT_CURSE>.XML_DESERIALIZED(await response.Content.ReadAsStringAsync());
                         // Only the service's bool decides which message appears; the error text is
                         // shown only when Update_NBT_CURSE returns false.
-                        if (await _SerNbtCurse.Update_NBT_CURSE(xmldesecrl))
+                        if (await _SerNbtCurse.Update_NBT_CURSE(rates))
                             this.ShoInfo("Успешно обновлено!");
                         else
                             this.ShoError("Ощибка обноление курс валюта");
