@@ -931,11 +931,13 @@ namespace TALTELIO.Models.CustomTax
                 // the stored duty, code 61 and VAT rows, and their bases and rates are kept. Num06
                 // is the ratio of the total to the prior amount, rounded to two decimals. Duty and
                 // code 61 each lose their amount divided by that ratio, and VAT absorbs the rest.
+                // A ratio that rounds to zero leaves the rows unchanged.
                 Num04 = prvItemAmt;
                 if (Num04 > 0)
                 {
                     Num05 = Num01 + Num02 + Num03;
                     Num06 = Math.Round(Num05 / Num04 * 100) / 100;
+                    if (Num06 == 0) return;
                     Num09 = Math.Round(Num01 / Num06 * 100) / 100;
                     Num11 = Num01 - Num09;
                     Num10 = Math.Round(Num02 / Num06 * 100) / 100;
