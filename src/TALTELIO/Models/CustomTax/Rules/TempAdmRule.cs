@@ -1,8 +1,8 @@
 /*
  * Applies temporary-import payments driven by the additional procedure code, whose leading digits
  * choose between a periodic payment and a reallocation of duties against a previous item's amount.
- * Execute is the only entry point and reads every input from properties set beforehand. RelTax and
- * PrintLogN only write a line to the console.
+ * Execute is the only entry point and reads every input from properties set beforehand. UpdTax,
+ * RelTax and PrintLogN only write a line to the console.
  */
 using System;
 using TALTELIO.Models.CustomTax.Utils;
@@ -46,6 +46,7 @@ namespace TALTELIO.Models.CustomTax.Rules
 
                 double taxSumm = Math.Round(ItemAmt * (tmpValue / 100.0) * 100.0) / 100.0;
                 new TaxData("97", str01, ItemAmt, tmpValue, taxSumm);
+                UpdTax("97", str01, ItemAmt, tmpValue, taxSumm);
             }
 
             // Matches only codes 4058, hundreds 40 with last two digits 58.
