@@ -12,7 +12,7 @@ namespace TALTELIO.Tests
         // Beer (heading 2203) imported under procedure 4000: value 10,000, USD rate 10, duty 5%
         // (column 20), excise 20% (column 28). The host callbacks keep lines as FormDocument1.5
         // does: a line is added only for a positive rate, reads and edits take the first line.
-        private static (List<string[]> lines, List<string> errors) Run(string feePref, string vatPref)
+        private static (List<string[]> lines, List<string> errors) Run(string feePref, string vatPref, Action<CustomsTaxEngine> set = null)
         {
             var lines = new List<string[]>();
             var errors = new List<string>();
@@ -38,6 +38,7 @@ namespace TALTELIO.Tests
                 RelTax = (c, m, b, r, a) => { var l = first(c); l[1] = m; l[2] = b.ToString(); l[3] = r.ToString(); l[4] = a.ToString(); },
                 DelTax = c => lines.Remove(first(c)),
             };
+            set?.Invoke(engine);
             engine.ExecuteAll();
             return (lines, errors);
         }
@@ -74,6 +75,38 @@ namespace TALTELIO.Tests
             var (lines, errors) = Run("0", "00");
             Assert.Contains(errors, e => e.Contains("таможенного сбора"));
             Assert.DoesNotContain(lines, l => l[0] == "10");
+        }
+
+        [Fact]
+        public void ExecuteAll_rules_do_not_take_rate_or_amount_left_by_an_earlier_rule()
+        {
+            // VAT preference 40 releases the VAT in full, so the zero row is then deleted.
+            var (lines, _) = Run("00", "40");
+            Assert.DoesNotContain(lines, l => l[0] == "30");
+            // Gold item (nature 43) of 50 g whose subheading has no levy rate: no code 99 charge.
+            (lines, _) = Run("00", "00", e => { e.NatProc = "43"; e.HsCod = "711320"; e.NetMass = 0.05; });
+            Assert.DoesNotContain(lines, l => l[0] == "99");
+        }
+
+        [Fact]
+        public void ExecuteAll_missing_fee_preference_or_financing_party_reports_error()
+        {
+            // Procedure 9595 on item 1 with no fee preference entered.
+            var (_, errors) = Run(null, "00", e => { e.ExtdProc = "9595"; e.LicNber = "12345"; e.DValAmount = 20; });
+            Assert.Contains(errors, e => e.Contains("таможенного сбора"));
+            // Preference 06 with no financing party.
+            (_, errors) = Run("00", "00", e => { e.PreferCodDuty = "06"; e.Financial = null; });
+            Assert.Contains(errors, e => e.Contains("НБТ или МинФин"));
+        }
+
+        [Fact]
+        public void ExecuteAll_prior_amount_far_above_the_item_taxes_leaves_them_unchanged()
+        {
+            // Procedure 4058: duty 500 and VAT 1,778 against 1,000,000 paid before give a ratio
+            // that rounds to 0.00.
+            var (lines, _) = Run("00", "00", e => { e.ExtdProc = "4058"; e.prvItemAmt = 1000000; });
+            Assert.Equal(500, Amount(lines, "20"));
+            Assert.Equal(1778, Amount(lines, "30"));
         }
 
         [Fact]
