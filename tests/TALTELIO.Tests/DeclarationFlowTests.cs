@@ -145,6 +145,20 @@ namespace TALTELIO.Tests
         }
 
         [Fact]
+        public void J29_StoredRuleThatDoesNotCompile_ShowsTheError()
+        {
+            OnDeclaration("j29c", (gtd, modals) =>
+            {
+                Get<TextBox>(gtd, "txt33").Text = "2203000000";
+                Get<TextBox>(gtd, "Txt46").Text = "2000";
+                Call(gtd, "CALC_DUTIES_CHECK_ALL");
+                Assert.Contains(modals.Seen, s => s.StartsWith("MessageBoxForm: Compilation failed"));
+            },
+            // the statement lacks its semicolon
+            Rule("Poshlina", "1", "UpdTax(\"20\", \"1\", StatVal, 5, StatVal * 5 / 100)"));
+        }
+
+        [Fact]
         public void J31_Save_OneRowInTheDatabase()
         {
             OnDeclaration("j31", (gtd, modals) =>
