@@ -23,8 +23,7 @@ namespace TALTELIO.Models
                 {
                     source += "public async Task " + item.Rule_Name + "()\n{" + item.Rule_Content + " \n await Task.CompletedTask; }\n\n";
                 }
-                RuleDynamic ruleSetPMO2 = new RuleDynamic(source, null);
-                 _rules = ruleSetPMO2;
+                _rules = new RuleDynamic(source, null);
             }
             catch (Exception ex)
             {
