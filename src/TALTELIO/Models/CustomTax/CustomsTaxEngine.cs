@@ -275,9 +275,9 @@ namespace TALTELIO.Models.CustomTax
                     }
                 }
             }
-            catch (Exception dg)
+            catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(dg.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
