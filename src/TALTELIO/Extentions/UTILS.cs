@@ -808,7 +808,8 @@ namespace TALTELIO.Extentions
         /// <summary>
         /// Sorts tax lines by the position of their numeric Duty_tax_code in customOrder. Codes
         /// "30","20","10" sit at positions 20, 1 and 0, so they come out as 10, 20, 30. A null list
-        /// gives null, and any code that int.Parse rejects also makes the whole method return null.
+        /// gives null, and a code that is not a number goes to the end like a code not in
+        /// customOrder.
         /// </summary>
         public static List<Taxation_line>? TaxationCustomOrder(this List<Taxation_line> taxlist)
         {
@@ -818,7 +819,7 @@ namespace TALTELIO.Extentions
                 {
                     return taxlist.OrderBy(x =>
                     {
-                        int index = customOrder.IndexOf(int.Parse(x.Duty_tax_code));
+                        int index = int.TryParse(x.Duty_tax_code, out var code) ? customOrder.IndexOf(code) : -1;
                         // Codes not in customOrder get int.MaxValue and go to the end; OrderBy is
                         // stable, so they keep their original relative order.
                         return index != -1 ? index : int.MaxValue;
