@@ -16,6 +16,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -1773,20 +1774,23 @@ namespace TALTELIO.Extentions
             return "0";
         }
 
+        private static readonly ConditionalWeakTable<Control, ToolTip> ControlToolTips = new();
+
         /// <summary>
-        /// Attaches a new balloon ToolTip with half-second delays that stays up for five seconds,
-        /// and returns the control so calls can be chained.
+        /// Gives the control one balloon ToolTip with half-second delays that stays up for five
+        /// seconds; a later call on the same control reuses it and only changes the text. Returns
+        /// the control so calls can be chained.
         /// </summary>
         public static Control AddTooltip(this Control control, string text)
         {
-            var toolTip = new ToolTip
+            var toolTip = ControlToolTips.GetValue(control, c => new ToolTip
             {
                 InitialDelay = 500,
                 AutoPopDelay = 5000,
                 ReshowDelay = 500,
                 IsBalloon = true,
                 ShowAlways = true
-            };
+            });
             toolTip.SetToolTip(control, text);
             return control;
         }
