@@ -2133,15 +2133,17 @@ namespace TALTELIO.Extentions
         }
 
         /// <summary>
-        /// Opens the executable's own config file, changes one existing setting and saves only the
-        /// modified parts. The key needs to exist already: the settings indexer returns null for an
-        /// unknown key, and the assignment then throws.
+        /// Opens the executable's own config file, changes one setting, or adds it when the key is
+        /// not there yet, and saves only the modified parts.
         /// </summary>
         public static void ModifyItem(string keyName, string newKeyValue)
         {
             var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 
-            config.AppSettings.Settings[keyName].Value = newKeyValue;
+            if (config.AppSettings.Settings[keyName] == null)
+                config.AppSettings.Settings.Add(keyName, newKeyValue);
+            else
+                config.AppSettings.Settings[keyName].Value = newKeyValue;
 
             config.Save(ConfigurationSaveMode.Modified);
             // Refreshing the cached section makes the next ConfigurationManager.AppSettings read,
