@@ -233,6 +233,36 @@ namespace TALTELIO.Tests
         }
 
         [Fact]
+        public void J33_ImportedItemWithOneSupplementaryUnit_FillsTheForm()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "taltelio_t2_one_unit.xml");
+            OnDeclaration("j33u", (gtd, modals) =>
+            {
+                Fill(gtd);
+                Get<Control>(gtd, "txt41_0").Text = "796";
+                Get<TextBox>(gtd, "txt41_1").Text = "4";
+                Env.Click(gtd, "Btnsave_Click");
+                Dialogs.Pump(() => modals.Seen.Count > 0, 20000);
+                // the file of another program that lists only the first supplementary unit
+                using (var ctx = new AppDbContext())
+                {
+                    var xml = System.Xml.Linq.XDocument.Parse(ctx.TB_BradeTroData.Single().DeclarationXML);
+                    System.Xml.Linq.Extensions.Remove(xml.Descendants("Supplementary_unit1").Skip(1));
+                    xml.Save(file);
+                }
+                modals.Seen.Clear();
+                Get<TextBox>(gtd, "txt42").Text = "";
+
+                modals.OnFile(file, "Open");
+                Env.Click(gtd, "bunifuFlatButton2_Click_2");
+                Dialogs.Pump(() => modals.Seen.Count > 0 || Get<TextBox>(gtd, "txt42").Text != "", 20000);
+                Assert.Empty(modals.Seen);
+                Assert.Equal(("796", "4", "300"), (Get<Control>(gtd, "txt41_0").Text, Get<TextBox>(gtd, "txt41_1").Text, Get<TextBox>(gtd, "txt42").Text));
+                Assert.False(Get<Control>(gtd, "txt41_a_0").Visible);
+            });
+        }
+
+        [Fact]
         public void J34_PrintPreview_ShowsTheSavedDeclaration()
         {
             OnDeclaration("j34", (gtd, modals) =>

@@ -362,6 +362,22 @@ namespace TALTELIO.Tests
         }, f => f is Modal_44 || f is Frm_Item_Atachment);
 
         [Fact]
+        public void J25_AttachedDocuments_GridShowsTheDateAsEntered() => WithDeclaration((gtd, dialogs) =>
+        {
+            // each added document refreshes the grid; the dates stay as entered, 4 March 2026
+            var grid = Get<DataGridView>(gtd, "dg44_detail");
+            foreach (var reference in new[] { "INV-1", "INV-2", "INV-3" })
+            {
+                Get<Control>(gtd, "combox44_2").Text = "04021";
+                Get<Control>(gtd, "txt44_3").Text = "Инвойс";
+                Get<Control>(gtd, "txt44_4").Text = reference;
+                Get<DevExpress.XtraEditors.DateEdit>(gtd, "Date44").EditValue = new DateTime(2026, 3, 4);
+                Click(Get<Control>(gtd, "btn_44"));
+                Assert.Equal("04/03/2026", grid.Rows[0].Cells["Attached_document_date"].FormattedValue);
+            }
+        });
+
+        [Fact]
         public void J26_MedicineCode_OpensTheMedicineList() => WithDeclaration((gtd, dialogs) =>
         {
             InModal<ModalMED>(() => Get<Control>(gtd, "txt33").Text = "3004900000", dlg =>
