@@ -284,11 +284,9 @@ namespace TALTELIO.View
 
                 // инициализируем контейнер для передачи в другие формы
                 _ServiceProvider = formDocument._ServiceProvider;
-                // item must not be null: it is dereferenced here, and an exception would skip
-                // building the map and subscribing the handlers. An item without Valuation_item
-                // gets a new one with an empty Item_Invoice, so later code can reach the invoice
-                // without null checks.
-                Local_valItem = Item_data.Valuation_item ?? new Valuation_item()
+                // A missing item, or an item without Valuation_item, gets a new valuation with an
+                // empty Item_Invoice; the item's own valuation may still have no Item_Invoice.
+                Local_valItem = Item_data?.Valuation_item ?? new Valuation_item()
                 {
                     Item_Invoice = new Item_Invoice()
                 };
