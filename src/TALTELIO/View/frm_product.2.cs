@@ -23,15 +23,15 @@ namespace TALTELIO.View
     {
         /// <summary>
         /// Txt46 gets invoice foreign amount times the rate in NbtStaticValute, plus the added
-        /// costs minus the deduction; Txt45 is that total divided by FRM_MAIN.GetUSDVALUTE. Any
-        /// exception, including a null Local_valItem or invoice, is shown through ShoError and both
-        /// boxes keep their old text.
+        /// costs minus the deduction; Txt45 is that total divided by FRM_MAIN.GetUSDVALUTE. A
+        /// missing invoice counts as 0. Any exception, including a null Local_valItem, is shown
+        /// through ShoError and both boxes keep their old text.
         /// </summary>
         private void GEtSumm46_45()
         {
             try
             {
-                // Local_valItem and its invoice are dereferenced directly, so both must exist; the
+                // Local_valItem is dereferenced directly, so it must exist; the invoice and the
                 // cost records below are read with ?. and may be missing.
                 Item_Invoice oInvoice = Local_valItem.Item_Invoice;
 
@@ -41,7 +41,7 @@ namespace TALTELIO.View
                 Item_other_cost oOther = Local_valItem?.Item_other_cost;
                 Item_deduction oDeduction = Local_valItem?.Item_deduction;
 
-                double summ = UTILS.To_Double(oInvoice.Amount_foreign_currency);
+                double summ = UTILS.To_Double(oInvoice?.Amount_foreign_currency);
                 // With no NbtStaticValute the rate is 0, so the invoice part adds nothing and only
                 // the costs remain.
                 double kurs = NbtStaticValute == null ? 0d : UTILS.To_Double(NbtStaticValute.Value);
