@@ -356,7 +356,7 @@ namespace TALTELIO.View
                     var kurs_MNP = NbtStaticValute != null ? UTILS.To_Double(NbtStaticValute.Value) : 0d;
                     var kol_val_MNP = NbtStaticValute != null ? UTILS.To_Double(NbtStaticValute.Nominal) : 0d;
 
-                    var TamozhSTOIMOST = (foreign_currency / kol_val_MNP) * kurs_MNP;
+                    var TamozhSTOIMOST = kol_val_MNP == 0 ? 0 : (foreign_currency / kol_val_MNP) * kurs_MNP;
 
                     // The extra costs are joined into an expression string for Calc_Expressions to
                     // evaluate; each missing cost item, or a null result from RM_ComaTxt, becomes
@@ -400,13 +400,14 @@ namespace TALTELIO.View
         }
         /// <summary>
         /// Keeps only the invoice part of the valuation: the national amount is txt42 divided by
-        /// Nominal and multiplied by Value, as unrounded default text.
+        /// Nominal and multiplied by Value, as unrounded default text; a zero or missing Nominal
+        /// gives 0.
         /// </summary>
         private void ADDVAluation_Item()
         {
             double kurs_MNP = NbtStaticValute?.Value != null ? UTILS.To_Double(NbtStaticValute.Value) : 0d;
             double kol_val_MNP = NbtStaticValute?.Nominal != null ? UTILS.To_Double(NbtStaticValute.Nominal) : 0d;
-            string summa = $"{UTILS.To_Double(txt42.Text) / kol_val_MNP * kurs_MNP}";
+            string summa = $"{(kol_val_MNP == 0 ? 0 : UTILS.To_Double(txt42.Text) / kol_val_MNP * kurs_MNP)}";
 
 
             Local_valItem.ItemID = 1;
