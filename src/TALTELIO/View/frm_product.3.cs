@@ -373,7 +373,7 @@ namespace TALTELIO.View
                     // The per-unit figures reuse the formatted Txt45 text, so they start from the
                     // value already rounded to two decimals.
                     var celiya_stoimost = UTILS.To_Double(Txt45.Text);
-                    if (!string.IsNullOrEmpty(NameunitTnv1))
+                    if (!string.IsNullOrEmpty(NameunitTnv1) && UTILS.To_Double(txt41_1.Text) != 0)
                     {
                         var count_val_41 = UTILS.To_Double(txt41_1.Text);
                         Txt_suma_45_41.Text = $"{celiya_stoimost / count_val_41:N2}/{NameunitTnv1}";

@@ -111,7 +111,7 @@ namespace TALTELIO.View
 
         private void txt41_1_TextChanged(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(NameunitTnv1))
+            if (!string.IsNullOrEmpty(NameunitTnv1) && TALTELIO.Extentions.UTILS.To_Double(txt41_1.Text) != 0)
             {
                 double v1 = TALTELIO.Extentions.UTILS.To_Double(txt42.Text) / TALTELIO.Extentions.UTILS.To_Double(FRM_MAIN.GetUSDVALUTE);
                 double v2 = TALTELIO.Extentions.UTILS.To_Double(Txt45.Text);
