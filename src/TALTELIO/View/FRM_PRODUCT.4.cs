@@ -594,10 +594,9 @@ namespace TALTELIO.View
 
             ValidTextBox("- Укажите вес нетто в графе 38. Он не может превышать вес брутто.", txt38);
 
-            if (!string.IsNullOrEmpty(txt33.Text) || !string.IsNullOrWhiteSpace(txt33.Text))
+            // A commodity code of one to three characters skips the vehicle-mark check.
+            if ((!string.IsNullOrEmpty(txt33.Text) || !string.IsNullOrWhiteSpace(txt33.Text)) && txt33.Text.Length >= 4)
             {
-                // Substring(0, 4) throws on a commodity code of one to three characters, and the
-                // caller's try/catch shows that message.
                 if (UTILS.StatCodeVehicle.Contains(txt33.Text.Substring(0, 4)))
                 {
                     ValidTextBox("- Укажите марку ТС ", Txt_item_mtc_mk1_cod);
