@@ -159,6 +159,29 @@ namespace TALTELIO.Tests
         }
 
         [Fact]
+        public void J29_ItemPage_RuleChangingATaxWithoutLine_LeavesTheOtherRulesRunning()
+        {
+            // the duty rule finds no duty line to change, as when its rate was zero; VAT still follows
+            OnDeclaration("j29_item", (gtd, modals) =>
+            {
+                Get<Button>(gtd, "btnAddproduct").PerformClick();
+                Dialogs.Pump(() => gtd._formMap.ContainsKey(2), 10000);
+                var page = gtd._formMap[2];
+                Dialogs.Pump(() => Get<object>(page, "DataCountry") != null, 10000);
+                modals.Seen.Clear();
+                Get<TextBox>(page, "txt33").Text = "2203000000";
+                Get<TextBox>(page, "Txt46").Text = "2000";
+                Call(page, "CALC_DUTIES_CHECK_ALL");
+
+                var lines = Get<List<Taxation_line>>(page, "Tax_Line");
+                Assert.Equal(new[] { "30 1 2000.00 14.00 280.00" }, lines.Select(l => $"{l.Duty_tax_code} {l.Duty_tax_MP} {l.Duty_tax_Base} {l.Duty_tax_rate} {l.Duty_tax_amount}"));
+                Assert.Empty(modals.Seen);
+            },
+            Rule("Poshlina", "1", "RelTax(\"20\", \"EXPOSH\", StatVal, 0, 0);"),
+            Rule("Nds", "2", "UpdTax(\"30\", \"1\", StatVal, 14, StatVal * 14 / 100);"));
+        }
+
+        [Fact]
         public void J31_Save_OneRowInTheDatabase()
         {
             OnDeclaration("j31", (gtd, modals) =>

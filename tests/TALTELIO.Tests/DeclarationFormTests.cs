@@ -297,6 +297,35 @@ namespace TALTELIO.Tests
         });
 
         [Fact]
+        public void J22_ItemPage_CountryCodeInCapitals_Taken_UnknownCodeLeftQuietly() => WithDeclaration((gtd, dialogs) =>
+        {
+            var page = AddItem(gtd);
+            var box = Get<TextBox>(page, "Txt34_Code_O_C");
+            box.Focus();
+            box.Text = "DE";
+            Key(box, Keys.Enter);
+            Assert.Equal("DE", box.Text);
+            Assert.Equal("DE", gtd.Items_Declaration[1].Goods_description.Country_of_origin_code);
+
+            box.Text = "ZZ";
+            Key(box, Keys.Enter);
+            Assert.Equal("DE", gtd.Items_Declaration[1].Goods_description.Country_of_origin_code);
+            Assert.False(dialogs.Seen.Any(s => s.StartsWith("MessageBoxForm")), string.Join(" | ", dialogs.Seen));
+        });
+
+        [Fact]
+        public void J21_ItemWithOneSupplementaryUnit_SecondUnitBoxStaysEmpty() => WithDeclaration((gtd, dialogs) =>
+        {
+            var page = AddItem(gtd);
+            page.Item_data.Tarification.Supplementary_unit1 = new List<Supplementary_unit1>
+            {
+                new Supplementary_unit1 { Suppplementary_unit_code1 = "796", Suppplementary_unit_name1 = "шт", Suppplementary_unit_quantity1 = new List<string> { "5" } }
+            };
+            page.RefreshDataAsync();
+            Assert.Equal(("5", ""), (Get<Control>(page, "txt41_1").Text, Get<Control>(page, "txt41_a_1").Text));
+        });
+
+        [Fact]
         public void J21_ItemPageOpenedAgain_KeepsWhatWasTyped() => WithDeclaration((gtd, dialogs) =>
         {
             var frm = AddItem(gtd);
