@@ -17,38 +17,34 @@ namespace TALTELIO.View
     public partial class frm_product : Form
     {
 
-        double zi(string comCod, int code)
+        double zi(string comCod, int column)
         {
-            double re = 0;
+            double rate = 0;
             // Drops two characters per pass: a 10-character code is tried at lengths 10, 8, 6, 4
             // and 2 for the given column, and the first rate above zero wins.
             for (int i = 0; i <= 8 && i <= comCod.Length; i += 2)
             {
-                var e0 = FRM_MAIN._items_tarrif.FirstOrDefault(x => x.HSC_COD.Equals(comCod.Substring(0, comCod.Length - i)) && x.COL_NUM == $"{code}")?.TAR_TXX.To_Double();
-                re = e0 ?? 0;
-                if (re > 0) return re;
+                rate = FRM_MAIN._items_tarrif.FirstOrDefault(x => x.HSC_COD.Equals(comCod.Substring(0, comCod.Length - i)) && x.COL_NUM == $"{column}")?.TAR_TXX.To_Double() ?? 0;
+                if (rate > 0) return rate;
             }
             // A zero rate or no match at every length gives 0.
-            return re;
+            return rate;
         }
 
         double zl(string code)
         {
             // Only the first tax line with this code is read, and null lines are skipped; the two
             // methods below look up amount and rate the same way.
-            var aac = Tax_Line.FirstOrDefault(x => x?.Duty_tax_code == code)?.Duty_tax_Base.To_Double();
-            return aac ?? 0;
+            return Tax_Line.FirstOrDefault(x => x?.Duty_tax_code == code)?.Duty_tax_Base.To_Double() ?? 0;
         }
 
         double zm(string code)
         {
-            var aac = Tax_Line.FirstOrDefault(x => x?.Duty_tax_code == code)?.Duty_tax_amount.To_Double();
-            return aac ?? 0;
+            return Tax_Line.FirstOrDefault(x => x?.Duty_tax_code == code)?.Duty_tax_amount.To_Double() ?? 0;
         }
         double zn(string code)
         {
-            var aac = Tax_Line.FirstOrDefault(x => x?.Duty_tax_code == code)?.Duty_tax_rate.To_Double();
-            return aac ?? 0;
+            return Tax_Line.FirstOrDefault(x => x?.Duty_tax_code == code)?.Duty_tax_rate.To_Double() ?? 0;
         }
 
     }
