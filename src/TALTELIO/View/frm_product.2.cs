@@ -516,18 +516,18 @@ namespace TALTELIO.View
         /// equals Itemnumber, creating the description when it is missing. It then sets the
         /// declaration box txt16Country from every item's origin.
         /// </summary>
-        private void Update_16Txt(MdCoutry_data items)
+        private void Update_16Txt(MdCoutry_data country)
         {
             try
             {
-                Item num35 = FRM_MAIN.Items_Declaration.FirstOrDefault(x => x.ItemNBR_ID == Itemnumber);
-                if (num35 != null && num35.Goods_description != null)
+                Item item = FRM_MAIN.Items_Declaration.FirstOrDefault(x => x.ItemNBR_ID == Itemnumber);
+                if (item != null && item.Goods_description != null)
                 {
-                    num35.Goods_description.Country_of_origin_code = items.COU_COD;
+                    item.Goods_description.Country_of_origin_code = country.COU_COD;
                 }
-                else if (num35 != null)
+                else if (item != null)
                 {
-                    num35.Goods_description = new Goods_description { Country_of_origin_code = items.COU_COD };
+                    item.Goods_description = new Goods_description { Country_of_origin_code = country.COU_COD };
                 }
 
                 // Items without a goods description add a null here, so a single item lacking one
@@ -544,7 +544,7 @@ namespace TALTELIO.View
                 }
                 else
                 {
-                    FRM_MAIN.txt16Country.Text = items.COU_NAME;
+                    FRM_MAIN.txt16Country.Text = country.COU_NAME;
                 }
             }
             catch (Exception ex)
