@@ -189,12 +189,14 @@ namespace TALTELIO.View
             if (SelectedDoc == null) return;
             if (e.ColumnIndex == DgDocs.Columns["Edit44"].Index)
             {
-                var modal = new Modal_44(AtachDocTypes, DocType) { _ItemAtachment = SelectedDoc };
-                modal.ShowDialog();
-                if (modal.ISUpdated)
+                using (var modal = new Modal_44(AtachDocTypes, DocType) { _ItemAtachment = SelectedDoc })
                 {
-                    RefreshItemGrid44(SelectedDoc.ID);
-                    RefreshDocs();
+                    modal.ShowDialog();
+                    if (modal.ISUpdated)
+                    {
+                        RefreshItemGrid44(SelectedDoc.ID);
+                        RefreshDocs();
+                    }
                 }
             }
             else if (e.ColumnIndex == DgDocs.Columns["Delete44"].Index)
