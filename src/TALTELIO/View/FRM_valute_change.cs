@@ -120,8 +120,9 @@ namespace TALTELIO.View
                         this.ShoError("Сервер курса валют ответил: " + r.StatusCode);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                this.ShoError(ex.Message);
             }
         }
 
