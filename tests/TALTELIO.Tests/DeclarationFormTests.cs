@@ -236,6 +236,27 @@ namespace TALTELIO.Tests
         });
 
         [Fact]
+        public void J20_AllProducts_DeletedItemsCardGoes_OldCardsReleased() => WithDeclaration((gtd, dialogs) =>
+        {
+            AddItem(gtd);
+            AddItem(gtd);
+            InModal<FRM_ALL_PRODUCT>(() => Call(gtd, "bunifuFlatButton2_Click", gtd), all =>
+            {
+                var panel = Get<FlowLayoutPanel>(all, "itemPanel");
+                Dialogs.Pump(() => panel.Controls.Count == 2, 10000);
+                var cards = panel.Controls.Cast<ProductDetail_Card>().ToList();
+                Assert.Equal(new[] { 2, 3 }, cards.Select(c => c.SetItem.ItemNBR_ID));
+
+                all.GetType().GetMethod("OnItemChanged", Any).Invoke(all, new object[] { cards[0], cards[0].SetItem });
+                Dialogs.Pump(() => panel.Controls.Count == 1, 10000);
+                Assert.Equal(new[] { 3 }, panel.Controls.Cast<ProductDetail_Card>().Select(c => c.SetItem.ItemNBR_ID));
+                // the cards of the earlier list are disposed, not only taken off the panel
+                Assert.All(cards, c => Assert.True(c.IsDisposed));
+            });
+            Assert.Equal(new[] { 1, 3 }, gtd.Items_Declaration.Select(x => x.ItemNBR_ID));
+        }, f => f is FRM_ALL_PRODUCT);
+
+        [Fact]
         public void J21_ItemEditedAndKept() => WithDeclaration((gtd, dialogs) =>
         {
             var frm = AddItem(gtd);
@@ -375,9 +396,11 @@ namespace TALTELIO.Tests
             InModal<Modal_44>(() => Call(gtd, "dg44_detail_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["Edit44"].Index, 0)), dlg =>
             {
                 Get<Control>(dlg, "TXTREFNO").Text = "INV-8";
+                Get<DevExpress.XtraEditors.DateEdit>(dlg, "txtDOCDATE").EditValue = new DateTime(2026, 1, 20);
                 Get<Button>(dlg, "btn_Saving").PerformClick();
             });
-            Assert.Equal("INV-8", doc.Attached_document_reference);
+            // the date is kept in the dialog's own year/month/day form, without a time
+            Assert.Equal(("INV-8", "2026/01/20"), (doc.Attached_document_reference, doc.Attached_document_date));
 
             InModal<Frm_Item_Atachment>(() => Click(Get<Control>(gtd, "pictureBox5")), dlg =>
             {

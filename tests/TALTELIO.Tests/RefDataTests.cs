@@ -104,6 +104,20 @@ namespace TALTELIO.Tests
             ui.Until(() => ui.Messages.Count == 1);
         });
 
+        // J46: the feed cannot be reached; the rate dialog says so and keeps the rates
+        [Fact]
+        public void RateDialogDownload_FeedUnreachable_IsReported() => OnUi(ui =>
+        {
+            var sp = Provider();
+            var rates = sp.GetRequiredService<IDeclarantService<MD_NBT_CURSE>>();
+            StoreRates(rates, ("USD", "10.5000"));
+            var form = sp.GetRequiredService<FRM_valute_change>();
+            form.Show();
+            Click(form, "btnRefresh");
+            ui.Until(() => ui.Messages.Count == 1);
+            Assert.Equal("10.5000", Wait(rates.GET_NBT_CURS()).Single().Valute.Single(v => v.CharCode == "USD").Value);
+        });
+
         // J47
         [Fact]
         public void RateEdit_IsKeptInTheDocumentsListAndTheDatabase() => OnUi(ui =>
