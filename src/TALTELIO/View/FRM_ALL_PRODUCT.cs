@@ -9,8 +9,8 @@ using WaitFormExample;
 
 namespace TALTELIO.View {
     public class FRM_ALL_PRODUCT : Form {
-        private readonly WaitFormFunc dialogHost = new WaitFormFunc();
-        private FormDocument1 dataService;
+        private readonly WaitFormFunc waitForm = new WaitFormFunc();
+        private FormDocument1 declarationForm;
         private bool maximizeToggled;
         private System.ComponentModel.IContainer components;
         private FlowLayoutPanel itemPanel;
@@ -21,12 +21,12 @@ namespace TALTELIO.View {
         private Label toggleLabel;
         private int nextCount = 2;
 
-        public FRM_ALL_PRODUCT(FormDocument1 aa) {
+        public FRM_ALL_PRODUCT(FormDocument1 formDocument) {
             InitializeComponent();
-            dataService = aa;
+            declarationForm = formDocument;
         }
 
-        private async void OnFormLoad(object aa, EventArgs ab) {
+        private async void OnFormLoad(object sender, EventArgs e) {
             try {
                 await RefreshItemsAsync();
             } catch (Exception x) {
@@ -41,48 +41,48 @@ namespace TALTELIO.View {
                 itemPanel.Controls.Clear();
                 itemPanel.SuspendLayout();
                 items.Clear();
-                dialogHost.Show();
-                items.AddRange(dataService.Items_Declaration.Where(aa => aa.ItemNBR_ID > 1).ToList());
+                waitForm.Show();
+                items.AddRange(declarationForm.Items_Declaration.Where(item => item.ItemNBR_ID > 1).ToList());
                 nextCount = 2;
                 await Task.Delay(100);
-                foreach (ProductDetail_Card c in
-                        items.OrderBy(aa => aa.ItemNBR_ID).Select(CreateItemWithControls)) {
-                    c.ev_click_btn += OnItemChanged;
-                    c.EditCompleted += OnRefreshRequested;
-                    itemPanel.Controls.Add(c);
+                foreach (ProductDetail_Card card in
+                        items.OrderBy(item => item.ItemNBR_ID).Select(CreateItemWithControls)) {
+                    card.ev_click_btn += OnItemChanged;
+                    card.EditCompleted += OnRefreshRequested;
+                    itemPanel.Controls.Add(card);
                 }
-                dialogHost.Close();
+                waitForm.Close();
                 itemPanel.ResumeLayout();
                 await Task.CompletedTask;
             } catch (Exception x) {
-                dialogHost.Close();
+                waitForm.Close();
                 itemPanel.ResumeLayout();
                 Loc_Extentions.ShoError(this, x.Message);
             }
         }
 
-        private async void OnRefreshRequested(object aa, bool ab) {
+        private async void OnRefreshRequested(object sender, bool refresh) {
             try {
-                if (ab)
+                if (refresh)
                     await RefreshItemsAsync();
             } catch (Exception x) {
                 Loc_Extentions.ShoError(this, x.Message);
             }
         }
 
-        private async void OnItemChanged(object aa, TALTELIO.Models.Item ab) {
-            dataService.RefreshDataAfterDetele(ab);
+        private async void OnItemChanged(object sender, TALTELIO.Models.Item item) {
+            declarationForm.RefreshDataAfterDetele(item);
             await RefreshItemsAsync();
         }
 
-        private void OnGridCellClick(object aa, DataGridViewCellEventArgs ab) {
+        private void OnGridCellClick(object sender, DataGridViewCellEventArgs e) {
         }
 
-        private void OnCloseClick(object aa, EventArgs ab) {
+        private void OnCloseClick(object sender, EventArgs e) {
             Close();
         }
 
-        private void OnToggleClick(object aa, EventArgs ab) {
+        private void OnToggleClick(object sender, EventArgs e) {
             if (!maximizeToggled)
                 WindowState = FormWindowState.Maximized;
             else {
@@ -92,10 +92,10 @@ namespace TALTELIO.View {
             maximizeToggled = !maximizeToggled;
         }
 
-        protected override void Dispose(bool aa) {
-            if (aa && components != null)
+        protected override void Dispose(bool disposing) {
+            if (disposing && components != null)
                 components.Dispose();
-            base.Dispose(aa);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent() {
@@ -166,12 +166,12 @@ namespace TALTELIO.View {
             ResumeLayout(false);
         }
 
-        private ProductDetail_Card CreateItemWithControls(TALTELIO.Models.Item aa) {
-            ProductDetail_Card dd = new ProductDetail_Card(dataService) {
-                SetItem = aa,
+        private ProductDetail_Card CreateItemWithControls(TALTELIO.Models.Item item) {
+            ProductDetail_Card card = new ProductDetail_Card(declarationForm) {
+                SetItem = item,
                 CountData = nextCount++
             };
-            return dd;
+            return card;
         }
     }
 }
