@@ -138,8 +138,8 @@ public class Modal_44 : Form
         FillTitleFromCurrentRow();
     }
     private void FillTitleFromCurrentRow()
-    {MD_AtachDoc mm = this.dgvAttachmentPrintList.CurrentRow.DataBoundItem as MD_AtachDoc;
-        this.TXTTITLE.Text = mm.ATTITLE;
+    {MD_AtachDoc attachmentType = this.dgvAttachmentPrintList.CurrentRow.DataBoundItem as MD_AtachDoc;
+        this.TXTTITLE.Text = attachmentType.ATTITLE;
     }
     private void dgvAttachmentPrintList_KeyDown(object sender, KeyEventArgs e)
     {
