@@ -165,9 +165,8 @@ namespace TALTELIO.View
                     Write_off_unit = new Write_off_unit { }
                 };
                 // The vehicle block is attached only when the first four characters of the
-                // commodity code appear in UTILS.StatCodeVehicle. Substring(0, 4) throws on a code
-                // shorter than four characters, and that exception reaches the caller's catch.
-                if (!string.IsNullOrEmpty(txt33.Text) && UTILS.StatCodeVehicle.Contains(txt33.Text.Substring(0, 4)))
+                // commodity code appear in UTILS.StatCodeVehicle; a shorter code has none.
+                if (txt33.Text.Length >= 4 && UTILS.StatCodeVehicle.Contains(txt33.Text.Substring(0, 4)))
                 {
                     // The mark box holds a combined display value, so GetBeforD and GetAfterD
                     // split it into the stored mark code and the mark description.
