@@ -646,8 +646,10 @@ namespace TALTELIO
 
         /// <summary>
         /// Copies the clicked country into the active box _Txt, then fills its partner: a name box
-        /// gets the code and a code box gets the name. The destination boxes and the consignee
-        /// country box also recompute the declarant type from the destination code and name.
+        /// gets the code and a code box gets the name. The consignee country box also sets the
+        /// currency and rate and copies itself into fields 17 and 17a. The destination boxes and
+        /// the consignee country box then recompute the declarant type from the destination code
+        /// and name.
         /// </summary>
         private void DgShowCountry_CellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -676,6 +678,9 @@ namespace TALTELIO
                 }
                 else if (_Txt.Name == txtCountry8.Name)
                 {
+                    Update22_23Txt(_Txt);
+                    txtbox17a.Text = items.COU_COD;
+                    Txtbox17.Text = items.COU_NAME;
                     ACTTypeDeclarant(txtbox17a.Text, Txtbox17.Text);
                 }
                 else if (_Txt.Name == txtCountry2.Name)
