@@ -405,10 +405,14 @@ namespace TALTELIO
                 {
                     // When the text equals the code picked in the tree form, that node is reused
                     // without a lookup; otherwise the code is fetched through
-                    // _IserTnved.GetByCode.
+                    // _IserTnved.GetByCode. A lookup that returns after the text has changed
+                    // again is dropped.
+                    string requested = txt33.Text;
                     if (_GetCode_Product?.Code == "")
                     {
-                        GetCodesTNVD(await _IserTnved.GetByCode(txt33.Text));
+                        Node_TNVED1 node = await _IserTnved.GetByCode(requested);
+                        if (requested != txt33.Text) return;
+                        GetCodesTNVD(node);
                     }
                     else if (txt33.Text == _GetCode_Product?.Code)
                     {
@@ -416,7 +420,8 @@ namespace TALTELIO
                     }
                     else
                     {
-                        Node_TNVED1 node = await _IserTnved.GetByCode(txt33.Text);
+                        Node_TNVED1 node = await _IserTnved.GetByCode(requested);
+                        if (requested != txt33.Text) return;
                         GetCodesTNVD(node);
                     }
 
