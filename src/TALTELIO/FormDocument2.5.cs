@@ -656,20 +656,22 @@ namespace TALTELIO
         }
 
         /// <summary>
-        /// Creates the next item number, adds an empty transit item for it and builds its product
-        /// form as a borderless child control without its own title, close and save buttons.
+        /// Raises the item count, adds an empty transit item numbered one above the highest
+        /// existing ItemNBR_ID and builds its product form as a borderless child control without
+        /// its own title, close and save buttons.
         /// </summary>
         private async Task AddItemAsyncMore()
         { 
             // The one-millisecond delay yields to the message loop between items added in a loop.
             await Task.Delay(1);
             ItemNBR += 1;
-            Items_Declaration.Add(new Item_tranzit() { ItemNBR_ID = this.ItemNBR }); 
+            int newId = Items_Declaration.Select(x => x.ItemNBR_ID).DefaultIfEmpty(0).Max() + 1;
+            Items_Declaration.Add(new Item_tranzit() { ItemNBR_ID = newId }); 
             Refresh_NBR_Item();
-            AsyncRefreshpageItemAsync(this.ItemNBR);
+            AsyncRefreshpageItemAsync(newId);
 
-            var frm = new frmdoc2_product(Items_Declaration.FirstOrDefault(x => x.ItemNBR_ID == this.ItemNBR), $"{this.ItemNBR}", this);
-            frm.Tag = this.ItemNBR;
+            var frm = new frmdoc2_product(Items_Declaration.FirstOrDefault(x => x.ItemNBR_ID == newId), $"{newId}", this);
+            frm.Tag = newId;
             frm.TopLevel = false;
             frm.Padding = new Padding(0);                          
             frm.FormBorderStyle = FormBorderStyle.None;
@@ -682,7 +684,7 @@ namespace TALTELIO
 
             // Registering the form under its item number is what lets the check button save the
             // item and collect its errors later.
-            _formMap[this.ItemNBR] = frm;
+            _formMap[newId] = frm;
             UPDATE_GSINVOIS();
             Update_Weight();
 
