@@ -668,7 +668,7 @@ namespace TALTELIO
             int newId = Items_Declaration.Select(x => x.ItemNBR_ID).DefaultIfEmpty(0).Max() + 1;
             Items_Declaration.Add(new Item_tranzit() { ItemNBR_ID = newId }); 
             Refresh_NBR_Item();
-            AsyncRefreshpageItemAsync(newId);
+            await AsyncRefreshpageItemAsync(newId);
 
             var frm = new frmdoc2_product(Items_Declaration.FirstOrDefault(x => x.ItemNBR_ID == newId), $"{newId}", this);
             frm.Tag = newId;
