@@ -48,7 +48,7 @@ namespace TALTELIO
             try
             {
                 //USD Price
-                Txt42B.Text = string.Format("{0:N2}", ((txt42.Text.To_Double() / NbtStaticValute.Nominal.To_Double()) * NbtStaticValute?.Value?.To_Double()));
+                Txt42B.Text = string.Format("{0:N2}", ((txt42.Text.To_Double() / NbtStaticValute?.Nominal.To_Double()) * NbtStaticValute?.Value?.To_Double()));
 
                 //Нац.валюто 42 Г
                 Txt45.Text = string.Format("{0:N2}", ((Txt42B.Text.To_Double() / GetUSDVALUTE.To_Double())));
