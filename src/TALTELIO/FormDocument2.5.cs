@@ -723,7 +723,7 @@ namespace TALTELIO
         {
             try
             {
-                OpenFileDialog fileDialog = new OpenFileDialog
+                using (OpenFileDialog fileDialog = new OpenFileDialog
                 {
                     InitialDirectory = @$"{UTILS.ValueItem("folderlink")}",
                     Title = "Открыт только  XML",
@@ -731,7 +731,7 @@ namespace TALTELIO
                     DefaultExt = "xml",
                     CheckFileExists = true,
                     CheckPathExists = true
-                };
+                })
 
                 if (fileDialog.ShowDialog() == DialogResult.OK)
                 {
