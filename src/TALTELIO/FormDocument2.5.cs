@@ -312,9 +312,9 @@ namespace TALTELIO
                 {
                     txt38.Text = txt.Text;
                 }
-                // Gross must be at least net: with gross 100 and net 120 the net box is cleared
-                // and an error is shown.
-                if (txt35.Text.To_Double() < txt38.Text.To_Double())
+                // Net typed above gross is refused: with gross 100 and net 120 the net box is
+                // cleared and an error is shown.
+                if (txt.Name == txt38.Name && txt35.Text.To_Double() < txt38.Text.To_Double())
                 {
                     txt38.Text = "";
                     this.ShoError("Вес брутто должен быть больше или равен массе нетто.");
