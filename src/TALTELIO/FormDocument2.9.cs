@@ -268,19 +268,18 @@ namespace TALTELIO
                 Txt53_0.Text = !string.IsNullOrEmpty(identification.Office_segment?.Destination_segment?.Customs_office_of_destination_code) ? (identification.Office_segment?.Destination_segment.Customs_office_of_destination_code + " - " + identification.Office_segment?.Destination_segment.Customs_office_of_destination_name) : "";
                 txtTypedeclarant.Text = identification?.Type?.Type_of_transit_document;
                 // The item with ItemNBR_ID 1 fills the main form. If the file has no such item,
-                // the dereferences below throw, and filling stops in the catch, which attaches the
-                // handlers again.
+                // or it lacks its tariff or description, those boxes are left empty.
                 Item_tranzit item_tranzit = IReadImports.Items.FirstOrDefault(x => x.ItemNBR_ID == 1);
                 Items_Declaration = IReadImports.Items;
                 // Flattens the documents of every item into one list. The graph 44 grid shows only
                 // the entries with ID 1.
                 Items_attached_documents = IReadImports.Items.SelectMany(x => x.Attached_documents).ToList();
                 Items_transport = IReadImports.TRANSPORT;
-                _FirsValItem = item_tranzit.Valuation_item;
-                txt33.Text = item_tranzit.Tarification.HScode.Commodity_code;
+                _FirsValItem = item_tranzit?.Valuation_item;
+                txt33.Text = item_tranzit?.Tarification?.HScode?.Commodity_code;
                 txt42.Text = item_tranzit?.Item_invoice?.Item_invoice_amt;
-                txt31_3.Text = item_tranzit.Goods_description.Commercial_Description.TrimStart('-', ' ', '\r', '\n');
-                _GetCode_Product.Name = item_tranzit.Goods_description?.Description_of_goods ?? "";
+                txt31_3.Text = item_tranzit?.Goods_description?.Commercial_Description?.TrimStart('-', ' ', '\r', '\n');
+                _GetCode_Product.Name = item_tranzit?.Goods_description?.Description_of_goods ?? "";
                 Lbldesc.Text = _GetCode_Product?.Name ?? "";
                 General_information_tranzit general_information = IReadImports.General_information;
                 if (general_information?.Country?.Export != null)
