@@ -128,11 +128,14 @@ namespace TALTELIO.Tests
                 using (var dialogs = new Dialogs(f => Closed(f) && !(f is FRM_ER)))
                 {
                     var td = NewTransit(Home(sp, "taltelio_t3"));
+                    Box(td, "combox18_21_11").Text = "";
                     string[] errors = null;
                     InModal<FRM_ER>(() => Env.Click(td, "Btnsee_Click"), er =>
                         errors = Get<DataGridView>(er, "dgErrors").Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray());
                     Assert.Contains(errors, s => s.Contains("Графа «А» является обязательной"));
                     Assert.Contains(errors, s => s.Contains("Укажите ИНН принципала"));
+                    // no transport and an empty transport box give the transport message once
+                    Assert.Single(errors, s => s.Contains("Укажите сведения о транспортном средстве (Графа 18/21)"));
                     Assert.Equal(errors.Length.ToString(), Get<Label>(td, "Lbl_bellcount").Text);
                     td.FRM_home.Close();
                 }
@@ -183,7 +186,7 @@ namespace TALTELIO.Tests
                     {
                         Env.Click(td, "btnAddproduct_Click");
                         Dialogs.Pump(() => td._formMap.ContainsKey(n), 10000);
-                        foreach (var box in new[] { "txt33", "txt35", "txt38", "txt42" }) Get<TextBox>(td._formMap[n], box).Text = Box(td, box).Text;
+                        foreach (var box in new[] { "txt33", "txt31_3", "txt35", "txt38", "txt42" }) Get<TextBox>(td._formMap[n], box).Text = Box(td, box).Text;
                     }
                     dialogs.Seen.Clear();
                     var file = SaveAndExport(home, td, dialogs);
@@ -200,6 +203,14 @@ namespace TALTELIO.Tests
                     Assert.NotSame(td, back);
                     Dialogs.Pump(() => Box(back, "txt33").Text != "");
                     Assert.Equal(before, Kept.Select(n => Box(back, n).Text).ToArray());
+
+                    // item 2's page shows its stored code and description, and saving it keeps them
+                    var links = Get<Control>(back, "FLowPageItem").Controls;
+                    Dialogs.Pump(() => links.Count == 3);
+                    Call(back, "Linklblb_Click", links[1], EventArgs.Empty);
+                    back._formMap[2].SaveItems();
+                    var item2 = back.Items_Declaration.Single(x => x.ItemNBR_ID == 2);
+                    Assert.Equal(new[] { "8703210010", "Автомобиль легковой" }, new[] { item2.Tarification.HScode.Commodity_code, item2.Goods_description.Commercial_Description });
                     home.Close();
                 }
             });

@@ -46,6 +46,11 @@ namespace TALTELIO.Tests
             {
                 var td = NewTransit(sp, 3);
                 Assert.Equal(new[] { 1, 2, 3, 4 }, td.Items_Declaration.Select(x => x.ItemNBR_ID));
+                // no rates are loaded and no currency is chosen, yet the item count follows the adds
+                Assert.Equal("Все товары ( 4 )", Get<Control>(td, "btnAllProduct").Text);
+                // the wait form of the failed rate load is closed
+                Dialogs.Pump(() => !Application.OpenForms.OfType<ISLOADING>().Any(), 5000);
+                Assert.Empty(Application.OpenForms.OfType<ISLOADING>());
                 td.Items_Declaration[2].Tarification = new Tarification_tranzit { HScode = new HScode_tranzit { Commodity_code = "8703210010" } };
 
                 InModal<FRMdoc2_ALL_PRODUCT>(() => Env.Click(td, "bunifuFlatButton2_Click"), all =>
@@ -69,6 +74,15 @@ namespace TALTELIO.Tests
                 Assert.Equal(new[] { 1, 2, 4 }, td.Items_Declaration.Select(x => x.ItemNBR_ID));
                 Assert.Equal(3, td.ItemNBR);
                 Assert.Equal("Все товары ( 3 )", Get<Control>(td, "btnAllProduct").Text);
+
+                // after the deletion, items added with the button and through the count box take new numbers
+                Env.Click(td, "btnAddproduct_Click");
+                Dialogs.Pump(() => td._formMap.ContainsKey(5), 10000);
+                Get<TextBox>(td, "TxtNBRItem").Text = "2";
+                Env.Click(td, "pictureBox14_Click_1");
+                Dialogs.Pump(() => td._formMap.ContainsKey(6), 10000);
+                Assert.Equal(new[] { 1, 2, 4, 5, 6 }, td.Items_Declaration.Select(x => x.ItemNBR_ID));
+                Assert.Equal(new[] { 2, 4, 5, 6 }, td._formMap.Keys.OrderBy(k => k));
                 td.FRM_home.Close();
             }
         }
