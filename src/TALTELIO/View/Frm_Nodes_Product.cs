@@ -94,7 +94,7 @@ namespace TALTELIO.View
                     }
                     // Coarse filter on the first two characters before the finer UTILS.FilterItems
                     // pass, e.g. "8471300000" keeps only nodes whose code starts with "84".
-                    var allFoundedCodesNode = _ListOF_NODES.Where(x => x.Code.StartsWith(_SearchCode.Substring(0, 2))).ToList();
+                    var allFoundedCodesNode = _ListOF_NODES.Where(x => x.Code.StartsWith(_SearchCode.Length >= 2 ? _SearchCode.Substring(0, 2) : _SearchCode)).ToList();
                     var filteredNodes = UTILS.FilterItems(allFoundedCodesNode, _SearchCode);
                     PopulateTreeView(filteredNodes, treeView2, true);
                 }
