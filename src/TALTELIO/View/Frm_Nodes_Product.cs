@@ -194,7 +194,7 @@ namespace TALTELIO.View
         private void Button11_Click(object sender, EventArgs e)
         {
             // At least two characters are required because the prefix step takes Substring(0, 2).
-            if (!string.IsNullOrEmpty(textBox1.Text) && textBox1.Text.Length >= 2)
+            if (!string.IsNullOrEmpty(textBox1.Text) && textBox1.Text.Length >= 2 && Cash_data.FromCachTnVED != null)
             {
                 var allFoundedCodesNode = Cash_data.FromCachTnVED.Where(x => x.Code.StartsWith(textBox1.Text.Substring(0, 2))).ToList();
                 var filteredNodes = UTILS.FilterItems(allFoundedCodesNode, textBox1.Text);
@@ -205,6 +205,7 @@ namespace TALTELIO.View
         private void Button1_Click_1(object sender, EventArgs e)
         {
             // reset
+            if (Cash_data.FromCachTnVED == null) return;
             PopulateTreeView(Cash_data.FromCachTnVED, treeView2, false);
         }
 
