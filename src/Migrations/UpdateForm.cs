@@ -137,6 +137,7 @@ namespace Migrations
             using (HttpClient httpClient = new HttpClient())
             using (HttpResponseMessage response = await httpClient.GetAsync(url, HttpCompletionOption.ResponseHeadersRead))
             {
+                response.EnsureSuccessStatusCode();
                 long? nullable = response.Content.Headers.ContentLength;
                 long totalBytes = nullable ?? 1L;
                 using (Stream stream = await response.Content.ReadAsStreamAsync())
