@@ -222,6 +222,38 @@ namespace TALTELIO.Tests
             }
         });
 
+        // J27: opened on a typed code before any tree was cached, the picker loads the tree itself
+        [Theory]
+        [InlineData("8471")]
+        [InlineData("8")]
+        public void TnVedLookup_PresetCodeBeforeTheTreeIsCached_IsHandedBack(string preset) => OnUi(ui =>
+        {
+            var sp = Provider();
+            var tnved = sp.GetRequiredService<IServiceTnved>();
+            Wait(tnved.DeleteAllTVDCOdeS());
+            Wait(tnved.SetMore(Loc_Extentions.GetListTN_VED(Workbook()), new ProgressBar(), new Label()));
+            new Cash_data(null);
+            int seen = ui.Messages.Count;
+
+            using (var picker = sp.GetRequiredService<Frm_Nodes_Product>())
+            {
+                picker.isGTD = true;
+                picker._SearchCode = preset;
+                var tree = Field<TreeView>(picker, "treeView2");
+                ui.Then(() => picker.Visible && (tree.Nodes.Count > 0 || ui.Messages.Count > seen), () =>
+                {
+                    tree.SelectedNode = Flatten(tree.Nodes).FirstOrDefault(n => n.Text.StartsWith("8471300000 - "));
+                    if (tree.SelectedNode == null)
+                        picker.Close();
+                    else
+                        Click(picker, "picCheck");
+                });
+                picker.ShowDialog();
+                Assert.Equal(seen, ui.Messages.Count);
+                Assert.Equal("8471300000", picker._GetCode?.Code);
+            }
+        });
+
         // J28: the hidden import and update buttons of the picker
         [Fact]
         public void TnVedImport_WorkbookMadeByTheTest_GoesIntoTheTree() => OnUi(ui =>

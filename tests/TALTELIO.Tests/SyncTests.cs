@@ -11,14 +11,14 @@ namespace TALTELIO.Tests
 {
     public class SyncTests
     {
-        internal static List<string> Run(Action<FRM_Update_app> start)
+        internal static List<string> Run(Action<FRM_Update_app> start, Func<List<string>, bool> until = null)
         {
             using (var dialogs = new Dialogs())
             using (var frm = new FRM_Update_app())
             {
                 frm.Show();
                 start(frm);
-                Dialogs.Pump(() => !frm.Visible);
+                Dialogs.Pump(() => until != null ? until(dialogs.Seen) : !frm.Visible);
                 return dialogs.Seen;
             }
         }
@@ -68,10 +68,29 @@ namespace TALTELIO.Tests
             Env.Api(true);
             var zip = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bradetro-update.zip");
             File.Delete(zip);
-            Run(f => f.FUNC_LOAD());
+            // there is no PowerShell here, so the updater cannot start: that is shown, after the download's message
+            var seen = Run(f => f.FUNC_LOAD(), s => s.Count == 2);
             using (var archive = ZipFile.OpenRead(zip))
                 Assert.Contains(archive.Entries, e => e.Name == "README.txt");
             Assert.Contains(Env.Server.Reports, r => r.Contains("\"ISUpdateAPP\":true"));
+            Assert.Equal(2, seen.Count);
+            Assert.Contains("powershell", seen[1]);
+        }
+
+        [Fact]
+        public void J51_NoPackageOnTheSite_NotReportedAsUpdated()
+        {
+            Env.Api(true);
+            var zip = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bradetro-update.zip");
+            File.Delete(zip);
+            Env.Set("siteapi", "http://127.0.0.1:5081/none/");
+            try
+            {
+                var seen = Run(f => f.FUNC_LOAD(), s => s.Count > 0);
+                Assert.Contains("404", seen[0]);
+                Assert.False(File.Exists(zip));
+            }
+            finally { Env.Api(true); }
         }
     }
 }
