@@ -523,7 +523,7 @@ namespace TALTELIO.View.REG
                            c.IMPoshlina = w.IMPoshlina;
                            c.EXPoshlina = w.EXPoshlina;
                            c.NDS = w.NDS;
-                           c.ParentId = w.ParentId == null ? null : (int?)w.ParentId;
+                           c.ParentId = w.ParentId;
                        },
                        ProgRessBar,
                        LblProcess
