@@ -534,11 +534,11 @@ namespace TALTELIO.View.REG
                                 frmafter.LIST_INFO = ItemIntegration;
                                 frmafter.ShowDialog();
                             }
-                            var d=new StringContent(JsonConvert.SerializeObject(new MD_USERS_Send_Integration() { MacAddress = RegisterManager.GetMacAddress() ,JsonListData=JsonConvert.SerializeObject(ItemIntegration),MoreIntegation=ItemIntegration.Count}), System.Text.Encoding.UTF8, "application/json");
-                            var resultres = await httpclient.PostAsync(UTILS.ValueItem(UTILS.SiteAPI) + BaseAddres.MD_InsertUsersAffterIntegration, d);
-                            if (!resultres.IsSuccessStatusCode) {
-                                var jsonDataApires = await resultres.Content.ReadAsStringAsync();
-                                this.ShoError("Ошибка добавление пользователей после интеграции !  Собщение от сервера "+ jsonDataApires, "");
+                            var report=new StringContent(JsonConvert.SerializeObject(new MD_USERS_Send_Integration() { MacAddress = RegisterManager.GetMacAddress() ,JsonListData=JsonConvert.SerializeObject(ItemIntegration),MoreIntegation=ItemIntegration.Count}), System.Text.Encoding.UTF8, "application/json");
+                            var reportResponse = await httpclient.PostAsync(UTILS.ValueItem(UTILS.SiteAPI) + BaseAddres.MD_InsertUsersAffterIntegration, report);
+                            if (!reportResponse.IsSuccessStatusCode) {
+                                var reportAnswer = await reportResponse.Content.ReadAsStringAsync();
+                                this.ShoError("Ошибка добавление пользователей после интеграции !  Собщение от сервера "+ reportAnswer, "");
                             }
                             this.Close();
                         }
@@ -576,16 +576,16 @@ namespace TALTELIO.View.REG
                 this.ProgRessBar.Value = 0;
                 await DownloadFileAsync(fileUrl, zipPath);
                 this.ShoInfo("Приложение успешно обновлено! Перезапускаем... ", "");
-                var d = new StringContent(JsonConvert.SerializeObject(new MD_USERS_Send_Integration() { MacAddress = RegisterManager.GetMacAddress(),VersionAPP=Application.ProductVersion,ISUpdateAPP=true }), System.Text.Encoding.UTF8, "application/json");
-                using (var req = new HttpClient())
+                var report = new StringContent(JsonConvert.SerializeObject(new MD_USERS_Send_Integration() { MacAddress = RegisterManager.GetMacAddress(),VersionAPP=Application.ProductVersion,ISUpdateAPP=true }), System.Text.Encoding.UTF8, "application/json");
+                using (var client = new HttpClient())
                 {
-                    req.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", BaseAddres.getAuth);
-                    using (var resultres = await req.PostAsync(UTILS.ValueItem(UTILS.SiteAPI) + BaseAddres.MD_InsertUsersAffterIntegration, d))
+                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", BaseAddres.getAuth);
+                    using (var reportResponse = await client.PostAsync(UTILS.ValueItem(UTILS.SiteAPI) + BaseAddres.MD_InsertUsersAffterIntegration, report))
                     {
-                        if (!resultres.IsSuccessStatusCode)
+                        if (!reportResponse.IsSuccessStatusCode)
                         {
-                            var jsonDataApires = await resultres.Content.ReadAsStringAsync();
-                            this.ShoError("Ошибка добавление пользователей после интеграции !  Собщение от сервера " + jsonDataApires, "");
+                            var reportAnswer = await reportResponse.Content.ReadAsStringAsync();
+                            this.ShoError("Ошибка добавление пользователей после интеграции !  Собщение от сервера " + reportAnswer, "");
                         }
                     }
                 }
