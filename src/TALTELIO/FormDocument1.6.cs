@@ -611,13 +611,15 @@ namespace TALTELIO
         {
             // The form comes from the DI container and is disposed after the dialog; the rule list
             // is reloaded after it closes, so edits made there are picked up.
-            using (var frm = _ServiceProvider.GetRequiredService<Test_FORM>())
+            try
             {
-                frm.ShowDialog();
-                // Because the handler is async void, any exception from GetList is not caught
-                // here.
-                _items_rules = await _serRuleComand.GetList("Rule_Name");
+                using (var frm = _ServiceProvider.GetRequiredService<Test_FORM>())
+                {
+                    frm.ShowDialog();
+                    _items_rules = await _serRuleComand.GetList("Rule_Name");
+                }
             }
+            catch (Exception f) { Loc_Extentions.ShoError(this, f.Message); }
         }
         private void KEY_Preess_Double(object sender, KeyPressEventArgs e)
         {
