@@ -452,7 +452,8 @@ namespace TALTELIO
         }
 
         /// <summary>
-        /// Converts the box 42 foreign amount into national currency as amount / Nominal * Value.
+        /// Converts the box 42 foreign amount into national currency as amount / Nominal * Value,
+        /// or 0 while no currency gives a nominal.
         /// For example, 500 with nominal 1 and rate 12.5 gives 6250. The result is stored
         /// unformatted, both as the invoice national amount and as Total_CIF_itm. If no item has
         /// ItemNBR_ID 1, FindIndex returns -1 and the indexer throws, and txt42_TextChanged catches
@@ -462,7 +463,7 @@ namespace TALTELIO
         {
             var curr = NbtStaticValute?.Value?.To_Double() ?? 0;
             var currecy = NbtStaticValute?.Nominal?.To_Double() ?? 0;
-            var tot = string.Format("{0}", (txt42.Text.To_Double() / currecy * curr));
+            var tot = string.Format("{0}", currecy == 0 ? 0 : (txt42.Text.To_Double() / currecy * curr));
             _FirsValItem.ItemID = 1;
             _FirsValItem.Item_Invoice = new Item_Invoice
             {
@@ -518,8 +519,8 @@ namespace TALTELIO
             {
                 this.ActiveControl = panel6;
                 panel6.Focus();
-                // First throws when there is no item 1, and the empty catch below turns that into
-                // no dialog.
+                // First throws when there is no item 1, and the catch below shows that error
+                // instead of the dialog.
                 var __ITEM = Items_Declaration.Where(s => s.ItemNBR_ID == 1).First().Valuation_item ?? new Valuation_item();
                 var invoice42 = new Item_Invoice
                 {
@@ -539,8 +540,9 @@ namespace TALTELIO
                     UPdateAFterCloseVALITEM();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                this.ShoError(ex.Message);
             }
         }
         #endregion
