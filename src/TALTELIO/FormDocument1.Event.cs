@@ -147,11 +147,14 @@ namespace TALTELIO
         }
         /// <summary>
         /// Reads the MD_AtachDoc bound to the grid's current row and shows its ATTITLE in txt44_3,
-        /// then clears the hint styling so the value shows as real input.
+        /// then clears the hint styling so the value shows as real input. With no bound current
+        /// row it does nothing.
         /// </summary>
         private void Data44_3_text()
         {
-            var atachDoc = Dg_44.CurrentRow.DataBoundItem as MD_AtachDoc;
+            var atachDoc = Dg_44.CurrentRow?.DataBoundItem as MD_AtachDoc;
+            if (atachDoc == null)
+                return;
             txt44_3.Text = atachDoc.ATTITLE;
             UTILS.ResetHintTxt(txt44_3);
         }
