@@ -187,6 +187,8 @@ namespace TALTELIO.Tests
             OnDeclaration("j31", (gtd, modals) =>
             {
                 Fill(gtd);
+                // a goods code still being typed is saved as it stands
+                Get<TextBox>(gtd, "txt33").Text = "870";
                 Env.Click(gtd, "Btnsave_Click");
                 Dialogs.Pump(() => modals.Seen.Count > 0, 20000);
                 Assert.True(modals.Seen.Contains("MessageBoxForm: Успешно добавлено!"), string.Join(" | ", modals.Seen));

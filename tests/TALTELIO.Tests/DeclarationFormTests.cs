@@ -113,6 +113,23 @@ namespace TALTELIO.Tests
         });
 
         [Fact]
+        public void J17_CountryTypedInLowerCase_GetsItsCurrency_GridPickSetsBox36_2() => WithDeclaration((gtd, dialogs) =>
+        {
+            gtd.DataCountry = gtd.DataCountry.Append(new MdCoutry_data { COU_ID = "643", COU_COD = "RU", COU_NAME = "РОССИЯ" }).ToList();
+            gtd.Nbt_valute.Add(new Valute { ID = "643", CharCode = "RUB", Nominal = "1", Name = "Российский рубль", Value = "0.13" });
+            var box = new Func<string, TextBox>(name => Get<TextBox>(gtd, name));
+            var country = box("txtCountry2");
+            country.Focus();
+            country.Text = "россия";
+            Assert.Equal(("RUB", "0.13"), (box("txt22_Currency").Text, box("txt23Curs").Text));
+
+            // boxes 11, 15a and 34 all become RU, a CIS country: box 36.2 gets "01"
+            ClickRow(Get<DataGridView>(gtd, "DgShowCountry"), 0);
+            Assert.Equal(("РОССИЯ", "RU", "RU"), (country.Text, box("txt_11_TradingC").Text, box("Txt34_Code_O_C").Text));
+            Assert.Equal("01", box("Txt36_2").Text);
+        });
+
+        [Fact]
         public void J50_SyncedCatalogues_TypeFillsBox37_OfficeFillsBoxes25_26_29() => WithDeclaration((gtd, dialogs) =>
         {
             var box = new Func<string, TextBox>(name => Get<TextBox>(gtd, name));

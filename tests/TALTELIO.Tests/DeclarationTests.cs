@@ -85,12 +85,16 @@ namespace TALTELIO.Tests
             using (var dialogs = new Dialogs(f => f.Modal && !(f is FRM_ER) && !(f is FRM_valute_change v && v.Valute == null)))
             {
                 var gtd = NewDeclaration(sp, "taltelio_doc1_j30");
+                // box 2's address is filled, the customs office (box A) is left empty
+                Get<TextBox>(gtd, "txthomeKvOfficce2").Text = "ул. Рудаки, 12";
                 Control picked = null;
                 int rows = 0;
+                var messages = new System.Collections.Generic.List<string>();
                 InModal<FRM_ER>(() => Env.Click(gtd, "Btnsee_Click"), er =>
                 {
                     var grid = Get<DataGridView>(er, "dgErrors");
                     rows = grid.Rows.Count;
+                    messages.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => $"{r.Cells[1].Value}"));
                     grid.CurrentCell = grid.Rows[0].Cells[1];
                     Get<Button>(er, "btnGo").PerformClick();
                     picked = er.Textboxname;
@@ -98,6 +102,7 @@ namespace TALTELIO.Tests
                 Assert.True(rows > 0, string.Join(" | ", dialogs.Seen));
                 Assert.Equal(rows.ToString(), Get<Label>(gtd, "Lbl_bellcount").Text);
                 Assert.NotNull(picked);
+                Assert.Contains(messages, m => m.Contains("Графа «А»"));
             }
         }
     }
