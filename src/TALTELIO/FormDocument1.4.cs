@@ -626,14 +626,14 @@ namespace TALTELIO
             // written after it is per dollar.
             Txt46.Text = string.Format("{0:N2}", SUMM45_12); SUMM45_12 /= GetUSDVALUTE.To_Double(); Txt45.Text = string.Format("{0:N2}", SUMM45_12);
             double _suma45 = txt35.Text.To_Double();
-            Txt_suma45_35.Text = string.Format("{0:N2}/кг", SUMM45_12 / _suma45);
+            Txt_suma45_35.Text = _suma45 > 0 ? string.Format("{0:N2}/кг", SUMM45_12 / _suma45) : "";
 
             // Value per unit appears only when a unit name exists. It is the dollar value divided
             // by the quantity in txt41_1.
             if (!string.IsNullOrEmpty(NameUnitHcod1))
             {
                 double __txt41_1 = txt41_1.Text.To_Double();
-                Txt_suma_45_41.Text = string.Format("{0:N2}/{1}", SUMM45_12 / __txt41_1, NameUnitHcod1);
+                Txt_suma_45_41.Text = __txt41_1 > 0 ? string.Format("{0:N2}/{1}", SUMM45_12 / __txt41_1, NameUnitHcod1) : "";
             }
             else
             {
