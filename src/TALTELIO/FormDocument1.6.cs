@@ -103,10 +103,10 @@ namespace TALTELIO
                 // Matching is case-insensitive, and any of code, description or display text may
                 // contain the search text.
                 var search = Txt_item_mtc_mk1_cod.Text.ToLower();
-                var valve = _ItemsCardata.Where(x => x.MK1_COD.ToLower().Contains(search) || x.MK1_DSC.ToLower().Contains(search)|| x.Display.ToLower().Contains(search)).ToList();
-                if (valve.Any())
+                var matches = _ItemsCardata.Where(x => x.MK1_COD.ToLower().Contains(search) || x.MK1_DSC.ToLower().Contains(search)|| x.Display.ToLower().Contains(search)).ToList();
+                if (matches.Any())
                 {
-                    UTILS.FillData(DtG_carmark, valve);
+                    UTILS.FillData(DtG_carmark, matches);
                     UTILS.DtGridVisiblOwn(DtG_carmark, Txt_item_mtc_mk1_cod, 125, 276);
                 }
                 else
@@ -261,10 +261,10 @@ namespace TALTELIO
             {
                 var search = Txt49.Text.ToLower();
                 // Code or title may contain the search text, case-insensitive.
-                var valve = Data_G49.Where(x => x.Code.ToLower().Contains(search) || x.Title.ToLower().Contains(search)).ToList();
-                if (valve.Any())
+                var matches = Data_G49.Where(x => x.Code.ToLower().Contains(search) || x.Title.ToLower().Contains(search)).ToList();
+                if (matches.Any())
                 {
-                    UTILS.FillData(dg49, valve);
+                    UTILS.FillData(dg49, matches);
                     UTILS.DtGridVisiblOwn(dg49, Txt49, 140, 349);
                 }
                 else
@@ -340,9 +340,9 @@ namespace TALTELIO
                 //Прайс за валоту//
                 var price = UTILS.To_Double(txt42.Text) / UTILS.To_Double(GetUSDVALUTE);
                 //Количество
-                var kg_weight = UTILS.To_Double(txt41_1.Text);
+                var quantity = UTILS.To_Double(txt41_1.Text);
                 // A zero quantity or a missing dollar rate leaves the box blank.
-                var unit_price = price / kg_weight;
+                var unit_price = price / quantity;
                 Txt_suma_45_41.Text = double.IsNaN(unit_price) || double.IsInfinity(unit_price) ? "" : $"{unit_price:N2}/{NameUnitHcod1}";
             }
             else { Txt_suma_45_41.Text = ""; }
@@ -421,10 +421,10 @@ namespace TALTELIO
             try
             {
                 var search = txt24characterB.Text.ToLower();
-                var valve = DataCashTrans2.Where(x => x.TR2_COD.ToLower().Contains(search) || x.TR2_DSC.ToLower().Contains(search)).ToList();
-                if (valve.Any())
+                var matches = DataCashTrans2.Where(x => x.TR2_COD.ToLower().Contains(search) || x.TR2_DSC.ToLower().Contains(search)).ToList();
+                if (matches.Any())
                 {
-                    UTILS.FillData(dg24data2, valve);
+                    UTILS.FillData(dg24data2, matches);
                     UTILS.DtGridVisiblOwn(dg24data2, txt24characterB, 140, 247);
                 }
                 else
@@ -468,10 +468,10 @@ namespace TALTELIO
                 var search = txt30mestona.Text.ToLower();
                 // The search text and the compared fields are lowercased, so matching is
                 // case-insensitive, and Display must equal the search text exactly.
-                var valve = Data_locationGood.Where(x => x.SHD_COD.ToLower().Contains(search) || x.SHD_NAM.ToLower().Contains(search) || x.Display.ToLower().Equals(search)).ToList();
-                if (valve.Any())
+                var matches = Data_locationGood.Where(x => x.SHD_COD.ToLower().Contains(search) || x.SHD_NAM.ToLower().Contains(search) || x.Display.ToLower().Equals(search)).ToList();
+                if (matches.Any())
                 {
-                    UTILS.FillData(Dg_localGoods, valve);
+                    UTILS.FillData(Dg_localGoods, matches);
                     UTILS.DtGridVisibl(Dg_localGoods, txt30mestona, 140, 140);
                 }
                 else
