@@ -461,9 +461,9 @@ namespace TALTELIO
         /// </summary>
         public void ADDVAluation_Item()
         {
-            var curr = NbtStaticValute?.Value?.To_Double() ?? 0;
-            var currecy = NbtStaticValute?.Nominal?.To_Double() ?? 0;
-            var tot = string.Format("{0}", currecy == 0 ? 0 : (txt42.Text.To_Double() / currecy * curr));
+            var rate = NbtStaticValute?.Value?.To_Double() ?? 0;
+            var nominal = NbtStaticValute?.Nominal?.To_Double() ?? 0;
+            var tot = string.Format("{0}", nominal == 0 ? 0 : (txt42.Text.To_Double() / nominal * rate));
             _FirsValItem.ItemID = 1;
             _FirsValItem.Item_Invoice = new Item_Invoice
             {
@@ -471,7 +471,7 @@ namespace TALTELIO
                 Amount_foreign_currency = txt42.Text,
                 Currency_code = NbtStaticValute?.CharCode ?? "",
                 Currency_name = "Нет ин.валюты",
-                Currency_rate = string.Format("{0}", curr)
+                Currency_rate = string.Format("{0}", rate)
             };
 
             Update_Weight();
@@ -521,11 +521,11 @@ namespace TALTELIO
                 panel6.Focus();
                 // First throws when there is no item 1, and the catch below shows that error
                 // instead of the dialog.
-                var __ITEM = Items_Declaration.Where(s => s.ItemNBR_ID == 1).First().Valuation_item ?? new Valuation_item();
+                var valuationItem = Items_Declaration.Where(s => s.ItemNBR_ID == 1).First().Valuation_item ?? new Valuation_item();
                 var invoice42 = new Item_Invoice
                 {
-                    Amount_national_currency = __ITEM?.Item_Invoice?.Amount_national_currency ?? "0",
-                    Amount_foreign_currency = __ITEM?.Item_Invoice?.Amount_foreign_currency ?? "0",
+                    Amount_national_currency = valuationItem?.Item_Invoice?.Amount_national_currency ?? "0",
+                    Amount_foreign_currency = valuationItem?.Item_Invoice?.Amount_foreign_currency ?? "0",
                     Currency_code = txt22_Currency.Text,
                     Currency_name = "Нет ин.валюты",
                     Currency_rate = txt23Curs.Text
@@ -533,7 +533,7 @@ namespace TALTELIO
 
                 // The dialog receives item 1's Valuation_item object itself, with invoice amounts
                 // defaulting to "0". Totals are recalculated after it closes.
-                using (var d = new FORM_OpenGraf42(__ITEM.ItemID, _VALUATION, invoice42, __ITEM, this))
+                using (var d = new FORM_OpenGraf42(valuationItem.ItemID, _VALUATION, invoice42, valuationItem, this))
                 {
 
                     d.ShowDialog();
@@ -618,9 +618,9 @@ namespace TALTELIO
         public void RefreshFirstValItem()
         {
             double __sumInforegin = _FirsValItem?.Item_Invoice?.Amount_foreign_currency.To_Double() ?? 0;
-            var curr = NbtStaticValute?.Value.To_Double() ?? 0;
-            var currecy = NbtStaticValute?.Nominal.To_Double() ?? 0;
-            double SUMM45_12 = __sumInforegin / currecy * curr + GetAmount(_FirsValItem?.Item_external_freight) + GetAmount(_FirsValItem?.Item_internal_freight)
+            var rate = NbtStaticValute?.Value.To_Double() ?? 0;
+            var nominal = NbtStaticValute?.Nominal.To_Double() ?? 0;
+            double SUMM45_12 = __sumInforegin / nominal * rate + GetAmount(_FirsValItem?.Item_external_freight) + GetAmount(_FirsValItem?.Item_internal_freight)
                 + GetAmount(_FirsValItem?.Item_insurance) + GetAmount(_FirsValItem?.Item_other_cost) - GetAmount(_FirsValItem?.Item_deduction);
             // Txt46 must be written before the /= that turns SUMM45_12 into dollars. Every value
             // written after it is per dollar.
