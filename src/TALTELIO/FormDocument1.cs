@@ -478,9 +478,9 @@ namespace TALTELIO
                 frm.Valute = Nbt_valute;
                 // Modal call, so the reload below runs only after the dialog is closed.
                 frm.ShowDialog();
-                var ssw = await _ser_NBT_CURSE.GET_NBT_CURS();
+                var rateSets = await _ser_NBT_CURSE.GET_NBT_CURS();
                 // Only the Valute list of the first rate set returned is used.
-                Nbt_valute = ssw.FirstOrDefault().Valute;
+                Nbt_valute = rateSets.FirstOrDefault().Valute;
                 // USD rate taken from the entry whose CharCode is exactly "USD"; First throws when
                 // no such entry exists.
                 GetUSDVALUTE = Nbt_valute.First(x => x.CharCode.Equals("USD")).Value;
@@ -563,8 +563,8 @@ namespace TALTELIO
 
                 // Same rate load as in RefreshDocument_Click: the first rate set, then the USD
                 // entry.
-                var ssw = await _ser_NBT_CURSE.GET_NBT_CURS();
-                Nbt_valute = ssw.FirstOrDefault().Valute;
+                var rateSets = await _ser_NBT_CURSE.GET_NBT_CURS();
+                Nbt_valute = rateSets.FirstOrDefault().Valute;
                 GetUSDVALUTE = Nbt_valute.First(x => x.CharCode.Equals("USD")).Value;
 
                 // The payment-method grid is filled with the exchange-rate list.
