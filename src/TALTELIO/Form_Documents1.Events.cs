@@ -109,33 +109,33 @@ namespace TALTELIO
         /// </summary>
         private void Update22_23Txt(TextBox txt)
         {
-            string Currencicode = null;
+            string currencyCode = null;
             if (string.Equals(txt.Text, "РОССИЯ", StringComparison.OrdinalIgnoreCase))
             {
-                Currencicode = "RUB";
+                currencyCode = "RUB";
             }
             else if (UTILS.EUROZONCITY.Contains(txt.Text, StringComparer.OrdinalIgnoreCase))
             {
-                Currencicode = "EUR";
+                currencyCode = "EUR";
             }
             else if (UTILS.USDCTY.Contains(txt.Text))
             {
-                Currencicode = "USD";
+                currencyCode = "USD";
             }
             else
             {
-                Currencicode = "USD";
+                currencyCode = "USD";
             }
 
-            if (!string.IsNullOrEmpty(Currencicode))
+            if (!string.IsNullOrEmpty(currencyCode))
             {
                 // Exact, case-sensitive match on CharCode; the first entry wins if the list
                 // repeats a code.
-                var vl = Nbt_valute.FirstOrDefault(x => x.CharCode == Currencicode);
-                if (vl != null)
+                var valute = Nbt_valute.FirstOrDefault(x => x.CharCode == currencyCode);
+                if (valute != null)
                 {
-                    txt22_Currency.Text = vl.CharCode;
-                    txt23Curs.Text = vl.Value;
+                    txt22_Currency.Text = valute.CharCode;
+                    txt23Curs.Text = valute.Value;
                 }
             }
             else
