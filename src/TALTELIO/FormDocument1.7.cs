@@ -88,12 +88,12 @@ namespace TALTELIO
                 string search = this.txt52_Country.Text.ToLower();
                 // An empty box matches every country, since Contains of an empty string is always
                 // true; null COU_ID and COU_COD are treated as empty.
-                List<MdCoutry_data> fillistregimes = (from x in this.DataCountry
+                List<MdCoutry_data> countries = (from x in this.DataCountry
                     where (x.COU_ID ?? "").ToLower().Contains(search) || (x.COU_COD ?? "").ToLower().Contains(search) || x.COU_NAME.ToLower().Contains(search)
                     select x).ToList();
-                if (fillistregimes.Any<MdCoutry_data>())
+                if (countries.Any<MdCoutry_data>())
                 {
-                    this.Dg_52_Contry.FillData(fillistregimes);
+                    this.Dg_52_Contry.FillData(countries);
                     this.Dg_52_Contry.DtGridVisibl(this.txt52_Country, 140, 140);
                 }
                 else
