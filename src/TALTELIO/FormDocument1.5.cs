@@ -187,8 +187,8 @@ namespace TALTELIO
                     lbl_sum47.Text = string.Format("{0:N2}", Tax_Line.Where(x => x.Duty_tax_MP == "1").Sum(x => Extentions.UTILS.To_Double(x.Duty_tax_amount)));
                     // If no item has ItemNBR_ID 1, the next line throws. The catch then also skips
                     // the financial totals and the error hand-off below.
-                    var IvoiceData = Items_Declaration.FirstOrDefault(x => x.ItemNBR_ID == 1);
-                    IvoiceData.Taxation = new Models.Taxation()
+                    var firstItem = Items_Declaration.FirstOrDefault(x => x.ItemNBR_ID == 1);
+                    firstItem.Taxation = new Models.Taxation()
                     {
 
                         Item_taxes_amount = lbl_sum47.Text,
