@@ -173,7 +173,7 @@ namespace TALTELIO
                     // The second unit counts as present only when its code is not empty text and
                     // it carries at least one quantity; otherwise its boxes are cleared and
                     // hidden.
-                    if (item1 != null && item1.Suppplementary_unit_code1 != "" && item1.Suppplementary_unit_quantity1.Count > 0)
+                    if (item1 != null && item1.Suppplementary_unit_code1 != "" && item1.Suppplementary_unit_quantity1?.Count > 0)
                     {
                         txt41_a_1.Visible = txt41_a_0.Visible = label2.Visible = true;
                         txt41_a_0.Text = item1.Suppplementary_unit_code1 ?? "";
