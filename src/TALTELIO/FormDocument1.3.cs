@@ -599,7 +599,7 @@ namespace TALTELIO
             if (e.ColumnIndex == dg18_21.Columns[nameof(EditColumn)].Index)
             {
                 // Открыть модальное окно редактирования
-                Modal_18_21 modal = new Modal_18_21(DataCountry, Data_MethodTransport) { _ITEMTrasnport = data };
+                using Modal_18_21 modal = new Modal_18_21(DataCountry, Data_MethodTransport) { _ITEMTrasnport = data };
                 // The dialog receives the countries and transport methods for its lists. Only
                 // Tpt_Box is copied back to the stored row, and only when ISUpdated is set.
                 modal.ShowDialog();

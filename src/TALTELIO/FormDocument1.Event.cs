@@ -242,7 +242,7 @@ namespace TALTELIO
             // modal reports a change and an item with the same ID is still in the list.
             if (e.ColumnIndex == dg44_detail.Columns["Edit44"].Index)
             {
-                var modal = new Modal_44(Data_AtachDoc, TYPE_DOCUMENT.Document1)
+                using var modal = new Modal_44(Data_AtachDoc, TYPE_DOCUMENT.Document1)
                 {
                     _ItemAtachment = data
                 };

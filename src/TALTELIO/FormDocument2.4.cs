@@ -39,7 +39,7 @@ namespace TALTELIO
             {
                 // The modal gets the row's own object; after it closes, only Tpt_Box is copied
                 // onto the list entry that has the same ID.
-                var modalTransport = new Modal_18_21(DataCountry, Data_MethodTransport) { _ITEMTrasnport = data };
+                using var modalTransport = new Modal_18_21(DataCountry, Data_MethodTransport) { _ITEMTrasnport = data };
                 modalTransport.ShowDialog();
                 if (modalTransport.ISUpdated)
                 {
@@ -542,7 +542,7 @@ namespace TALTELIO
             if (e.ColumnIndex == dg44_detail.Columns["Edit44"].Index)
             {
                 // Edit opens Modal_44 on the row's own object, with the transit document type.
-                var modalAttachment = new Modal_44(Data_AtachDoc, TYPE_DOCUMENT.TranzitDoc) { _ItemAtachment = data };
+                using var modalAttachment = new Modal_44(Data_AtachDoc, TYPE_DOCUMENT.TranzitDoc) { _ItemAtachment = data };
                 modalAttachment.ShowDialog();
                 // The grid refreshes only when the modal reports a change and a document with that
                 // ID is still in item 1's list.

@@ -594,7 +594,7 @@ namespace TALTELIO.View
             // The edit and delete buttons are told apart by column name.
             if (e.ColumnIndex == dg44_detail.Columns["Edit44"].Index)
             {
-                Modal_44 modal_ = new Modal_44(Data_AtachDoc, TYPE_DOCUMENT.Document1)
+                using Modal_44 modal_ = new Modal_44(Data_AtachDoc, TYPE_DOCUMENT.Document1)
                 {
                     _ItemAtachment = data,
                 };

@@ -584,7 +584,7 @@ namespace TALTELIO.View {
             // in place. The grid is redrawn only if the modal reports an update and the entry is
             // still in the list.
             if (e.ColumnIndex == dg44_detail.Columns["Edit44"].Index) {
-                Modal_44 Modal_44 = new Modal_44(Data_AtachDoc, TYPE_DOCUMENT.TranzitDoc) {
+                using Modal_44 Modal_44 = new Modal_44(Data_AtachDoc, TYPE_DOCUMENT.TranzitDoc) {
                     _ItemAtachment = data
                 };
 
