@@ -55,6 +55,8 @@ namespace TALTELIO.View
         {
             try
             {
+                foreach (Control old in flowItems.Controls.Cast<Control>().ToList())
+                    old.Dispose();
                 flowItems.Controls.Clear();
                 flowItems.SuspendLayout();
                 items.Clear();
@@ -71,8 +73,11 @@ namespace TALTELIO.View
                 waitForm.Close();
                 flowItems.ResumeLayout();
             }
-            catch
+            catch (Exception ex)
             {
+                waitForm.Close();
+                flowItems.ResumeLayout();
+                this.ShoError(ex.Message);
             }
         }
 
