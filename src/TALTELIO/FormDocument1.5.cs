@@ -140,10 +140,10 @@ namespace TALTELIO
                     },
                     RelTax = (code, exCode, basis, dummy, amount) =>
                     {
-                        // Edits the first line with the code in place, so a line for that code
-                        // must already exist; the result is dereferenced without a check. The
-                        // fourth argument is written as the rate.
+                        // Edits the first line with the code in place; a code with no line
+                        // changes nothing. The fourth argument is written as the rate.
                         var taxToUpdate = Tax_Line.FirstOrDefault(x => x.Duty_tax_code == code);
+                        if (taxToUpdate == null) return;
                         taxToUpdate.Duty_tax_code = code;
                         taxToUpdate.Duty_tax_Base = string.Format("{0:0.00}", basis);
                         taxToUpdate.Duty_tax_rate = string.Format("{0:0.00}", dummy);
