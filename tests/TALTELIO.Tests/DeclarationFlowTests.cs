@@ -159,7 +159,7 @@ namespace TALTELIO.Tests
         }
 
         [Fact]
-        public void J29_ItemPage_RuleChangingATaxWithoutLine_LeavesTheOtherRulesRunning()
+        public void J29_RuleChangingATaxWithoutLine_LeavesTheOtherRulesRunning()
         {
             // the duty rule finds no duty line to change, as when its rate was zero; VAT still follows
             OnDeclaration("j29_item", (gtd, modals) =>
@@ -176,6 +176,13 @@ namespace TALTELIO.Tests
                 var lines = Get<List<Taxation_line>>(page, "Tax_Line");
                 Assert.Equal(new[] { "30 1 2000.00 14.00 280.00" }, lines.Select(l => $"{l.Duty_tax_code} {l.Duty_tax_MP} {l.Duty_tax_Base} {l.Duty_tax_rate} {l.Duty_tax_amount}"));
                 Assert.Empty(modals.Seen);
+
+                // the same on the declaration's own page (item 1)
+                Get<TextBox>(gtd, "txt33").Text = "2203000000";
+                Get<TextBox>(gtd, "Txt46").Text = "2000";
+                Call(gtd, "CALC_DUTIES_CHECK_ALL");
+                Assert.Equal(new[] { "30 1 2000.00 14.00 280.00" }, gtd.Items_Declaration.Single(i => i.ItemNBR_ID == 1).Taxation.Taxation_line
+                    .Select(l => $"{l.Duty_tax_code} {l.Duty_tax_MP} {l.Duty_tax_Base} {l.Duty_tax_rate} {l.Duty_tax_amount}"));
             },
             Rule("Poshlina", "1", "RelTax(\"20\", \"EXPOSH\", StatVal, 0, 0);"),
             Rule("Nds", "2", "UpdTax(\"30\", \"1\", StatVal, 14, StatVal * 14 / 100);"));
