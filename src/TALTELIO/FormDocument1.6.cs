@@ -48,10 +48,10 @@ namespace TALTELIO
                 }
 
                 // Проверка ввода массы нетто
-                if (UTILS.To_Double(txt35.Text) < UTILS.To_Double(txt38.Text))
+                if (value.Name == txt38.Name && UTILS.To_Double(txt35.Text) < UTILS.To_Double(txt38.Text))
                 {
-                    // Net weight is cleared, not gross. For example, gross 10 and net 12 empties
-                    // txt38, and the error is shown.
+                    // Net weight typed above gross is cleared. For example, gross 10 and net 12
+                    // empties txt38, and the error is shown.
                     txt38.Text = "";
                     Loc_Extentions.ShoError(this, "Вес брутто должен быть больше или равен массе нетто.");
 

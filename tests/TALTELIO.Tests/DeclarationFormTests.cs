@@ -277,8 +277,14 @@ namespace TALTELIO.Tests
         public void J21_ItemEditedAndKept() => WithDeclaration((gtd, dialogs) =>
         {
             var frm = AddItem(gtd);
-            Get<Control>(frm, "txt35").Text = "12";
-            Get<Control>(frm, "txt38").Text = "10";
+            // the gross weight retyped digit by digit, passing below the net weight, leaves the net weight (here and on item 1)
+            foreach (var form in new Control[] { frm, gtd })
+            {
+                Get<Control>(form, "txt35").Text = "12";
+                Get<Control>(form, "txt38").Text = "10";
+                foreach (var typed in new[] { "1", "12" }) Get<Control>(form, "txt35").Text = typed;
+                Assert.Equal("10", Get<Control>(form, "txt38").Text);
+            }
             Get<Control>(frm, "txt31_1").Text = "3";
             Get<Control>(frm, "txt42").Text = "100";
             frm.bunifuFlatButton1_Click(frm, EventArgs.Empty);

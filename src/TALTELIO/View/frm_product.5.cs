@@ -61,9 +61,9 @@ namespace TALTELIO.View
                     return;
                 }
 
-                // Net weight (txt38) above gross weight (txt35) is rejected by blanking the net
-                // field and showing the message.
-                if (TALTELIO.Extentions.UTILS.To_Double(txt35.Text) < TALTELIO.Extentions.UTILS.To_Double(txt38.Text))
+                // Net weight (txt38) typed above gross weight (txt35) is rejected by blanking the
+                // net field and showing the message.
+                if (txt13.Name == txt38.Name && TALTELIO.Extentions.UTILS.To_Double(txt35.Text) < TALTELIO.Extentions.UTILS.To_Double(txt38.Text))
                 {
                     txt38.Text = "";
                     Loc_Extentions.ShoError(this, "Вес брутто должен быть больше или равен массе нетто.", "");
