@@ -10,7 +10,7 @@ namespace TALTELIO.Tests
     public class TaxEngineTests
     {
         // Beer (heading 2203) imported under procedure 4000: value 10,000, USD rate 10, duty 5%
-        // (column 20), excise 20% (column 28). The host callbacks keep lines as FormDocument1.5
+        // (column 20), excise 20% (column 28). The host callbacks keep lines as FormDocument1.Duties
         // does: a line is added only for a positive rate, reads and edits take the first line.
         private static (List<string[]> lines, List<string> errors) Run(string feePref, string vatPref, Action<CustomsTaxEngine> set = null)
         {
