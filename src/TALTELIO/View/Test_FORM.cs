@@ -21,6 +21,7 @@ using Microsoft.CodeAnalysis.Scripting;
 using System.Reflection;
 using Microsoft.CodeAnalysis.CSharp.Scripting;
 using System.Threading;
+using System.Threading.Tasks;
 
 namespace TALTELIO.View
 {
@@ -205,6 +206,24 @@ namespace TALTELIO.View
         }
 
         /// <summary>
+        /// Binds a reference list to its grid, then closes the wait form; a failed read closes it
+        /// too and shows the error message.
+        /// </summary>
+        private async Task BindGridAsync<T>(DataGridView grid, Task<IEnumerable<T>> list)
+        {
+            try
+            {
+                grid.DataSource = await list;
+                waitForm.Close();
+            }
+            catch (Exception ex)
+            {
+                waitForm.Close();
+                this.ShoError(ex.Message);
+            }
+        }
+
+        /// <summary>
         /// Refreshes the declaration-type grid. If GetList throws, the wait form is closed and the
         /// error message is shown.
         /// </summary>
@@ -217,19 +236,7 @@ namespace TALTELIO.View
 
             // The column name is a string literal that the compiler does not check against
             // MDType_BRADETRO, unlike the nameof forms used further down.
-            try
-            {
-                dgtypeDec.DataSource = await _TypeDService.GetList("CP1_COD");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            // Reached only after the awaited list has been bound to the grid.
-            waitForm.Close();
+            await BindGridAsync(dgtypeDec, _TypeDService.GetList("CP1_COD"));
 
         }
 
@@ -266,18 +273,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dgOfficeSegment.DataSource = await _OFSegment.GetList("CUO_COD");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dgOfficeSegment, _OFSegment.GetList("CUO_COD"));
         }
 
         /// <summary>
@@ -311,18 +307,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dgCountry.DataSource = await _SerCountry.GetList("COU_ID");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dgCountry, _SerCountry.GetList("COU_ID"));
         }
 
         /// <summary>
@@ -356,18 +341,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                DgCarMark.DataSource = await _SerMdCarMARK.GetList("MK1_COD");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(DgCarMark, _SerMdCarMARK.GetList("MK1_COD"));
         }
 
         /// <summary>
@@ -402,18 +376,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dg_valut.DataSource = await _SerMdCurrency_CODE.GetList("CUR_CODE");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dg_valut, _SerMdCurrency_CODE.GetList("CUR_CODE"));
         }
 
         /// <summary>
@@ -447,18 +410,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dgDelivery.DataSource = await _SerMDelivery_term.GetList("TOD_COD");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dgDelivery, _SerMDelivery_term.GetList("TOD_COD"));
         }
 
         /// <summary>
@@ -492,18 +444,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dgMethodPayment.DataSource = await _SermdMEthodPay.GetList("MOP_COD");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dgMethodPayment, _SermdMEthodPay.GetList("MOP_COD"));
         }
 
         /// <summary>
@@ -537,18 +478,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dgTypeTransport.DataSource = await _SerMdTransport.GetList("MOT_COD");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dgTypeTransport, _SerMdTransport.GetList("MOT_COD"));
         }
 
         /// <summary>
@@ -583,18 +513,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dgTaxCode.DataSource = await _SerMdtaxCode.GetList("TAX_COD");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dgTaxCode, _SerMdtaxCode.GetList("TAX_COD"));
         }
 
         /// <summary>
@@ -629,18 +548,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
             
-            try
-            {
-                dgnatureTransactions.DataSource = await _SerMD_NATURE_TRANSACTION.GetList("TR1_COD");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dgnatureTransactions, _SerMD_NATURE_TRANSACTION.GetList("TR1_COD"));
         }
 
         /// <summary>
@@ -674,18 +582,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dgMeasurement.DataSource = await _SerMD_SUP_UNIT_MEASUREMENT.GetList("UOM_COD");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dgMeasurement, _SerMD_SUP_UNIT_MEASUREMENT.GetList("UOM_COD"));
         }
 
         /// <summary>
@@ -719,18 +616,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dgpackageCode.DataSource = await _SerMD_PACKAGE_CODE.GetList("PKG_COD");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dgpackageCode, _SerMD_PACKAGE_CODE.GetList("PKG_COD"));
         }
 
         /// <summary>
@@ -764,18 +650,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dgValuationMethod.DataSource = await _SerMD_VALUATION_METHOD.GetList("VAM_COD");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dgValuationMethod, _SerMD_VALUATION_METHOD.GetList("VAM_COD"));
         }
 
         /// <summary>
@@ -823,18 +698,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                DgNBTCurse.DataSource = await _SerNbtCurse.GetList("Name");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(DgNBTCurse, _SerNbtCurse.GetList("Name"));
         }
 
         /// <summary>
@@ -864,18 +728,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dg27.DataSource = await _SerG27.GetList("G27_COD");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dg27, _SerG27.GetList("G27_COD"));
         }
 
         /// <summary>
@@ -903,18 +756,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dg37.DataSource = await _SerG37.GetList("Code");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dg37, _SerG37.GetList("Code"));
         }
 
         /// <summary>
@@ -942,18 +784,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                dg37_0.DataSource = await _SerG37_1.GetList("Code");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(dg37_0, _SerG37_1.GetList("Code"));
         }
 
         /// <summary>
@@ -980,18 +811,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                Dg_361.DataSource = await _SerG361.GetList("Code");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(Dg_361, _SerG361.GetList("Code"));
         }
 
         /// <summary>
@@ -1018,18 +838,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                DG_362.DataSource = await _SerG362.GetList("Code");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(DG_362, _SerG362.GetList("Code"));
         }
 
         /// <summary>
@@ -1057,18 +866,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                Dg_363.DataSource = await _SerG363.GetList("Code");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(Dg_363, _SerG363.GetList("Code"));
         }
 
         /// <summary>
@@ -1095,18 +893,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                Dg_364.DataSource = await _SerG364.GetList("Code");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(Dg_364, _SerG364.GetList("Code"));
         }
 
         /// <summary>
@@ -1133,18 +920,7 @@ namespace TALTELIO.View
             waitForm.Show(this);
             Thread.Sleep(100);
 
-            try
-            {
-                DgAtachDocument.DataSource = await _serg44_Atach.GetList("ATCODE");
-            }
-            catch (Exception ex)
-            {
-                waitForm.Close();
-                this.ShoError(ex.Message);
-                return;
-            }
-
-            waitForm.Close();
+            await BindGridAsync(DgAtachDocument, _serg44_Atach.GetList("ATCODE"));
         }
 
         /// <summary>
