@@ -5,8 +5,8 @@
  * header-level edit through Update_Items. Each further item gets an embedded frmdoc2_product
  * stored in _formMap under its ItemNBR_ID, plus a LinkLabel held in LINK_data and FLowPageItem.
  * Adding, deleting or switching an item changes which panel is visible, then calls UPDATE_GSINVOIS
- * and Update_Weight so totals follow the change. ItemNBR is shared state: it counts the items and
- * also supplies the ID for the next one.
+ * and Update_Weight so totals follow the change. ItemNBR is shared state that counts the items;
+ * a new item is numbered by NextItemId.
  */
 using System;
 using System.Collections.Generic;
@@ -589,7 +589,7 @@ namespace TALTELIO
                 ItemNBR++;
                 // The new item takes one more than the highest existing ItemNBR_ID, and the same
                 // number keys its form in _formMap and its page link.
-                int newId = Items_Declaration.Select(x => x.ItemNBR_ID).DefaultIfEmpty(0).Max() + 1;
+                int newId = NextItemId();
                 Items_Declaration.Add(new Item_tranzit { ItemNBR_ID = newId });
                 // The panel holds one item form at a time, so it is emptied before the new form is
                 // embedded as a borderless, docked child.

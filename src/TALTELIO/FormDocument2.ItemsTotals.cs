@@ -656,8 +656,12 @@ namespace TALTELIO
         }
 
         /// <summary>
-        /// Raises the item count, adds an empty transit item numbered one above the highest
-        /// existing ItemNBR_ID and builds its product form as a borderless child control without
+        /// One above the highest ItemNBR_ID, so a number freed by a delete is not given again.
+        /// </summary>
+        private int NextItemId() => Items_Declaration.Select(x => x.ItemNBR_ID).DefaultIfEmpty(0).Max() + 1;
+
+        /// <summary>
+        /// Raises the item count, adds an empty transit item numbered by NextItemId and builds its product form as a borderless child control without
         /// its own title, close and save buttons.
         /// </summary>
         private async Task AddItemAsyncMore()
@@ -665,7 +669,7 @@ namespace TALTELIO
             // The one-millisecond delay yields to the message loop between items added in a loop.
             await Task.Delay(1);
             ItemNBR += 1;
-            int newId = Items_Declaration.Select(x => x.ItemNBR_ID).DefaultIfEmpty(0).Max() + 1;
+            int newId = NextItemId();
             Items_Declaration.Add(new Item_tranzit() { ItemNBR_ID = newId }); 
             Refresh_NBR_Item();
             await AsyncRefreshpageItemAsync(newId);
