@@ -68,30 +68,20 @@ namespace TALTELIO.View
             try
             {
                 textBox1.Text = _SearchCode;
+                _ListOF_NODES = Cash_data.FromCachTnVED;
+                if (_ListOF_NODES == null)
+                {
+                    _ListOF_NODES = await _IserTnved.LoadFullTreeAsync(progressBar1, label3);
+                    // The instance is discarded; it is built only for what its constructor
+                    // does with the loaded list.
+                    new Cash_data(_ListOF_NODES);
+                }
                 if (string.IsNullOrEmpty(_SearchCode))
                 {
-                    _ListOF_NODES = Cash_data.FromCachTnVED;
-                    if (_ListOF_NODES == null)
-                    {
-                        _ListOF_NODES = await _IserTnved.LoadFullTreeAsync(progressBar1, label3);
-                        // The instance is discarded; it is built only for what its constructor
-                        // does with the loaded list.
-                        new Cash_data(_ListOF_NODES);
-                        PopulateTreeView(_ListOF_NODES, treeView2, false);
-                    }
-                    else
-                    {
-                        PopulateTreeView(_ListOF_NODES, treeView2, false);
-                    }
+                    PopulateTreeView(_ListOF_NODES, treeView2, false);
                 }
                 else
                 {
-                    _ListOF_NODES = Cash_data.FromCachTnVED;
-                    if (_ListOF_NODES == null)
-                    {
-                        _ListOF_NODES = await _IserTnved.LoadFullTreeAsync(progressBar1, label3);
-                        new Cash_data(_ListOF_NODES);
-                    }
                     // Coarse filter on the first two characters before the finer UTILS.FilterItems
                     // pass, e.g. "8471300000" keeps only nodes whose code starts with "84".
                     var allFoundedCodesNode = _ListOF_NODES.Where(x => x.Code.StartsWith(_SearchCode.Length >= 2 ? _SearchCode.Substring(0, 2) : _SearchCode)).ToList();
