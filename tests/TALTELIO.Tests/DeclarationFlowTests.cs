@@ -119,6 +119,9 @@ namespace TALTELIO.Tests
             Get<TextBox>(gtd, "txt42").Text = "300";
         }
 
+        /// <summary>A tax line as "code MP base rate amount".</summary>
+        static string LineText(Taxation_line l) => $"{l.Duty_tax_code} {l.Duty_tax_MP} {l.Duty_tax_Base} {l.Duty_tax_rate} {l.Duty_tax_amount}";
+
         static MD_RuleComands Rule(string name, string order, string content) =>
             new MD_RuleComands { Rule_Name = name, Rule_Description = order, Rule_TypeDoc = "ГТД", Rule_Content = content };
 
@@ -135,7 +138,7 @@ namespace TALTELIO.Tests
                 // duty 5% of 2000 = 100; VAT 14% of 2100 = 294; total 394
                 var lines = gtd.Items_Declaration.Single(i => i.ItemNBR_ID == 1).Taxation.Taxation_line;
                 Assert.Equal(new[] { "20 1 2000.00 5.00 100.00", "30 1 2100.00 14.00 294.00" },
-                    lines.Select(l => $"{l.Duty_tax_code} {l.Duty_tax_MP} {l.Duty_tax_Base} {l.Duty_tax_rate} {l.Duty_tax_amount}").OrderBy(s => s));
+                    lines.Select(LineText).OrderBy(s => s));
                 Assert.Equal(2, Get<DataGridView>(gtd, "datagrid_45").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 Assert.Equal("394.00", Get<Label>(gtd, "lbl_sum47").Text);
                 Assert.Equal("394.00", gtd._Financial.Amounts.Totals_taxes);
@@ -174,7 +177,7 @@ namespace TALTELIO.Tests
                 Call(page, "CALC_DUTIES_CHECK_ALL");
 
                 var lines = Get<List<Taxation_line>>(page, "Tax_Line");
-                Assert.Equal(new[] { "30 1 2000.00 14.00 280.00" }, lines.Select(l => $"{l.Duty_tax_code} {l.Duty_tax_MP} {l.Duty_tax_Base} {l.Duty_tax_rate} {l.Duty_tax_amount}"));
+                Assert.Equal(new[] { "30 1 2000.00 14.00 280.00" }, lines.Select(LineText));
                 Assert.Empty(modals.Seen);
 
                 // the same on the declaration's own page (item 1)
@@ -182,7 +185,7 @@ namespace TALTELIO.Tests
                 Get<TextBox>(gtd, "Txt46").Text = "2000";
                 Call(gtd, "CALC_DUTIES_CHECK_ALL");
                 Assert.Equal(new[] { "30 1 2000.00 14.00 280.00" }, gtd.Items_Declaration.Single(i => i.ItemNBR_ID == 1).Taxation.Taxation_line
-                    .Select(l => $"{l.Duty_tax_code} {l.Duty_tax_MP} {l.Duty_tax_Base} {l.Duty_tax_rate} {l.Duty_tax_amount}"));
+                    .Select(LineText));
             },
             Rule("Poshlina", "1", "RelTax(\"20\", \"EXPOSH\", StatVal, 0, 0);"),
             Rule("Nds", "2", "UpdTax(\"30\", \"1\", StatVal, 14, StatVal * 14 / 100);"));
