@@ -100,6 +100,14 @@ namespace TALTELIO.Tests
         }
 
         [Fact]
+        public void ExecuteAll_9595_credits_the_prior_usd_fee_in_local_money()
+        {
+            // 1,000 USD of goods (bracket 10 USD) against 20 USD paid before at a USD rate of 10.
+            var (lines, _) = Run("00", "00", e => { e.ExtdProc = "9595"; e.LicNber = "12345"; e.DValAmount = 20; });
+            Assert.Equal(200, Amount(lines, "99"));
+        }
+
+        [Fact]
         public void ExecuteAll_prior_amount_far_above_the_item_taxes_leaves_them_unchanged()
         {
             // Procedure 4058: duty 500 and VAT 1,778 against 1,000,000 paid before give a ratio

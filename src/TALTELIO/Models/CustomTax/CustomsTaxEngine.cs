@@ -1117,18 +1117,19 @@ namespace TALTELIO.Models.CustomTax
                     // When the bracket fee exceeds the prior fee, only the USD difference is
                     // charged: a bracket of 70 against a prior 20 leaves 50, which is 525 at a
                     // rate of 10.5. Otherwise the fee row is zero. In both cases code 99 gets a
-                    // method "3" row whose base and amount are the prior USD fee, with rate 100.
+                    // method "3" row whose base is the prior USD fee, with rate 100, and whose
+                    // amount is that fee in local money.
                     if (Num02 > Num12)
                     {
                         Num11 = Num02 - Num12;
                         Num03 = Num11 * Num06;   
                         UpdTax?.Invoke("10", Str01, Num02, Num11, Num03);
-                        UpdTax?.Invoke("99", "3", Num12, 100, Num12);
+                        UpdTax?.Invoke("99", "3", Num12, 100, Num13);
                     }
                     else
                     {
                         UpdTax?.Invoke("10", Str01, 0, 0, 0);
-                        UpdTax?.Invoke("99", "3", Num12, 100, Num12);
+                        UpdTax?.Invoke("99", "3", Num12, 100, Num13);
                     }
                     // Same release as in RuleTamsbor.
                     if (PreferCodFee != "00")
