@@ -87,6 +87,9 @@ namespace TALTELIO.Tests
                 var gtd = NewDeclaration(sp, "taltelio_doc1_j30");
                 // box 2's address is filled, the customs office (box A) is left empty
                 Get<TextBox>(gtd, "txthomeKvOfficce2").Text = "ул. Рудаки, 12";
+                // box 20's delivery term is given, its place (second field) is empty, as an imported one without it
+                Get<TextBox>(gtd, "Txt_20RUleDelivery").Text = "CIP";
+                Get<TextBox>(gtd, "txt20RuleDelivery_2").Text = "";
                 Control picked = null;
                 int rows = 0;
                 var messages = new System.Collections.Generic.List<string>();
@@ -103,6 +106,7 @@ namespace TALTELIO.Tests
                 Assert.Equal(rows.ToString(), Get<Label>(gtd, "Lbl_bellcount").Text);
                 Assert.NotNull(picked);
                 Assert.Contains(messages, m => m.Contains("Графа «А»"));
+                Assert.Contains(messages, m => m.Contains("во втором поле графы 20"));
             }
         }
     }
