@@ -374,9 +374,10 @@ namespace App
 			// the object before it goes into the item.
 			ApplyItemPart(ref tarification);
 			double num = (ExchangeRate?.Value == null) ? 0.0 : UiHelpers.ToDoubleOrZero(ExchangeRate.Value);
+			double nominal = (ExchangeRate?.Nominal == null) ? 0.0 : UiHelpers.ToDoubleOrZero(ExchangeRate.Nominal);
 			// The national amount is produced by `Calculator` from an expression string formatted
-			// with the amount and the rate. The nominal is not read here.
-			string num2 = string.Format(StringTable.au(), new Calculator(string.Format(StringTable.CachedText746(), UiHelpers.ToDoubleOrZero(amountBox.Text), num)).Result);
+			// with the amount per nominal unit and the rate, as in `CalculateItemValuation`.
+			string num2 = string.Format(StringTable.au(), new Calculator(string.Format(StringTable.CachedText746(), (nominal == 0.0) ? 0.0 : UiHelpers.ToDoubleOrZero(amountBox.Text) / nominal, num)).Result);
 			ValuationItem.ItemID = entryMode;
 			// These lines modify the existing `Item_Invoice` instead of creating a new one, so
 			// `ValuationItem.Item_Invoice` must already be non-null, for example set by

@@ -455,7 +455,8 @@ namespace TALTELIO
         /// Converts the box 42 foreign amount into national currency as amount / Nominal * Value,
         /// or 0 while no currency gives a nominal.
         /// For example, 500 with nominal 1 and rate 12.5 gives 6250. The result is stored
-        /// unformatted, both as the invoice national amount and as Total_CIF_itm. If no item has
+        /// unformatted, both as the invoice national amount and as Total_CIF_itm, until
+        /// RefreshFirstValItem adds the item's costs to Total_CIF_itm. If no item has
         /// ItemNBR_ID 1, FindIndex returns -1 and the indexer throws, and txt42_TextChanged catches
         /// that.
         /// </summary>
@@ -612,7 +613,8 @@ namespace TALTELIO
         /// <summary>
         /// Adds item 1's foreign amount in national currency to freight, insurance and other costs,
         /// less the deduction. For example, 500 / 1 * 12.5 = 6250, plus 100 + 50 + 20 + 0 − 30,
-        /// gives 6390 in Txt46. Dividing by a dollar rate of 90 gives 71.00 in Txt45. That dollar
+        /// gives 6390 in Txt46, which is also stored as item 1's Total_CIF_itm. Dividing by a
+        /// dollar rate of 90 gives 71.00 in Txt45. That dollar
         /// figure divided by a box 35 weight of 10 gives "7.10/кг".
         /// </summary>
         public void RefreshFirstValItem()
@@ -625,6 +627,7 @@ namespace TALTELIO
             // Txt46 must be written before the /= that turns SUMM45_12 into dollars. Every value
             // written after it is per dollar.
             Txt46.Text = string.Format("{0:N2}", SUMM45_12); SUMM45_12 /= GetUSDVALUTE.To_Double(); Txt45.Text = string.Format("{0:N2}", SUMM45_12);
+            if (_FirsValItem != null) _FirsValItem.Total_CIF_itm = Txt46.Text;
             double _suma45 = txt35.Text.To_Double();
             Txt_suma45_35.Text = _suma45 > 0 ? string.Format("{0:N2}/кг", SUMM45_12 / _suma45) : "";
 

@@ -286,6 +286,8 @@ namespace TALTELIO.Tests
                 Assert.Equal("10", Get<Control>(form, "txt38").Text);
             }
             Get<Control>(frm, "txt31_1").Text = "3";
+            // the dollar rate given per 100 units: 100 / 100 * 1095 is 1095 again
+            frm.NbtStaticValute = new Valute { ID = "840", CharCode = "USD", Nominal = "100", Name = "Доллар США", Value = "1095" };
             Get<Control>(frm, "txt42").Text = "100";
             frm.bunifuFlatButton1_Click(frm, EventArgs.Empty);
 
@@ -400,6 +402,20 @@ namespace TALTELIO.Tests
             Assert.Equal("109.50", val.Item_external_freight.Amount_national_currency);
             Assert.Equal("2,299.50", val.Total_CIF_itm);
             Assert.Equal(("2,299.50", "210.00"), (Get<Control>(gtd, "Txt46").Text, Get<Control>(gtd, "Txt45").Text));
+            // a new price keeps the costs in item 1's CIF value
+            Get<Control>(gtd, "txt42").Text = "300";
+            Assert.Equal("3,394.50", val.Total_CIF_itm);
+
+            // on an item page the cost entered in its box 42 dialog, the others left empty, stays in its CIF value
+            var frm = AddItem(gtd);
+            Get<Control>(frm, "txt42").Text = "200";
+            InModal<FORM_OpenGraf42>(() => Call(frm, "pictureBox3_Click", frm), dlg =>
+            {
+                Get<Control>(dlg, "txtExternalAmount").Text = "10";
+                Get<Control>(dlg, "txtExternalCode").Text = "USD";
+                Get<Button>(dlg, "btnSave").PerformClick();
+            });
+            Assert.Equal("2,299.50", gtd.Items_Declaration[1].Valuation_item.Total_CIF_itm);
         }, f => f is FORM_OpenGraf42);
 
         [Fact]

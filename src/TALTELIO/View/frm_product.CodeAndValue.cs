@@ -327,7 +327,8 @@ namespace TALTELIO.View
 
         /// <summary>
         /// Example: txt42 = 1000, Nominal 1, Value 12500 give 12,500,000. Freight 500000 +
-        /// insurance 100000 − deduction 50000 add 550000, so Txt46 = 13,050,000.00. A USD rate of
+        /// insurance 100000 − deduction 50000 add 550000, so Txt46 = 13,050,000.00, which is also
+        /// stored as the item's Total_CIF_itm. A USD rate of
         /// 12500 gives Txt45 = 1,044.00. With quantity 4 and weight 20 the unit fields show 261.00
         /// per unit and 52.20/кг.
         /// </summary>
@@ -359,12 +360,14 @@ namespace TALTELIO.View
                     var TamozhSTOIMOST = kol_val_MNP == 0 ? 0 : (foreign_currency / kol_val_MNP) * kurs_MNP;
 
                     // The extra costs are joined into an expression string for Calc_Expressions to
-                    // evaluate; each missing cost item, or a null result from RM_ComaTxt, becomes
-                    // "0", and the deduction is the only term subtracted.
-                    string calc = $"{(Freight_item != null ? UTILS.RM_ComaTxt(Freight_item.Amount_national_currency) : null) ?? "0"}+{(Internalfreight_item != null ? UTILS.RM_ComaTxt(Internalfreight_item.Amount_national_currency) : null) ?? "0"}+{(Insurance_item != null ? UTILS.RM_ComaTxt(Insurance_item.Amount_national_currency) : null) ?? "0"}+{(Otherfreight_item != null ? UTILS.RM_ComaTxt(Otherfreight_item.Amount_national_currency) : null) ?? "0"}-{(Deduction_item != null ? UTILS.RM_ComaTxt(Deduction_item.Amount_national_currency) : null) ?? "0"}";
+                    // evaluate; each missing cost item, or an empty amount (as an import or the box
+                    // 42 dialog leaves for a cost not given), becomes "0", and the deduction is the
+                    // only term subtracted.
+                    string calc = $"{(!string.IsNullOrEmpty(Freight_item?.Amount_national_currency) ? UTILS.RM_ComaTxt(Freight_item.Amount_national_currency) : null) ?? "0"}+{(!string.IsNullOrEmpty(Internalfreight_item?.Amount_national_currency) ? UTILS.RM_ComaTxt(Internalfreight_item.Amount_national_currency) : null) ?? "0"}+{(!string.IsNullOrEmpty(Insurance_item?.Amount_national_currency) ? UTILS.RM_ComaTxt(Insurance_item.Amount_national_currency) : null) ?? "0"}+{(!string.IsNullOrEmpty(Otherfreight_item?.Amount_national_currency) ? UTILS.RM_ComaTxt(Otherfreight_item.Amount_national_currency) : null) ?? "0"}-{(!string.IsNullOrEmpty(Deduction_item?.Amount_national_currency) ? UTILS.RM_ComaTxt(Deduction_item.Amount_national_currency) : null) ?? "0"}";
 
                     double result_celaya_stoimost = TamozhSTOIMOST + new Constructors.Calc_Expressions(calc).Result;
                     Txt46.Text = $"{result_celaya_stoimost:N2}";
+                    Local_valItem.Total_CIF_itm = Txt46.Text;
                     // Txt46 is in national currency; Txt45 converts it using the dollar rate from
                     // FRM_MAIN.GetUSDVALUTE.
                     Txt45.Text = $"{result_celaya_stoimost / UTILS.To_Double(FRM_MAIN.GetUSDVALUTE):N2}";
@@ -423,7 +426,7 @@ namespace TALTELIO.View
                 Currency_rate = $"{kurs_MNP}",
             };
             // Gross weight comes from txt35 and net weight from txt38; Total_CIF_itm holds only
-            // the invoice amount, without freight or insurance.
+            // the invoice amount here, and CALC_ProductPrice then adds freight and insurance.
             Local_valItem.Weight_itm = new Weight_itm() { Gross_weight_itm = txt35.Text, Net_weight_itm = txt38.Text };
             Local_valItem.Total_CIF_itm = summa;
            // The declaration line gets a reference to Local_valItem itself, so later changes to

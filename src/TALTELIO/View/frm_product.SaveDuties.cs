@@ -92,13 +92,15 @@ namespace TALTELIO.View
                 var curr = NbtStaticValute;
 
 
-                // A missing currency entry or an unset Value both give a rate of 0, so the
-                // national amount becomes 0 and no exception is raised.
+                // A missing currency entry, or an unset Value or Nominal, gives a rate or nominal
+                // of 0, so the national amount becomes 0 and no exception is raised.
                 var activeCurs = curr?.Value?.To_Double() ?? 0;
+                var nominal = curr?.Nominal?.To_Double() ?? 0;
                 // The foreign price and the rate are joined into a text expression and evaluated
-                // by Calc_Expressions. For example, a price of 100 and a rate of 2.5 give the
-                // expression "100*2.5", so Amount_national_currency becomes "250".
-                var formated_data = $"{new Calc_Expressions($"{txt42.Text.To_Double()}*{activeCurs}").Result}";
+                // by Calc_Expressions, and the result is divided by the nominal, as in
+                // ADDVAluation_Item. For example, a price of 100, a rate of 2.5 and nominal 1 give
+                // the expression "100*2.5", so Amount_national_currency becomes "250".
+                var formated_data = $"{(nominal == 0 ? 0 : new Calc_Expressions($"{txt42.Text.To_Double()}*{activeCurs}").Result / nominal)}";
                 //Формирование стоимость одного заявленного товара 
                 Local_valItem.ItemID = Itemnumber;
                 // The item's invoice block holds both amounts together with the rate that links
