@@ -127,6 +127,12 @@ namespace TALTELIO.Tests
                 Call(td, "Linklblb_Click", links[1], EventArgs.Empty);
                 // filled once from the item when first shown
                 Assert.Equal(("2", "2000"), (Get<Control>(frm, "txt32").Text, Get<Control>(frm, "txt35").Text));
+                // a typed code leaves the item's container number and goods description
+                var item = td.Items_Declaration[1];
+                var stored = item.Goods_description = new Goods_description_tranzit { Container_1 = "MSKU1234565", Description_of_goods = "Автомобили" };
+                Get<TextBox>(frm, "txt33").Text = "8703210010";
+                Dialogs.Pump(() => item.Goods_description != stored, 5000);
+                Assert.Equal(("MSKU1234565", "Автомобили"), (item.Goods_description.Container_1, item.Goods_description.Description_of_goods));
                 td.FRM_home.Close();
             }
         }

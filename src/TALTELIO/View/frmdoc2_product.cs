@@ -101,9 +101,10 @@ namespace TALTELIO.View {
         }
 
         /// <summary>
-        /// Closing here does not undo the tariff code and goods description that txt33_TextChanged
-        /// already wrote into the main form's item. It also keeps attachment additions and
-        /// deletions, because that list is the item's own list.
+        /// Closing here does not undo the tariff code and commercial description that
+        /// txt33_TextChanged already wrote into the main form's item, as the ГТД item page keeps
+        /// a typed code. It also keeps attachment additions and deletions, because that list is
+        /// the item's own list.
         /// </summary>
         private void PictureBox1_Click(object sender, EventArgs e) {
             if (Loc_Extentions.ISConfirm("Хотите ли вы закрыт без сохранение даный  ?")) {
@@ -389,11 +390,13 @@ namespace TALTELIO.View {
                     };
                     Update_Items(tarif);
 
-                    // This replaces the item's whole Goods_description with one holding only the
-                    // commercial text. Container numbers and Description_of_goods stay empty until
-                    // SaveItems writes the full item.
+                    // This replaces the item's Goods_description with one holding the commercial
+                    // text and the stored container numbers and Description_of_goods.
                     var gr31 = new Goods_description_tranzit {
                         Commercial_Description = txt31_3.Text,
+                        Container_1 = Item_data?.Goods_description?.Container_1,
+                        Container_2 = Item_data?.Goods_description?.Container_2,
+                        Description_of_goods = Item_data?.Goods_description?.Description_of_goods,
                     };
                     Update_Items(gr31);
                 } catch (Exception ex) {
