@@ -47,6 +47,8 @@ namespace TALTELIO.Tests
             var back = XML_Converter<Default_BRADETRO.ASYCUDA>.XML_DESERIALIZED(xml);
             Assert.Equal("Душанбе", back.Identification.Office_segment.Customs_Clearance_office_name);
             Assert.Equal("ИМ", back.Identification.Type.Type_of_declaration);
+            // a declaration of two goods items keeps both
+            Assert.Equal(2, XML_Converter<Default_BRADETRO.ASYCUDA>.XML_DESERIALIZED("<ASYCUDA><Item></Item><Item></Item></ASYCUDA>").Item.Count);
             Assert.ThrowsAny<InvalidOperationException>(() => XML_Converter<Default_BRADETRO.ASYCUDA>.XML_DESERIALIZED("<ASYCUDA><oops"));
         }
     }

@@ -1347,7 +1347,7 @@ namespace TALTELIO.Models
             [XmlElement(ElementName = "Valuation")]
             public Valuation Valuation { get; set; }
             [XmlElement(ElementName = "Item")]
-            public Item Item { get; set; }
+            public List<Item> Item { get; set; }
             [XmlElement(ElementName = "TRANSPORT")]
             public TRANSPORT TRANSPORT { get; set; }
         }
