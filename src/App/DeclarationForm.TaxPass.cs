@@ -401,7 +401,7 @@ namespace App
                 // The item number is fixed at 1. Heading, HsCod, HSCode8 and ComCod are the 4, 6,
                 // 8 and 10 character prefixes of the code, so a code of 0123456789 gives 0123,
                 // 012345, 01234567 and 0123456789. A code shorter than ten characters throws here,
-                // the catch returns, and the finally block still runs.
+                // the catch lists the error, and the finally block still runs.
                 var context = new TaxContext
                 {
                     ItmNber = 1,
@@ -453,8 +453,11 @@ namespace App
                 engine.ExecuteAll(context);
                 return;
             }
-            catch
+            catch (Exception exception)
             {
+                // A failed run publishes no lines, and its message joins the error list.
+                taxationLines.Clear();
+                AddErrorMessage(exception.Message);
                 return;
             }
             finally

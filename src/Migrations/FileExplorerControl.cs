@@ -233,14 +233,21 @@ namespace Migrations
 
             if (result == DialogResult.OK)
             {
-                if (File.Exists(selectedDocument))
+                try
                 {
-                    File.Delete(selectedDocument); 
-                    return;
+                    if (File.Exists(selectedDocument))
+                    {
+                        File.Delete(selectedDocument); 
+                        return;
+                    }
+                    else if (Directory.Exists(selectedDocument))
+                    {
+                        Directory.Delete(selectedDocument, true); 
+                    }
                 }
-                else if (Directory.Exists(selectedDocument))
+                catch (Exception ex)
                 {
-                    Directory.Delete(selectedDocument, true); 
+                    WinFormsHelper.ShowError(this, ex.Message, "");
                 }
             }
         }

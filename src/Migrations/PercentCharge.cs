@@ -61,7 +61,7 @@ namespace Migrations
                 double rate = this.LookupRate(CommodityCode, 25);
                 double baseValue = StatVal;
                 double amount = Math.Round(baseValue * (rate / 100.0) * 100.0) / 100.0;
-                new TariffEntry(StringTable.ye(), description, baseValue, rate, amount);
+                TariffRegistry.SetEntry(StringTable.ye(), description, baseValue, rate, amount);
             }
         }
     }
