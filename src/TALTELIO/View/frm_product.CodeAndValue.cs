@@ -363,7 +363,8 @@ namespace TALTELIO.View
                     // evaluate; each missing cost item, or an empty amount (as an import or the box
                     // 42 dialog leaves for a cost not given), becomes "0", and the deduction is the
                     // only term subtracted.
-                    string calc = $"{(!string.IsNullOrEmpty(Freight_item?.Amount_national_currency) ? UTILS.RM_ComaTxt(Freight_item.Amount_national_currency) : null) ?? "0"}+{(!string.IsNullOrEmpty(Internalfreight_item?.Amount_national_currency) ? UTILS.RM_ComaTxt(Internalfreight_item.Amount_national_currency) : null) ?? "0"}+{(!string.IsNullOrEmpty(Insurance_item?.Amount_national_currency) ? UTILS.RM_ComaTxt(Insurance_item.Amount_national_currency) : null) ?? "0"}+{(!string.IsNullOrEmpty(Otherfreight_item?.Amount_national_currency) ? UTILS.RM_ComaTxt(Otherfreight_item.Amount_national_currency) : null) ?? "0"}-{(!string.IsNullOrEmpty(Deduction_item?.Amount_national_currency) ? UTILS.RM_ComaTxt(Deduction_item.Amount_national_currency) : null) ?? "0"}";
+                    string Cost(Abstrac_forDocument1_ItemInvoice part) => string.IsNullOrEmpty(part?.Amount_national_currency) ? "0" : UTILS.RM_ComaTxt(part.Amount_national_currency);
+                    string calc = $"{Cost(Freight_item)}+{Cost(Internalfreight_item)}+{Cost(Insurance_item)}+{Cost(Otherfreight_item)}-{Cost(Deduction_item)}";
 
                     double result_celaya_stoimost = TamozhSTOIMOST + new Constructors.Calc_Expressions(calc).Result;
                     Txt46.Text = $"{result_celaya_stoimost:N2}";
